@@ -1,0 +1,107 @@
+using System;
+using UiBase_NS;
+using UiRoot_NS;
+
+namespace UiFormatDialogs_NS
+{
+	public abstract partial class FileActions : UiActions
+	{
+		/// <summary>
+		/// Returns null when no main frame exists, so callers must check before using it.
+		/// </summary>
+		private IMainFrame getMainFrame()
+		{
+			IMainFrame mainFrame;
+			if (WinFormsHelper.hasMainFrame())
+			{
+				mainFrame = WinFormsHelper.getMainFrame();
+			}
+			else
+			{
+				mainFrame = null;
+			}
+			return mainFrame;
+		}
+
+		[UiCommandHandler(33629)]
+		public void onProjectClean(object sender, EventArgs e)
+		{
+			onProjectClean();
+		}
+
+		[UiCommandHandler(33131)]
+		public void onFileExport(object sender, EventArgs e)
+		{
+			onFileExport();
+		}
+
+		[UiCommandHandler(33133)]
+		public void onFileExportRescue(object sender, EventArgs e)
+		{
+			onFileExportRescue();
+		}
+		public unsafe static void setCurrentlySelectedProjectRoot(RootSubject* root)
+		{
+			currently_selected_project_root_ = root;
+		}
+        public override int getOrderNumber()
+        {
+            return 200;
+        }
+        [UiCommandHandler(33420)]
+        public void onProjectNew(object sender, EventArgs e)
+        {
+            // Docking is reset only when a new project was actually created.
+            if (onProjectNew(true, false))
+            {
+                IMainFrame mainFrame = getMainFrame();
+                if (mainFrame != null)
+                {
+                    mainFrame.applyDefaultDocking();
+                }
+            }
+        }
+        [UiCommandHandler(33425)]
+        public unsafe void onProjectSave(object sender, EventArgs e)
+        {
+            // The pointer is dereferenced with no check, so a project root must be selected before
+            // saving.
+            RootSubject* ptr = UiActions.getCurrentlySelectedProjectRoot();
+            // Docking is saved only when the project save succeeds.
+            if (onProjectSave(*ptr, false))
+            {
+                IMainFrame mainFrame = getMainFrame();
+                if (mainFrame != null)
+                {
+                    mainFrame.saveDocking();
+                }
+            }
+        }
+		[UiCommandHandler(33873)]
+		public void onProjectSaveAuto(object sender, EventArgs e)
+		{
+			onProjectSaveAuto();
+		}
+
+		[UiCommandHandler(33673)]
+		public void onTemplatesLoad(object sender, EventArgs e)
+		{
+			onTemplatesLoad();
+		}
+
+		[UiCommandHandler(33672)]
+		public void onTemplatesSave(object sender, EventArgs e)
+		{
+			onTemplatesSave();
+		}
+
+		/// <summary>
+		/// Starts with no selected project root and the core flag cleared.
+		/// </summary>
+		static unsafe FileActions()
+		{
+			currently_selected_project_root_ = null;
+			is_core_set_ = false;
+		}
+	}
+}

@@ -1,0 +1,1094 @@
+using System;
+using System.Runtime.InteropServices;
+
+internal partial class Module1
+{
+    internal static unsafe void FillRange(VectorHeader* _First, VectorHeader* _Last, VectorHeader* _Val)
+    {
+        if (_First != _Last)
+        {
+            do
+            {
+                // The new subject is handed to aqu before the old one goes to aqv. Assigning a
+                // subject onto a slot that already holds it therefore never passes it to aqv
+                // first.
+                NamedSubject* subject = *(NamedSubject**)_Val;
+                // A null subject passes a null pointer, and a zero slot passes 0, so empty slots
+                // are never offset by 4.
+                aqu((Shared*)((subject != null) ? ((byte*)subject + 4) : null));
+                uint subject2 = *(uint*)_First;
+                aqv((subject2 != 0) ? (subject2 + 4) : 0u);
+                *(NamedSubject**)_First = subject;
+                // Each slot is one 4-byte pointer; the loop stops exactly at _Last, so the range
+                // must be a whole number of slots.
+                _First = (VectorHeader*)((byte*)_First + 4);
+            }
+            while (_First != _Last);
+        }
+    }
+
+    /// <summary>
+    /// Copy-constructs one slot in raw storage. A null _Ptr writes nothing and frees nothing.
+    /// </summary>
+    internal static unsafe void ConstructElement(NativeValue* _Al, VectorHeader* _Ptr, VectorHeader* _Val)
+    {
+        void* ptr2 = _Ptr;
+        VectorHeader* subjectPtr2 = _Ptr;
+        // The flag is set on every normal exit. The finally block frees the slot only if aqu
+        // throws part way through.
+        bool flag = false;
+        try
+        {
+            if (_Ptr == null)
+            {
+                flag = true;
+                return;
+            }
+            NamedSubject* subject = *(NamedSubject**)_Val;
+            *(NamedSubject**)_Ptr = subject;
+            aqu((Shared*)((subject != null) ? ((byte*)subject + 4) : null));
+            flag = true;
+        }
+        finally
+        {
+            if (!flag)
+            {
+                delete((void*)subjectPtr2, ptr2);
+            }
+        }
+    }
+
+    internal static unsafe void ReleaseElement(NativeValue* _Al, VectorHeader* _Ptr)
+    {
+        // A zero slot passes 0 to aqv; otherwise the address 4 bytes into the subject is passed.
+        uint subject = *(uint*)_Ptr;
+        aqv((subject != 0) ? (subject + 4) : 0u);
+    }
+
+    /// <summary>
+    /// Returns _Dest so assignments can be chained.
+    /// </summary>
+    internal static unsafe VectorHeader* CopyAssignElement(VectorHeader* _Dest, VectorHeader* _Src)
+    {
+        NamedSubject* subject = *(NamedSubject**)_Src;
+        aqu((Shared*)((subject != null) ? ((byte*)subject + 4) : null));
+        uint subject2 = *(uint*)_Dest;
+        aqv((subject2 != 0) ? (subject2 + 4) : 0u);
+        *(NamedSubject**)_Dest = subject;
+        return _Dest;
+    }
+
+    /// <summary>
+    /// Walks from the end, so _Dest may lie to the right of _First and overlap the source. Returns
+    /// the first destination slot written.
+    /// </summary>
+    internal static unsafe VectorHeader* CopyBackward(VectorHeader* _First, VectorHeader* _Last, VectorHeader* _Dest, std.forward_iterator_tag _First1_Iter_cat, std._Nonscalar_ptr_iterator_tag _Dest_Iter_cat, std._Range_checked_iterator_tag _Result_checked)
+    {
+        if (_First != _Last)
+        {
+            do
+            {
+                // Both pointers step back before the read, because _Last and _Dest are one past
+                // the final element.
+                _Last = (VectorHeader*)((byte*)_Last - 4);
+                _Dest = (VectorHeader*)((byte*)_Dest - 4);
+                NamedSubject* subject = *(NamedSubject**)_Last;
+                aqu((Shared*)((subject != null) ? ((byte*)subject + 4) : null));
+                uint subject2 = *(uint*)_Dest;
+                aqv((subject2 != 0) ? (subject2 + 4) : 0u);
+                *(NamedSubject**)_Dest = subject;
+            }
+            while (_Last != _First);
+        }
+        return _Dest;
+    }
+
+    /// <summary>
+    /// Walks from the front, so the destination must not start inside (First, Last). Returns one
+    /// past the last slot written.
+    /// </summary>
+    internal static unsafe VectorHeader* CopyForward(VectorHeader* _First, VectorHeader* _Last, VectorHeader* _Dest, std.forward_iterator_tag _First1_Iter_cat, std._Nonscalar_ptr_iterator_tag _Dest_Iter_cat, std._Range_checked_iterator_tag _Result_checked)
+    {
+        if (_First != _Last)
+        {
+            do
+            {
+                NamedSubject* subject = *(NamedSubject**)_First;
+                aqu((Shared*)((subject != null) ? ((byte*)subject + 4) : null));
+                uint subject2 = *(uint*)_Dest;
+                aqv((subject2 != 0) ? (subject2 + 4) : 0u);
+                *(NamedSubject**)_Dest = subject;
+                _Dest = (VectorHeader*)((byte*)_Dest + 4);
+                _First = (VectorHeader*)((byte*)_First + 4);
+            }
+            while (_First != _Last);
+        }
+        return _Dest;
+    }
+
+    /// <summary>
+    /// The buffer pointer sits at +4, the used end at +8 and the capacity end at +12. All three are
+    /// zeroed even when nothing was allocated.
+    /// </summary>
+    internal static unsafe void ReleaseBufferAndReset(IntBuffer* _Vector_val)
+    {
+        void** pdefer = (void**)((byte*)_Vector_val + 4);
+        void* _Ptr = *pdefer;
+        if (_Ptr != null)
+        {
+            delete(_Ptr);
+        }
+        *(int*)pdefer = 0;
+        *(int*)((byte*)_Vector_val + 8) = 0;
+        *(int*)((byte*)_Vector_val + 12) = 0;
+    }
+
+    internal static unsafe uint CountIntElements(IntVector2* vector)
+    {
+        // A zero begin pointer means no storage, which counts as 0. Otherwise, begin 0x1000 and
+        // end 0x1010 give (0x10 >> 2) = 4 ints.
+        uint num = *(uint*)((byte*)vector + 4);
+        int num4 = (num == 0) ? 0 : ((*(int*)((byte*)vector + 8) - (int)num) >> 2);
+        return (uint)num4;
+    }
+
+    internal static unsafe void DeallocateText(NativeBlock* _P, FileWordFinder.TextType* _Ptr, uint _Count)
+    {
+        delete((void*)_Ptr);
+    }
+
+    internal static unsafe FileWordFinder.TextType* MoveBackward(FileWordFinder.TextType* _First, FileWordFinder.TextType* _Last, FileWordFinder.TextType* _Dest)
+    {
+        FileWordFinder.TextType* textTypePtr;
+        // The result is _Dest minus the range rounded down to whole 4-byte elements, i.e. the
+        // first destination element after the backward copy.
+        FileWordFinder.TextType* textTypePtr2 = (FileWordFinder.TextType*)((byte*)_Dest - ((((byte*)_Last - (byte*)_First) >> 2) << 2));
+        textTypePtr = _Last;
+        if (_First != _Last)
+        {
+            // A fixed offset from source to destination lets one pointer walk both ranges; walking
+            // backward keeps a right-shifted overlap intact.
+            long num = (byte*)_Dest - (byte*)_Last;
+            do
+            {
+                textTypePtr = (FileWordFinder.TextType*)((byte*)textTypePtr - 4);
+                *(int*)((byte*)textTypePtr + num) = *(int*)textTypePtr;
+            }
+            while (textTypePtr != _First);
+        }
+        return textTypePtr2;
+    }
+
+    /// <summary>
+    /// This handle kind offsets by 8 before aqv, not by 4 as the subject slots do; null stays 0.
+    /// </summary>
+    internal static unsafe void ReleaseSharedHandle(SharedHandle* handle)
+    {
+        uint num = *(uint*)handle;
+        uint num3 = (num != 0) ? (num + 8) : 0u;
+        aqv(num3);
+    }
+
+    internal static unsafe void ReleaseSharedPairHandle(SharedPairHandle* _P)
+    {
+        uint num = *(uint*)_P;
+        uint num3 = (num != 0) ? (num + 8) : 0u;
+        aqv(num3);
+    }
+
+    internal static unsafe void RegisterExitHandler()
+    {
+        // Registers agh to run at process exit through the managed atexit list.
+        _atexit_m(&agh);
+    }
+
+    internal static unsafe void DestroyAllSubjectsIterator(AllSubjectsIterator* _Val)
+    {
+        bcp((BaseAllSubjectsItr*)_Val);
+    }
+
+    internal static unsafe void DestroySubjectsIterator(SubjectsIterator2* iterator)
+    {
+        axl((BaseSubjectsItr*)iterator);
+    }
+
+    internal static unsafe void DestroyNamesVector(NamesHolder* holder)
+    {
+        DestroyNamesRange((NamesVector*)holder);
+    }
+
+    /// <summary>
+    /// Tags are 16 bytes, so a 64-byte span holds 4 tags and _Pos must be below 4. Out-of-range or
+    /// unallocated lists call _invalid_parameter_noinfo.
+    /// </summary>
+    internal static unsafe UniqueTag* GetUniqueTagAt(NativeUniqueTagList* list, uint _Pos)
+    {
+        uint num = *(uint*)((byte*)list + 4);
+        if (num == 0 || _Pos >= (uint)((*(int*)((byte*)list + 8) - (int)num) >> 4))
+        {
+            _invalid_parameter_noinfo();
+        }
+        return (UniqueTag*)(_Pos * 16 + *(uint*)((byte*)list + 4));
+    }
+
+    internal static unsafe UniqueTag* GetUniqueTagByIndex(NativeUniqueTagList* list, uint _Pos)
+    {
+        uint num = *(uint*)((byte*)list + 4);
+        if (num == 0 || _Pos >= (uint)((*(int*)((byte*)list + 8) - (int)num) >> 4))
+        {
+            _invalid_parameter_noinfo();
+        }
+        return (UniqueTag*)(_Pos * 16 + *(uint*)((byte*)list + 4));
+    }
+
+    internal static unsafe int CountNamesEntries(NamesHolder* holder)
+    {
+        uint num = *(uint*)((byte*)holder + 4);
+        // Rename entries are 56 bytes, so a 112-byte span counts as 2 entries; an unallocated
+        // vector counts as 0.
+        int num3 = (num == 0) ? 0 : ((*(int*)((byte*)holder + 8) - (int)num) / 56);
+        return num3;
+    }
+
+    /// <summary>
+    /// Bounds-checked like GetUniqueTagAt, with a 56-byte stride: entry 2 sits at begin + 112.
+    /// </summary>
+    internal static unsafe OldNewChanNames* GetNamesEntryAt(NamesVector* names, uint _Pos)
+    {
+        uint num = *(uint*)((byte*)names + 4);
+        if (num == 0 || _Pos >= (uint)((*(int*)((byte*)names + 8) - (int)num) / 56))
+        {
+            _invalid_parameter_noinfo();
+        }
+        return (OldNewChanNames*)(_Pos * 56 + *(uint*)((byte*)names + 4));
+    }
+
+    internal static unsafe OldNewChanNames* GetNamesEntryByIndex(NamesVector* names, uint _Pos)
+    {
+        uint num = *(uint*)((byte*)names + 4);
+        if (num == 0 || _Pos >= (uint)((*(int*)((byte*)names + 8) - (int)num) / 56))
+        {
+            _invalid_parameter_noinfo();
+        }
+        return (OldNewChanNames*)(_Pos * 56 + *(uint*)((byte*)names + 4));
+    }
+
+    internal static unsafe void ReleaseSharedSlotHandle(SharedSlotHandle* _Vector)
+    {
+        uint num = *(uint*)_Vector;
+        uint num3 = (num != 0) ? (num + 4) : 0u;
+        aqv(num3);
+    }
+
+    internal static unsafe void ReleaseSharedCounter(SharedCounter* _Vector)
+    {
+        uint num = *(uint*)_Vector;
+        uint num3 = (num != 0) ? (num + 4) : 0u;
+        aqv(num3);
+    }
+
+    internal static unsafe uint GetNamesCount(NamesVector* names)
+    {
+        uint num = *(uint*)((byte*)names + 4);
+        int num3 = (num == 0) ? 0 : ((*(int*)((byte*)names + 8) - (int)num) / 56);
+        return (uint)num3;
+    }
+
+    internal static unsafe void DestroyNamesRange(NamesVector* names)
+    {
+        OldNewChanNames* namesPtr3;
+        // Every entry in [begin, end) goes through bct before the block is freed. Afterwards all
+        // three pointers are zero, so a second call finds nothing to free.
+        uint first = *(uint*)((byte*)names + 4);
+        if (first != 0)
+        {
+            namesPtr3 = *(OldNewChanNames**)((byte*)names + 8);
+            OldNewChanNames* _First = (OldNewChanNames*)first;
+            if (_First != namesPtr3)
+            {
+                do
+                {
+                    bct(_First);
+                    _First = (OldNewChanNames*)((byte*)_First + 56);
+                }
+                while (_First != namesPtr3);
+            }
+            delete(*(void**)((byte*)names + 4));
+        }
+        *(int*)((byte*)names + 4) = 0;
+        *(int*)((byte*)names + 8) = 0;
+        *(int*)((byte*)names + 12) = 0;
+    }
+
+    internal static unsafe NamesIterator* MakeBeginIterator(NamesVector* names, NamesIterator* _Result)
+    {
+        // The first word of the iterator is cleared before the begin <= end check, then set to the
+        // owning vector.
+        OldNewChanNames* namesPtr2 = *(OldNewChanNames**)((byte*)names + 4);
+        *(int*)_Result = 0;
+        // A begin pointer past end calls _invalid_parameter_noinfo; the iterator is still filled
+        // in afterwards.
+        if (!(namesPtr2 <= *(OldNewChanNames**)((byte*)names + 8)))
+        {
+            _invalid_parameter_noinfo();
+        }
+        *(NamesVector**)_Result = names;
+        *(OldNewChanNames**)((byte*)_Result + 4) = namesPtr2;
+        return _Result;
+    }
+
+    internal static unsafe NamesIterator* MakeEndIterator(NamesVector* names, NamesIterator* _Result)
+    {
+        OldNewChanNames* namesPtr2 = *(OldNewChanNames**)((byte*)names + 8);
+        *(int*)_Result = 0;
+        if (!(*(OldNewChanNames**)((byte*)names + 4) <= namesPtr2))
+        {
+            _invalid_parameter_noinfo();
+        }
+        *(NamesVector**)_Result = names;
+        *(OldNewChanNames**)((byte*)_Result + 4) = namesPtr2;
+        return _Result;
+    }
+
+    /// <summary>
+    /// Always resets the vector first. Zero capacity returns false and leaves it unallocated.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool AllocateNames(NamesVector* names, uint _Capacity)
+    {
+        *(int*)((byte*)names + 4) = 0;
+        *(int*)((byte*)names + 8) = 0;
+        *(int*)((byte*)names + 12) = 0;
+        if (_Capacity == 0)
+        {
+            return false;
+        }
+        // Capacities above this limit call ahl before any allocation.
+        if (76695844u < _Capacity)
+        {
+            ahl();
+        }
+        OldNewChanNames* _First = ahm((NativeOperators*)names, _Capacity);
+        *(OldNewChanNames**)((byte*)names + 4) = _First;
+        *(OldNewChanNames**)((byte*)names + 8) = _First;
+        *(OldNewChanNames**)((byte*)names + 12) = (OldNewChanNames*)((byte*)_First + _Capacity * 56);
+        return true;
+    }
+
+    /// <summary>
+    /// Runs bct on each 56-byte entry but does not free the block or change the vector's pointers.
+    /// </summary>
+    internal static unsafe void DestroyNamesElements(NamesVector* names, OldNewChanNames* _First, OldNewChanNames* _Last)
+    {
+        OldNewChanNames* _First2 = _First;
+        if (_First != _Last)
+        {
+            do
+            {
+                bct(_First2);
+                _First2 = (OldNewChanNames*)((byte*)_First2 + 56);
+            }
+            while (_First2 != _Last);
+        }
+    }
+
+    internal static unsafe void DeallocateNames(NativeOperators* _P, OldNewChanNames* _Ptr, uint _Count)
+    {
+        delete((void*)_Ptr);
+    }
+
+    internal static unsafe OldNewChanNames* MoveBackwardNames(OldNewChanNames* _First, OldNewChanNames* _Last, OldNewChanNames* _Dest)
+    {
+        OldNewChanNames* _First2;
+        // The range length is rounded down to whole 56-byte entries; the result is the first
+        // destination entry.
+        OldNewChanNames* namesPtr2 = (OldNewChanNames*)((byte*)_Dest - ((byte*)_Last - (byte*)_First) / 56 * 56);
+        _First2 = _Last;
+        if (_First != _Last)
+        {
+            long _Trg = (byte*)_Dest - (byte*)_Last;
+            do
+            {
+                _First2 = (OldNewChanNames*)((byte*)_First2 - 56);
+                // Entries are copied one at a time through bcu from the back, so overlapping moves
+                // to the right keep their source data.
+                bcu((OldNewChanNames*)((byte*)_First2 + _Trg), _First2);
+            }
+            while (_First2 != _First);
+        }
+        return namesPtr2;
+    }
+
+    /// <summary>
+    /// Constructs one entry through bcv. A null _Ptr does nothing; the finally block frees only if
+    /// bcv throws.
+    /// </summary>
+    internal static unsafe void ConstructNameAt(NativeOperators* _P, OldNewChanNames* _Ptr, OldNewChanNames* _Val)
+    {
+        void* ptr2 = _Ptr;
+        OldNewChanNames* _First = _Ptr;
+        bool flag = false;
+        try
+        {
+            if (_Ptr == null)
+            {
+                flag = true;
+                return;
+            }
+            bcv(_Ptr, _Val);
+            flag = true;
+        }
+        finally
+        {
+            if (!flag)
+            {
+                delete((void*)_First, ptr2);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Searches from the last element toward the first and returns the highest index where arn
+    /// yields 0, or -1 when the map is empty or nothing matches.
+    /// </summary>
+    internal static unsafe int FindLastIndexOf(IntMap* map, ResourceSlot* _Val)
+    {
+        ResourceSlot* bfPtr;
+        ResourceSlot* _Ptr = GetFirstPointer(map);
+        uint num = *(uint*)((byte*)map + 4);
+        int count = (num == 0) ? 0 : ((*(int*)((byte*)map + 8) - (int)num) >> 2);
+        int num4 = count - 1;
+        if (num4 >= 0)
+        {
+            bfPtr = (ResourceSlot*)((byte*)_Ptr + num4 * 4);
+            do
+            {
+                if (arn(bfPtr, ari((CharData*)_Val)) == 0)
+                {
+                    return num4;
+                }
+                num4 = num4 - 1;
+                bfPtr = (ResourceSlot*)((byte*)bfPtr - 4);
+            }
+            while (num4 >= 0);
+        }
+        return -1;
+    }
+
+    internal static unsafe ResourceSlot* GetFirstPointer(IntMap* map)
+    {
+        ResourceSlot* bfPtr;
+        uint num = *(uint*)((byte*)map + 4);
+        // Empty means either no storage or begin equal to end; both return null without a bounds
+        // check.
+        int _Pred = (num == 0 || ((*(int*)((byte*)map + 8) - (int)num) >> 2) == 0) ? 1 : 0;
+        if (_Pred == 0)
+        {
+            bfPtr = (ResourceSlot*)num;
+            if (!(bfPtr <= *(ResourceSlot**)((byte*)map + 8)))
+            {
+                _invalid_parameter_noinfo();
+            }
+            // Both checks require begin to be strictly below end, so a returned pointer always
+            // addresses an element.
+            if (!(bfPtr < *(ResourceSlot**)((byte*)map + 8)))
+            {
+                _invalid_parameter_noinfo();
+            }
+            return bfPtr;
+        }
+        return null;
+    }
+
+    internal static unsafe void SortPivotRange(ResourceSlot* _First, ResourceSlot* _Mid, ResourceSlot* _Last)
+    {
+        ResourceSlot* bfPtr2;
+        ResourceSlot* bfPtr;
+        // A range of more than 40 elements takes the median of three medians, each over three
+        // points spaced (count + 1) / 8 apart. With 80 elements the spacing is 10, so the points
+        // sit at First+0/10/20, Mid-10/Mid/Mid+10 and Last-20/Last-10/Last.
+        int num = (int)(((byte*)_Last - (byte*)_First) >> 2);
+        if (40 < num)
+        {
+            uint _Size = (uint)((num + 1) / 8);
+            bfPtr = (ResourceSlot*)((byte*)_First + (int)(_Size * 4));
+            aig(_First, bfPtr, (ResourceSlot*)((byte*)_First + (int)(_Size * 8)));
+            aig((ResourceSlot*)((byte*)_Mid - (int)(_Size * 4)), _Mid, (ResourceSlot*)((byte*)_Mid + (int)(_Size * 4)));
+            bfPtr2 = (ResourceSlot*)((byte*)_Last - (int)(_Size * 4));
+            aig((ResourceSlot*)((byte*)_Last - (int)(_Size * 8)), bfPtr2, _Last);
+            aig(bfPtr, _Mid, bfPtr2);
+        }
+        else
+        {
+            // Ranges of 40 elements or fewer use a single median of First, Mid and Last.
+            aig(_First, _Mid, _Last);
+        }
+    }
+
+    internal static unsafe void HeapSortRange(ResourceSlot* _First, ResourceSlot* _Last)
+    {
+        int num3;
+        int num2;
+        // The byte span is kept beside the element count so both can shrink by one element (4
+        // bytes) each pass.
+        int _Pred = (int)((byte*)_Last - (byte*)_First);
+        int _Trg = _Pred >> 2;
+        if (1 < _Trg)
+        {
+            num3 = _Pred;
+            do
+            {
+                // aik runs over [First, Last) while more than one element remains; each pass then
+                // drops the last slot from the range. Empty or single-element ranges do nothing.
+                if (1 < _Trg)
+                {
+                    aik(_First, _Last, 0);
+                }
+                _Last = (ResourceSlot*)((byte*)_Last - 4);
+                num3 = num3 - 4;
+                num2 = num3 >> 2;
+                _Trg = num2;
+            }
+            while (1 < num2);
+        }
+    }
+
+    internal static unsafe void ReleaseWeakHandle(WeakHandle* handle)
+    {
+        uint num = *(uint*)handle;
+        uint num3 = (num != 0) ? (num + 8) : 0u;
+        aqv(num3);
+    }
+
+    /// <summary>
+    /// When |x| exceeds tolerance the test is relative to x, otherwise absolute. For x = 100, y =
+    /// 100.5 and tolerance 0.01, the relative difference is 0.005, so the result is true. For x =
+    /// 0.001 and y = 0.002 the absolute difference is 0.001, also true.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool IsApproximatelyEqual(double x, double y, double tolerance)
+    {
+        double num3;
+        double _Pred = (x > 0.0) ? x : -x;
+        if (_Pred > tolerance)
+        {
+            if (x != 0.0)
+            {
+                double num2 = (x - y) / x;
+                double num4 = (num2 > 0.0) ? num2 : -num2;
+                // Strictly less than: a difference exactly equal to tolerance is not equal.
+                return (num4 < tolerance);
+            }
+            return false;
+        }
+        num3 = x - y;
+        double num5 = (num3 > 0.0) ? num3 : -num3;
+        return (num5 < tolerance);
+    }
+
+    /// <summary>
+    /// Self-assignment returns at once. An empty source clears through aiu; otherwise the data is
+    /// copied in one of three ways depending on current size and capacity.
+    /// </summary>
+    internal static unsafe IntVectorBase* AssignPointerVector(IntVectorBase* vector, IntVectorBase* _Right)
+    {
+        if (vector != _Right)
+        {
+            uint num3 = *(uint*)((byte*)_Right + 4);
+            int num6 = 0;
+            int _Ptr = 0;
+            if (num3 != 0)
+            {
+                num6 = *(int*)((byte*)_Right + 8);
+                _Ptr = (num6 - (int)num3) >> 2;
+            }
+            if (_Ptr == 0)
+            {
+                aiu(vector);
+                return vector;
+            }
+            uint num2 = *(uint*)((byte*)vector + 4);
+            int _Pred2 = (num2 == 0) ? 0 : ((*(int*)((byte*)vector + 8) - (int)num2) >> 2);
+            // The source fits in the current size: overwrite in place, then set end = begin +
+            // source count * 4.
+            if ((uint)_Ptr <= (uint)_Pred2)
+            {
+                CopyRangeBytes((int*)num3, (int*)num6, (int*)num2);
+                uint dct = *(uint*)((byte*)_Right + 4);
+                int num8 = (dct == 0) ? 0 : ((*(int*)((byte*)_Right + 8) - (int)dct) >> 2);
+                *(int*)((byte*)vector + 8) = num8 * 4 + *(int*)((byte*)vector + 4);
+            }
+            else
+            {
+                // The source fits in the capacity but not the size. The first 'current size'
+                // elements are overwritten and the remainder is appended after the current end.
+                int num4 = (num2 == 0) ? 0 : ((*(int*)((byte*)vector + 12) - (int)num2) >> 2);
+                if ((uint)_Ptr <= (uint)num4)
+                {
+                    int* num = (int*)(GetIntCount(vector) * 4 + num3);
+                    CopyRangeBytes((int*)num3, num, (int*)num2);
+                    *(int**)((byte*)vector + 8) = CopyRangeBytesTo(vector, num, (int*)num6, *(int**)((byte*)vector + 8));
+                }
+                else
+                {
+                    if (num2 != 0)
+                    {
+                        // Otherwise the old block is freed before reallocating, so its contents
+                        // are gone even if the reservation fails.
+                        delete((void*)num2);
+                    }
+                    // When TryReserveInts returns false, nothing is copied and the vector is left
+                    // as that call set it.
+                    if (TryReserveInts(vector, GetIntCount(_Right)))
+                    {
+                        *(int**)((byte*)vector + 8) = CopyRangeBytesTo(vector, *(int**)((byte*)_Right + 4), *(int**)((byte*)_Right + 8), *(int**)((byte*)vector + 4));
+                    }
+                }
+            }
+        }
+        return vector;
+    }
+
+    internal static unsafe int* CopyRangeBytes(int* _First, int* _Last, int* _Dest)
+    {
+        int num3 = (int)(((byte*)_Last - (byte*)_First) >> 2);
+        int num2 = num3 * 4;
+        int* result = (int*)((byte*)_Dest + num2);
+        // memmove_s tolerates overlap; an empty or reversed range copies nothing but still returns
+        // _Dest plus the computed byte offset.
+        if (num3 > 0)
+        {
+            memmove_s((void*)_Dest, (uint)num2, (void*)_First, (uint)num2);
+        }
+        return result;
+    }
+
+    internal static unsafe int* CopyRangeBytesTo(IntVectorBase* vector, int* _First, int* _Last, int* _Ptr)
+    {
+        uint num3 = (uint)(int)(((byte*)_Last - (byte*)_First) >> 2);
+        int num2 = (int)num3 * 4;
+        int* result = (int*)((byte*)_Ptr + num2);
+        if (num3 > 0)
+        {
+            memmove_s((void*)_Ptr, (uint)num2, (void*)_First, (uint)num2);
+        }
+        return result;
+    }
+
+    internal static unsafe void ReleaseKidTagStorage(KidTagVector* _Myptrval)
+    {
+        void** pdefer = (void**)((byte*)_Myptrval + 4);
+        void* _Ptr = *pdefer;
+        if (_Ptr != null)
+        {
+            delete(_Ptr);
+        }
+        *(int*)pdefer = 0;
+        *(int*)((byte*)_Myptrval + 8) = 0;
+        *(int*)((byte*)_Myptrval + 12) = 0;
+    }
+
+    internal static unsafe uint CountPointerElements(PointerBuffer* buffer)
+    {
+        uint num = *(uint*)((byte*)buffer + 4);
+        int num3 = (num == 0) ? 0 : ((*(int*)((byte*)buffer + 8) - (int)num) >> 2);
+        return (uint)num3;
+    }
+
+    internal static unsafe void DeallocateShapes(NativeValue2* allocator, Shape** _Ptr, uint _Count)
+    {
+        delete((void*)_Ptr);
+    }
+
+    /// <summary>
+    /// Follows the same three-way copy as AssignPointerVector, with 4-byte KidTag elements.
+    /// </summary>
+    internal static unsafe KidTagList* AssignKidTagList(KidTagList* list, KidTagList* _Right)
+    {
+        if (list != _Right)
+        {
+            uint num3 = *(uint*)((byte*)_Right + 4);
+            int num6 = 0;
+            int _Ptr = 0;
+            if (num3 != 0)
+            {
+                num6 = *(int*)((byte*)_Right + 8);
+                _Ptr = (num6 - (int)num3) >> 2;
+            }
+            if (_Ptr == 0)
+            {
+                ClearKidTags(list);
+                return list;
+            }
+            uint num2 = *(uint*)((byte*)list + 4);
+            int _Pred2 = (num2 == 0) ? 0 : ((*(int*)((byte*)list + 8) - (int)num2) >> 2);
+            if ((uint)_Ptr <= (uint)_Pred2)
+            {
+                UninitCopyTags((KidTag*)num3, (KidTag*)num6, (KidTag*)num2);
+                uint dct = *(uint*)((byte*)_Right + 4);
+                int num8 = (dct == 0) ? 0 : ((*(int*)((byte*)_Right + 8) - (int)dct) >> 2);
+                *(int*)((byte*)list + 8) = num8 * 4 + *(int*)((byte*)list + 4);
+            }
+            else
+            {
+                int num4 = (num2 == 0) ? 0 : ((*(int*)((byte*)list + 12) - (int)num2) >> 2);
+                if ((uint)_Ptr <= (uint)num4)
+                {
+                    KidTag* num = (KidTag*)(GetTagCount(list) * 4 + num3);
+                    UninitCopyTags((KidTag*)num3, num, (KidTag*)num2);
+                    *(KidTag**)((byte*)list + 8) = ajk(list, num, (KidTag*)num6, *(KidTag**)((byte*)list + 8));
+                }
+                else
+                {
+                    if (num2 != 0)
+                    {
+                        delete((void*)num2);
+                    }
+                    if (TryReserveTags(list, GetTagCount(_Right)))
+                    {
+                        *(KidTag**)((byte*)list + 8) = ajk(list, *(KidTag**)((byte*)_Right + 4), *(KidTag**)((byte*)_Right + 8), *(KidTag**)((byte*)list + 4));
+                    }
+                }
+            }
+        }
+        return list;
+    }
+
+    /// <summary>
+    /// Copies the empty range [end, end) to begin, which returns begin, so the list ends up empty
+    /// without freeing storage.
+    /// </summary>
+    internal static unsafe void ClearKidTags(KidTagList* list)
+    {
+        KidTag* numPtr2;
+        KidTag* numPtr4 = *(KidTag**)((byte*)list + 8);
+        // Both checks call _invalid_parameter_noinfo when begin lies past end.
+        if (!(*(KidTag**)((byte*)list + 4) <= numPtr4))
+        {
+            _invalid_parameter_noinfo();
+        }
+        numPtr2 = *(KidTag**)((byte*)list + 4);
+        if (!(numPtr2 <= *(KidTag**)((byte*)list + 8)))
+        {
+            _invalid_parameter_noinfo();
+        }
+        if (numPtr2 != numPtr4)
+        {
+            *(KidTag**)((byte*)list + 8) = UninitCopyTags(numPtr4, *(KidTag**)((byte*)list + 8), numPtr2);
+        }
+    }
+
+    /// <summary>
+    /// Returns true only when the stored value actually changes, so callers can skip work on equal
+    /// writes.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool AssignIntIfChanged(IntHolder* holder, int* _Myval)
+    {
+        int num = *_Myval;
+        if (*(int*)holder == num)
+        {
+            return false;
+        }
+        *(int*)holder = num;
+        return true;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool InsertPointerIfAbsent(PointerSet* set, ResourceSlot* _Right)
+    {
+        // arn returning 0 means the item is already present; nothing is added and false is
+        // returned.
+        if (arn((ResourceSlot*)set, ari((CharData*)_Right)) == 0)
+        {
+            return false;
+        }
+        aqd((ResourceSlot*)set, _Right);
+        return true;
+    }
+
+    /// <summary>
+    /// Compares the raw byte, so two true values with different nonzero bytes count as a change.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool AssignBoolIfChanged(BoolHolder* holder, bool* _Right)
+    {
+        byte flag = *(byte*)_Right;
+        if (*(byte*)holder == flag)
+        {
+            return false;
+        }
+        *(byte*)holder = flag;
+        return true;
+    }
+
+    /// <summary>
+    /// Compares exactly 7 bytes; identical pointers return true without reading memory.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool ArePrefixBytesEqual(units.Space* _First1, units.Space* _First2)
+    {
+        if (_First1 == _First2)
+        {
+            return true;
+        }
+        sbyte* chPtr = (sbyte*)_First1;
+        int num = 0;
+        // Stores the distance between the two blocks so one pointer walks both.
+        long _Pred = (byte*)_First2 - (byte*)_First1;
+        do
+        {
+            if (*chPtr != *(chPtr + _Pred))
+            {
+                return false;
+            }
+            num++;
+            chPtr++;
+        }
+        while (num < 7);
+        return true;
+    }
+
+    internal static unsafe void ReleaseTextBuffer(TextBuffer* buffer)
+    {
+        void** pdefer = (void**)((byte*)buffer + 4);
+        void* _Ptr = *pdefer;
+        if (_Ptr != null)
+        {
+            delete(_Ptr);
+        }
+        *(int*)pdefer = 0;
+        *(int*)((byte*)buffer + 8) = 0;
+        *(int*)((byte*)buffer + 12) = 0;
+    }
+
+    /// <summary>
+    /// The array is sized from the current element count; each element is bounds-checked again and
+    /// the count is re-read every pass.
+    /// </summary>
+    internal static unsafe string[] ToStringArray(StringVector* vector)
+    {
+        int num;
+        uint num3 = *(uint*)((byte*)vector + 4);
+        int num4 = (num3 == 0) ? 0 : ((*(int*)((byte*)vector + 8) - (int)num3) >> 2);
+        string[] strArray = new string[num4];
+        num = 0;
+        if (0 < GetIntMapSize((IntMap*)vector))
+        {
+            do
+            {
+                num3 = *(uint*)((byte*)vector + 4);
+                if (num3 == 0 || (uint)num >= (uint)((*(int*)((byte*)vector + 8) - (int)num3) >> 2))
+                {
+                    _invalid_parameter_noinfo();
+                }
+                ResourceSlot* _CVectorInt = (ResourceSlot*)(num * 4 + *(int*)((byte*)vector + 4));
+                // Each slot is turned into a managed string from the character pointer returned by
+                // ari.
+                strArray[num] = new string(ari((CharData*)_CVectorInt));
+                num++;
+            }
+            while (num < GetIntMapSize((IntMap*)vector));
+        }
+        return strArray;
+    }
+
+    internal static unsafe void DestroyAllSubjectsCursor(AllSubjectsCursor* cursor)
+    {
+        bcp((BaseAllSubjectsItr*)cursor);
+    }
+
+    internal static unsafe void DestroyAllSubjectsEnumerator(AllSubjectsEnumerator* enumerator)
+    {
+        bcp((BaseAllSubjectsItr*)enumerator);
+    }
+
+    internal static unsafe void DestroyAllSubjectsRange(AllSubjectsRange* range)
+    {
+        bcp((BaseAllSubjectsItr*)range);
+    }
+
+    /// <summary>
+    /// Same three-way copy as AssignPointerVector, with akf clearing when the source is empty.
+    /// </summary>
+    internal static unsafe StringList* AssignStringList(StringList* list, StringList* _Right)
+    {
+        if (list != _Right)
+        {
+            uint num3 = *(uint*)((byte*)_Right + 4);
+            int num6 = 0;
+            int _Ptr = 0;
+            if (num3 != 0)
+            {
+                num6 = *(int*)((byte*)_Right + 8);
+                _Ptr = (num6 - (int)num3) >> 2;
+            }
+            if (_Ptr == 0)
+            {
+                akf(list);
+                return list;
+            }
+            uint num2 = *(uint*)((byte*)list + 4);
+            int _Pred2 = (num2 == 0) ? 0 : ((*(int*)((byte*)list + 8) - (int)num2) >> 2);
+            if ((uint)_Ptr <= (uint)_Pred2)
+            {
+                CopyForwardPointers((str.Type*)num3, (str.Type*)num6, (str.Type*)num2);
+                uint dct = *(uint*)((byte*)_Right + 4);
+                int num8 = (dct == 0) ? 0 : ((*(int*)((byte*)_Right + 8) - (int)dct) >> 2);
+                *(int*)((byte*)list + 8) = num8 * 4 + *(int*)((byte*)list + 4);
+            }
+            else
+            {
+                int num4 = (num2 == 0) ? 0 : ((*(int*)((byte*)list + 12) - (int)num2) >> 2);
+                if ((uint)_Ptr <= (uint)num4)
+                {
+                    str.Type* num = (str.Type*)(CountStrings(list) * 4 + num3);
+                    CopyForwardPointers((str.Type*)num3, num, (str.Type*)num2);
+                    *(str.Type**)((byte*)list + 8) = akr(list, num, (str.Type*)num6, *(str.Type**)((byte*)list + 8));
+                }
+                else
+                {
+                    // The old block is freed before AllocateStrings, which resets the pointers to
+                    // zero first.
+                    if (num2 != 0)
+                    {
+                        delete((void*)num2);
+                    }
+                    if (AllocateStrings(list, CountStrings(_Right)))
+                    {
+                        *(str.Type**)((byte*)list + 8) = akr(list, *(str.Type**)((byte*)_Right + 4), *(str.Type**)((byte*)_Right + 8), *(str.Type**)((byte*)list + 4));
+                    }
+                }
+            }
+        }
+        return list;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool IsStringListEmpty(StringList* list)
+    {
+        uint num = *(uint*)((byte*)list + 4);
+        // No storage and zero elements both count as empty.
+        int _Pred = (num == 0 || ((*(int*)((byte*)list + 8) - (int)num) >> 2) == 0) ? 1 : 0;
+        return _Pred != 0;
+    }
+
+    internal static unsafe str.Type* GetStringAt(StringList* list, uint _Pos)
+    {
+        uint num = *(uint*)((byte*)list + 4);
+        if (num == 0 || _Pos >= (uint)((*(int*)((byte*)list + 8) - (int)num) >> 2))
+        {
+            _invalid_parameter_noinfo();
+        }
+        return (str.Type*)(_Pos * 4 + *(uint*)((byte*)list + 4));
+    }
+
+    /// <summary>
+    /// Uses == on doubles, so NaN always counts as changed and 0.0 versus -0.0 does not.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool AssignDoubleIfChanged(DoubleHolder* holder, double* _Right)
+    {
+        if (*(double*)holder == *_Right)
+        {
+            return false;
+        }
+        *(double*)holder = *_Right;
+        return true;
+    }
+
+    internal static unsafe uint CountStrings(StringList* list)
+    {
+        uint num = *(uint*)((byte*)list + 4);
+        int num3 = (num == 0) ? 0 : ((*(int*)((byte*)list + 8) - (int)num) >> 2);
+        return (uint)num3;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool AllocateStrings(StringList* list, uint _Capacity)
+    {
+        *(int*)((byte*)list + 4) = 0;
+        *(int*)((byte*)list + 8) = 0;
+        *(int*)((byte*)list + 12) = 0;
+        if (_Capacity == 0)
+        {
+            return false;
+        }
+        // Capacities above this limit call akl before akm allocates.
+        if (1073741823u < _Capacity)
+        {
+            akl();
+        }
+        str.Type* _First = akm((NativeValue3*)list, _Capacity);
+        *(str.Type**)((byte*)list + 4) = _First;
+        *(str.Type**)((byte*)list + 8) = _First;
+        *(str.Type**)((byte*)list + 12) = (str.Type*)((byte*)_First + _Capacity * 4);
+        return true;
+    }
+
+    internal static unsafe void DeallocateStrings(NativeValue3* allocator, str.Type* _Ptr, uint _Count)
+    {
+        delete((void*)_Ptr);
+    }
+
+    internal static unsafe str.Type* CopyForwardPointers(str.Type* _First, str.Type* _Last, str.Type* _Dest)
+    {
+        str.Type* typePtr;
+        // The result is _Dest plus the range rounded to 4-byte elements, one past the last slot
+        // written.
+        str.Type* typePtr2 = (str.Type*)((byte*)_Dest + (((byte*)_Last - (byte*)_First) >> 2) * 4);
+        typePtr = _First;
+        if (_First != _Last)
+        {
+            long num = (byte*)_Dest - (byte*)_First;
+            do
+            {
+                *(int*)((byte*)typePtr + num) = *(int*)typePtr;
+                typePtr = (str.Type*)((byte*)typePtr + 4);
+            }
+            while (typePtr != _Last);
+        }
+        return typePtr2;
+    }
+
+    internal static unsafe str.Type* MoveBackwardPointers(str.Type* _First, str.Type* _Last, str.Type* _Dest)
+    {
+        str.Type* typePtr;
+        // The result is _Dest minus the range, the first slot written by the backward walk.
+        str.Type* typePtr2 = (str.Type*)((byte*)_Dest - ((((byte*)_Last - (byte*)_First) >> 2) << 2));
+        typePtr = _Last;
+        if (_First != _Last)
+        {
+            long num = (byte*)_Dest - (byte*)_Last;
+            do
+            {
+                typePtr = (str.Type*)((byte*)typePtr - 4);
+                *(int*)((byte*)typePtr + num) = *(int*)typePtr;
+            }
+            while (typePtr != _First);
+        }
+        return typePtr2;
+    }
+
+    /// <summary>
+    /// Frees the subject block without touching the subjects; any releases must happen before this
+    /// call.
+    /// </summary>
+    internal static unsafe void ReleaseSubjectStorage(SubjectVector* vector)
+    {
+        void** subjectPtr = (void**)((byte*)vector + 4);
+        void* num = *subjectPtr;
+        if (num != null)
+        {
+            delete(num);
+        }
+        *(int*)subjectPtr = 0;
+        *(int*)((byte*)vector + 8) = 0;
+        *(int*)((byte*)vector + 12) = 0;
+    }
+
+    internal static unsafe void DeallocateNamedSubjects(NativeStateA* _P, NamedSubject** _Ptr, uint _Count)
+    {
+        delete((void*)_Ptr);
+    }
+}

@@ -1,0 +1,130 @@
+namespace UiFormatDialogs_NS
+{
+    internal class WellDevFormatDialog_Design : UiBaseDialogs_NS.UiSimpleDialog
+    {
+        /// <summary> 
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+        // Standard constructor ========================
+
+        public WellDevFormatDialog_Design()
+            : base()
+        {
+            try
+            {
+                InitializeComponent();
+            }
+            catch
+            {
+                base.Dispose(true);
+                throw;
+            }
+        }
+        /// <summary> 
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                if (components != null)
+                {
+                    components.Dispose();
+                }
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(WellDevFormatDialog_Design));
+            this.ed_static_filename_trace_ = new UiBaseControls_NS.UiTextBox();
+            this.ed_format_header_ = new UiBaseControls_NS.UiTextBox();
+            this.lbl_format_header_info_ = new System.Windows.Forms.Label();
+            this.btn_ok_all_ = new UiBaseControls_NS.UiButton();
+            this.btn_cancel_ = new UiBaseControls_NS.UiButton();
+            this.btn_ok_ = new UiBaseControls_NS.UiButton();
+            this.tabs_well_dev_tabs_ = new UiBaseDialogs_NS.UiTabs();
+            this.SuspendLayout();
+            // 
+            // ed_static_filename_trace_
+            // 
+            resources.ApplyResources(this.ed_static_filename_trace_, "ed_static_filename_trace_");
+            this.ed_static_filename_trace_.Name = "ed_static_filename_trace_";
+            this.ed_static_filename_trace_.ReadOnly = true;
+            // 
+            // ed_format_header_
+            // 
+            resources.ApplyResources(this.ed_format_header_, "ed_format_header_");
+            this.ed_format_header_.Name = "ed_format_header_";
+            this.ed_format_header_.ReadOnly = true;
+            // 
+            // lbl_format_header_info_
+            // 
+            resources.ApplyResources(this.lbl_format_header_info_, "lbl_format_header_info_");
+            this.lbl_format_header_info_.Name = "lbl_format_header_info_";
+            // 
+            // btn_ok_all_
+            // 
+            resources.ApplyResources(this.btn_ok_all_, "btn_ok_all_");
+            this.btn_ok_all_.Name = "btn_ok_all_";
+            // 
+            // btn_cancel_
+            // 
+            resources.ApplyResources(this.btn_cancel_, "btn_cancel_");
+            this.btn_cancel_.Name = "btn_cancel_";
+            // 
+            // btn_ok_
+            // 
+            resources.ApplyResources(this.btn_ok_, "btn_ok_");
+            this.btn_ok_.Name = "btn_ok_";
+            // 
+            // tabs_well_dev_tabs_
+            // 
+            this.tabs_well_dev_tabs_.ActiveTab = null;
+            resources.ApplyResources(this.tabs_well_dev_tabs_, "tabs_well_dev_tabs_");
+            this.tabs_well_dev_tabs_.Multiline = true;
+            this.tabs_well_dev_tabs_.Name = "tabs_well_dev_tabs_";
+            this.tabs_well_dev_tabs_.SelectedIndex = 0;
+            this.tabs_well_dev_tabs_.SizeMode = System.Windows.Forms.TabSizeMode.FillToRight;
+            this.tabs_well_dev_tabs_.TabStop = false;
+            // 
+            // WellDevFormatDialog_Design
+            // 
+            resources.ApplyResources(this, "$this");
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.tabs_well_dev_tabs_);
+            this.Controls.Add(this.btn_ok_);
+            this.Controls.Add(this.btn_cancel_);
+            this.Controls.Add(this.btn_ok_all_);
+            this.Controls.Add(this.ed_format_header_);
+            this.Controls.Add(this.ed_static_filename_trace_);
+            this.Controls.Add(this.lbl_format_header_info_);
+            this.Name = "WellDevFormatDialog_Design";
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #region UI Members
+
+        protected internal UiBaseControls_NS.UiTextBox ed_static_filename_trace_;
+        protected internal UiBaseControls_NS.UiTextBox ed_format_header_;
+        protected internal System.Windows.Forms.Label lbl_format_header_info_;
+        protected internal UiBaseControls_NS.UiButton btn_ok_all_;
+        protected internal UiBaseControls_NS.UiButton btn_cancel_;
+        protected internal UiBaseControls_NS.UiButton btn_ok_;
+        protected internal UiBaseDialogs_NS.UiTabs tabs_well_dev_tabs_;
+        #endregion
+        #endregion
+    }
+}
