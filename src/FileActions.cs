@@ -6,6 +6,8 @@ namespace UiFormatDialogs_NS
 {
 	public abstract partial class FileActions : UiActions
 	{
+		protected static bool is_core_set_;
+
 		/// <summary>
 		/// Returns null when no main frame exists, so callers must check before using it.
 		/// </summary>
@@ -77,6 +79,15 @@ namespace UiFormatDialogs_NS
                 }
             }
         }
+        [UiCommandHandler((int)CommandID.FileImport)]
+        public unsafe void onFileImport(object sender, EventArgs e)
+        {
+            // Import from the menu passes no file names, no init dir and no format type, uses the
+            // help-scoped active object as the parent, and is never core.
+            string[] filenames = null;
+            onImportInParent(ref filenames, getHelpScopedActiveObject(), null, null, false, null);
+        }
+
 		[UiCommandHandler(33873)]
 		public void onProjectSaveAuto(object sender, EventArgs e)
 		{
@@ -94,6 +105,24 @@ namespace UiFormatDialogs_NS
 		{
 			onTemplatesSave();
 		}
+
+		protected abstract void onProjectClean();
+
+		protected abstract void onFileExport();
+
+		protected abstract void onFileExportRescue();
+
+		protected abstract bool onProjectNew(bool release_current, bool is_core);
+
+		protected unsafe abstract bool onProjectSave(in RootSubject root, bool save_as);
+
+		protected abstract void onProjectSaveAuto();
+
+		protected abstract void onTemplatesLoad();
+
+		protected abstract void onTemplatesSave();
+
+		protected unsafe abstract bool onImportInParent(ref string[] filenames, ParentSubject* parent, string init_dir, string format_type, bool is_core, SubjectVector* subjects);
 
 		/// <summary>
 		/// Starts with no selected project root and the core flag cleared.

@@ -1,6 +1,10 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using System.Windows.Forms;
 using UiBase_NS;
 
 namespace UiFormatDialogs_NS
@@ -34,9 +38,210 @@ namespace UiFormatDialogs_NS
             return false;
         }
 
+        /// <summary>
+        /// Entry point of the older native code: the same import without init dir as a string and
+        /// without the list of imported subjects.
+        /// </summary>
+        public unsafe static void onImportInParentCallBack(string[] filenames, ParentSubject* parent, sbyte* init_dir, string format_type, bool is_core)
+        {
+            if (instance_ != null)
+            {
+                instance_.onImportInParent(ref filenames, parent, init_dir != null ? new string(init_dir) : null, format_type, is_core, null);
+            }
+        }
+
         static FileActionsEx()
         {
             instance_ = null;
+        }
+
+        /// <summary>
+        /// The FileActionsEx that the main frame created; the callbacks go to it.
+        /// </summary>
+        internal static FileActionsEx instance_;
+
+        private const string project_filter_ = "Project files (*.prj)|*.prj|All files (*.*)|*.*";
+        private const string templates_filter_ = "Template files (*.tpl)|*.tpl|All files (*.*)|*.*";
+
+        /// <summary>
+        /// The module starts with an empty project.
+        /// </summary>
+        public unsafe FileActionsEx()
+        {
+            instance_ = this;
+            if (currently_selected_project_root_ == null)
+            {
+                onProjectNew(false, false);
+            }
+        }
+
+        protected unsafe override bool onProjectNew(bool release_current, bool is_core)
+        {
+            RootSubject* previous = currently_selected_project_root_;
+            setCurrentlySelectedProjectRoot(Module1.NewProject());
+            is_core_set_ = is_core;
+            if (release_current && previous != null)
+            {
+                Module1.aqv(&previous->named_.subject_.shared_);
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Writes the project file, asking for its name the first time or when save_as is set.
+        /// </summary>
+        protected unsafe override bool onProjectSave(in RootSubject root, bool save_as)
+        {
+            fixed (RootSubject* project = &root)
+            {
+                string filename = Module1.GetString((ResourceSlot*)&project->filename_);
+                if (save_as || filename.Length == 0)
+                {
+                    filename = askFilename(new SaveFileDialog(), project_filter_);
+                }
+                if (filename == null || !writeSubjects(filename, &project->named_))
+                {
+                    return false;
+                }
+                Module1.SetString((ResourceSlot*)&project->filename_, filename);
+                return true;
+            }
+        }
+
+        /// <summary>
+        /// Saves without asking; a project without a file is left alone.
+        /// </summary>
+        protected unsafe override void onProjectSaveAuto()
+        {
+            RootSubject* root = currently_selected_project_root_;
+            if (root != null && Module1.GetString((ResourceSlot*)&root->filename_).Length != 0)
+            {
+                onProjectSave(*root, false);
+            }
+        }
+
+        protected unsafe override void onProjectClean()
+        {
+            if (currently_selected_project_root_ != null)
+            {
+                Module1.RemoveTemporarySubjects(&currently_selected_project_root_->named_);
+            }
+        }
+
+        protected unsafe override void onTemplatesSave()
+        {
+            NamedSubject* folder = (NamedSubject*)Module1.GetProjectTemplateFolder(false);
+            string filename = folder != null ? askFilename(new SaveFileDialog(), templates_filter_) : null;
+            if (filename != null)
+            {
+                writeSubjects(filename, folder);
+            }
+        }
+
+        /// <summary>
+        /// Adds the templates of a template file to the project's template folder; nothing is
+        /// added from a file that cannot be read or is no template file.
+        /// </summary>
+        protected unsafe override void onTemplatesLoad()
+        {
+            string filename = askFilename(new OpenFileDialog(), templates_filter_);
+            if (filename == null)
+            {
+                return;
+            }
+            string[][] lines;
+            try
+            {
+                lines = File.ReadAllLines(filename).Select(l => l.Split('\t')).ToArray();
+            }
+            catch (Exception e) when (e is IOException || e is UnauthorizedAccessException)
+            {
+                MessageBox.Show(e.Message, "Load templates", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            if (lines.Length == 0 || lines[0][0] != SubjectKind.LogTemplateFolder.ToString() || !lines.Skip(1).Select((line, i) => isSubjectLine(line, i + 1)).All(ok => ok))
+            {
+                MessageBox.Show(filename + " is no template file.", "Load templates", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            int[] created = new int[lines.Length];
+            created[0] = (int)Module1.GetProjectTemplateFolder(true);
+            for (int i = 1; i < lines.Length; i++)
+            {
+                NamedSubject* subject = Module1.NewSubject((SubjectKind)Enum.Parse(typeof(SubjectKind), lines[i][0]), lines[i][1], lines[i][3] == "1");
+                Module1.AddSub((NamedSubject*)created[int.Parse(lines[i][2])], subject);
+                created[i] = (int)subject;
+            }
+        }
+
+        /// <summary>
+        /// A line of a subject below the first: kind, name, the line of its parent (an earlier
+        /// one) and the temporary flag.
+        /// </summary>
+        private static bool isSubjectLine(string[] line, int index)
+        {
+            return line.Length >= 4 && Enum.TryParse(line[0], out SubjectKind kind) && int.TryParse(line[2], out int parent) && parent >= 0 && parent < index;
+        }
+
+        /// <summary>
+        /// Writes the subject and all below it, one a line; false when the file cannot be written.
+        /// </summary>
+        private unsafe static bool writeSubjects(string filename, NamedSubject* top)
+        {
+            List<string> lines = new List<string>();
+            addLines(lines, top, 0);
+            try
+            {
+                File.WriteAllLines(filename, lines);
+                return true;
+            }
+            catch (Exception e) when (e is IOException || e is UnauthorizedAccessException)
+            {
+                MessageBox.Show(e.Message, "Save", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
+            }
+        }
+
+        private unsafe static void addLines(List<string> lines, NamedSubject* subject, int parent_line)
+        {
+            int line = lines.Count;
+            lines.Add(string.Join("\t", (SubjectKind)subject->kind_, Module1.GetString((ResourceSlot*)&subject->name_), parent_line, subject->temporary_));
+            SubjectVectorBase* children = (SubjectVectorBase*)&subject->children_;
+            uint count = Module1.GetSubjectVectorCount(children);
+            for (uint i = 0; i < count; i++)
+            {
+                addLines(lines, Module1.GetSubject(Module1.SubjectAt(children, i)), line);
+            }
+        }
+
+        protected unsafe override bool onImportInParent(ref string[] filenames, ParentSubject* parent, string init_dir, string format_type, bool is_core, SubjectVector* subjects)
+        {
+            return false;
+        }
+
+        internal unsafe bool findImportFormatStyleIfAny(string file_type, string filename, Style** style, bool* ok_for_all_style, ref string[] buddies)
+        {
+            return false;
+        }
+
+        protected override void onFileExport()
+        {
+        }
+
+        protected override void onFileExportRescue()
+        {
+        }
+
+        /// <summary>
+        /// The file the user chose, or null when the dialog was cancelled.
+        /// </summary>
+        private static string askFilename(FileDialog dialog, string filter)
+        {
+            using (dialog)
+            {
+                dialog.Filter = filter;
+                return dialog.ShowDialog() == DialogResult.OK ? dialog.FileName : null;
+            }
         }
 	}
 }

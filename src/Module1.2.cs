@@ -44,8 +44,8 @@ internal partial class Module1
                 flag = true;
                 return;
             }
-            NamedSubject* subject = *(NamedSubject**)_Val;
-            *(NamedSubject**)_Ptr = subject;
+            NamedSubject* subject = (NamedSubject*)*(int*)_Val;
+            *(int*)_Ptr = (int)subject;
             aqu((Shared*)((subject != null) ? ((byte*)subject + 4) : null));
             flag = true;
         }
@@ -1076,8 +1076,8 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void ReleaseSubjectStorage(SubjectVector* vector)
     {
-        void** subjectPtr = (void**)((byte*)vector + 4);
-        void* num = *subjectPtr;
+        int* subjectPtr = (int*)((byte*)vector + 4);
+        void* num = (void*)*subjectPtr;
         if (num != null)
         {
             delete(num);

@@ -902,7 +902,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe VectorHeader* AssignSubject(VectorHeader* slot, NamedSubject* subject)
 	{
-		*(NamedSubject**)slot = subject;
+		*(int*)slot = (int)subject;
 		aqu(subject != null ? (Shared*)((byte*)subject + 4) : null);
 		return slot;
 	}
@@ -922,13 +922,13 @@ internal partial class Module1
 		aqu(subject != null ? (Shared*)((byte*)subject + 4) : null);
 		int previous = *(int*)slot;
 		aqv(previous != 0 ? (Shared*)(previous + 4) : null);
-		*(NamedSubject**)slot = subject;
+		*(int*)slot = (int)subject;
 		return slot;
 	}
 
 	internal static unsafe NamedSubject* GetSubject(VectorHeader* slot)
 	{
-		return *(NamedSubject**)slot;
+		return (NamedSubject*)*(int*)slot;
 	}
 
 	internal static unsafe uint GetSubjectVectorCount(SubjectVectorBase* vector)

@@ -1,0 +1,143 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace UiBase_NS
+{
+	/// <summary>
+	/// The main window: the menu of the commands of the module's UiActions classes and the project
+	/// tree.
+	/// </summary>
+	public class MainFrame : Form, IMainFrame
+	{
+		private static readonly Rectangle default_bounds_ = new Rectangle(50, 50, 800, 600);
+
+		private readonly MenuStrip menu_ = new MenuStrip();
+		private readonly TreeView tree_ = new TreeView();
+		private readonly List<UiActions> actions_ = new List<UiActions>();
+
+		public MainFrame(Assembly module)
+		{
+			Text = "Project";
+			StartPosition = FormStartPosition.Manual;
+			Bounds = default_bounds_;
+			tree_.Dock = DockStyle.Fill;
+			tree_.HideSelection = false;
+			Controls.Add(tree_);
+			Controls.Add(menu_);
+			MainMenuStrip = menu_;
+			WinFormsHelper.main_frame_ = this;
+			foreach (Type type in module.GetTypes().Where(t => typeof(UiActions).IsAssignableFrom(t) && !t.IsAbstract))
+			{
+				actions_.Add((UiActions)Activator.CreateInstance(type, true));
+			}
+			foreach (UiActions actions in actions_.OrderBy(a => a.getOrderNumber()))
+			{
+				addCommands(actions);
+			}
+			updateTree();
+		}
+
+		private void addCommands(UiActions actions)
+		{
+			foreach (MethodInfo method in actions.GetType().GetMethods())
+			{
+				UiCommandHandlerAttribute attribute = method.GetCustomAttribute<UiCommandHandlerAttribute>();
+				if (attribute == null || !CommandTable.entries_.TryGetValue(attribute.CommandId, out string[] entry))
+				{
+					continue;
+				}
+				ToolStripMenuItem top = menu_.Items.OfType<ToolStripMenuItem>().FirstOrDefault(i => i.Text == entry[0]);
+				if (top == null)
+				{
+					top = new ToolStripMenuItem(entry[0]);
+					menu_.Items.Add(top);
+				}
+				ToolStripMenuItem item = new ToolStripMenuItem(entry[1]);
+				item.Click += (sender, e) =>
+				{
+					method.Invoke(actions, new object[] { sender, e });
+					updateTree();
+				};
+				top.DropDownItems.Add(item);
+			}
+		}
+
+		/// <summary>
+		/// The menu item of a command, or null.
+		/// </summary>
+		public ToolStripMenuItem getCommandItem(int id)
+		{
+			string[] entry = CommandTable.entries_[id];
+			ToolStripMenuItem top = menu_.Items.OfType<ToolStripMenuItem>().FirstOrDefault(i => i.Text == entry[0]);
+			return top?.DropDownItems.OfType<ToolStripMenuItem>().FirstOrDefault(i => i.Text == entry[1]);
+		}
+
+		public TreeView getTree()
+		{
+			return tree_;
+		}
+
+		public unsafe NamedSubject* getSelectedSubject()
+		{
+			return tree_.SelectedNode != null ? (NamedSubject*)(int)tree_.SelectedNode.Tag : null;
+		}
+
+		/// <summary>
+		/// Shows the current project again, keeping the selected subject where it still exists.
+		/// </summary>
+		public unsafe void updateTree()
+		{
+			object selected = tree_.SelectedNode?.Tag;
+			tree_.BeginUpdate();
+			tree_.Nodes.Clear();
+			RootSubject* root = UiActions.getCurrentlySelectedProjectRoot();
+			if (root != null)
+			{
+				addNode(tree_.Nodes, &root->named_, selected);
+				tree_.ExpandAll();
+			}
+			tree_.EndUpdate();
+		}
+
+		private unsafe void addNode(TreeNodeCollection nodes, NamedSubject* subject, object selected)
+		{
+			TreeNode node = nodes.Add(Module1.GetString((ResourceSlot*)&subject->name_));
+			node.Tag = (int)subject;
+			if (node.Tag.Equals(selected) || selected == null && nodes == tree_.Nodes)
+			{
+				tree_.SelectedNode = node;
+			}
+			uint count = Module1.GetSubjectVectorCount((SubjectVectorBase*)&subject->children_);
+			for (uint i = 0; i < count; i++)
+			{
+				addNode(node.Nodes, Module1.GetSubject(Module1.SubjectAt((SubjectVectorBase*)&subject->children_, i)), selected);
+			}
+		}
+
+		public void applyDefaultDocking()
+		{
+			WindowState = FormWindowState.Normal;
+			Bounds = default_bounds_;
+		}
+
+		/// <summary>
+		/// Stores the window bounds beside the project file.
+		/// </summary>
+		public unsafe void saveDocking()
+		{
+			RootSubject* root = UiActions.getCurrentlySelectedProjectRoot();
+			string filename = root != null ? Module1.GetString((ResourceSlot*)&root->filename_) : "";
+			if (filename.Length != 0)
+			{
+				Rectangle bounds = WindowState == FormWindowState.Normal ? Bounds : RestoreBounds;
+				File.WriteAllText(Path.ChangeExtension(filename, ".layout"),
+					string.Format("{0} {1} {2} {3}", bounds.X, bounds.Y, bounds.Width, bounds.Height));
+			}
+		}
+	}
+}

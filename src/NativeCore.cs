@@ -1,0 +1,262 @@
+using System.Runtime.InteropServices;
+
+// The program's native core as Module1 sees it: reference-counted objects and subjects, laid out
+// as the 32-bit build laid them out (int fields only, addresses kept as int).
+
+/// <summary>
+/// Reference counter embedded in every shared native object; aqu adds and aqv releases.
+/// </summary>
+[StructLayout(LayoutKind.Sequential)]
+public struct Shared
+{
+	public int count_;
+}
+
+/// <summary>
+/// The identity part of a native object: its counter, and how far it sits from the object's start
+/// (the object's kind is the first word there).
+/// </summary>
+[StructLayout(LayoutKind.Sequential)]
+public struct Identifyable
+{
+	public Shared shared_;
+	public int top_;
+}
+
+public enum SubjectKind
+{
+	None,
+	Root,
+	WellFolder,
+	LogTemplateFolder,
+	DatumFolder,
+	GridFolder,
+	Well,
+	WellTrace,
+	WellLog,
+	LogTemplate,
+	Datum,
+	Grid,
+	Subject
+}
+
+/// <summary>
+/// A subject of the project: kind (+0), identity (+4), name (CString slot), parent, children,
+/// style and the temporary flag.
+/// </summary>
+[StructLayout(LayoutKind.Sequential)]
+public struct NamedSubject
+{
+	public int kind_;
+	public Identifyable subject_;
+	public int name_;
+	public int parent_;
+	public SubjectVector children_;
+	public int style_;
+	public int temporary_;
+}
+
+[StructLayout(LayoutKind.Sequential)]
+public struct ParentSubject
+{
+	public NamedSubject named_;
+}
+
+[StructLayout(LayoutKind.Sequential)]
+public struct RootSubject
+{
+	public NamedSubject named_;
+	public int filename_;
+}
+
+[StructLayout(LayoutKind.Sequential)]
+public struct LogTemplateFolder
+{
+	public NamedSubject named_;
+}
+
+[StructLayout(LayoutKind.Sequential)]
+public struct LogTemplateSubject
+{
+	public NamedSubject named_;
+}
+
+internal partial class Module1
+{
+	/// <summary>
+	/// Adds one reference; null is allowed.
+	/// </summary>
+	internal static unsafe void aqu(Shared* shared)
+	{
+		if (shared != null)
+		{
+			shared->count_++;
+		}
+	}
+
+	/// <summary>
+	/// Releases one reference; null is allowed. The last release destroys the object.
+	/// </summary>
+	internal static unsafe void aqv(Shared* shared)
+	{
+		if (shared != null && --shared->count_ == 0)
+		{
+			DestroyObject((byte*)shared - ((Identifyable*)shared)->top_);
+		}
+	}
+
+	internal static unsafe void aqv(uint shared)
+	{
+		aqv((Shared*)shared);
+	}
+
+	private static unsafe void DestroyObject(byte* top)
+	{
+		NamedSubject* subject = (NamedSubject*)top;
+		ClearSubjects((SubjectVectorBase*)&subject->children_);
+		aqc((ResourceSlot*)&subject->name_);
+		if (subject->kind_ == (int)SubjectKind.Root)
+		{
+			aqc((ResourceSlot*)&((RootSubject*)subject)->filename_);
+		}
+		delete(top);
+	}
+
+	/// <summary>
+	/// A new subject with no references yet; size is that of the kind's struct.
+	/// </summary>
+	internal static unsafe NamedSubject* NewSubject(SubjectKind kind, string name, bool temporary, uint size)
+	{
+		NamedSubject* subject = (NamedSubject*)@new(size);
+		subject->kind_ = (int)kind;
+		subject->subject_.top_ = 4;
+		SetString((ResourceSlot*)&subject->name_, name);
+		InitSubjects((SubjectPtrVector*)&subject->children_);
+		subject->temporary_ = temporary ? 1 : 0;
+		return subject;
+	}
+
+	internal static unsafe NamedSubject* NewSubject(SubjectKind kind, string name, bool temporary)
+	{
+		return NewSubject(kind, name, temporary, (uint)sizeof(NamedSubject));
+	}
+
+	/// <summary>
+	/// A new project: the root, with one reference for its owner, and its folders.
+	/// </summary>
+	internal static unsafe RootSubject* NewProject()
+	{
+		NamedSubject* root = NewSubject(SubjectKind.Root, "Project", false, (uint)sizeof(RootSubject));
+		aqu(&root->subject_.shared_);
+		AddSub(root, NewSubject(SubjectKind.WellFolder, "Wells", false));
+		AddSub(root, NewSubject(SubjectKind.LogTemplateFolder, "Log templates", false));
+		AddSub(root, NewSubject(SubjectKind.DatumFolder, "Datums", false));
+		AddSub(root, NewSubject(SubjectKind.GridFolder, "Grids", false));
+		return (RootSubject*)root;
+	}
+
+	/// <summary>
+	/// Appends a child; the parent's vector holds a reference to it.
+	/// </summary>
+	internal static unsafe void AddSub(NamedSubject* parent, NamedSubject* child)
+	{
+		SubjectVectorBase* children = (SubjectVectorBase*)&parent->children_;
+		uint count = GetSubjectVectorCount(children);
+		int* kept = stackalloc int[(int)count + 1];
+		for (uint i = 0; i < count; i++)
+		{
+			kept[i] = (int)GetSubject(SubjectAt(children, i));
+		}
+		kept[count] = (int)child;
+		child->parent_ = (int)parent;
+		SetSubjects(children, kept, count + 1);
+	}
+
+	/// <summary>
+	/// Replaces the vector's subjects by the given ones; subjects no longer held are released.
+	/// </summary>
+	private static unsafe void SetSubjects(SubjectVectorBase* vector, int* subjects, uint count)
+	{
+		VectorHeader* block = count != 0 ? (VectorHeader*)@new(count * 4) : null;
+		for (uint i = 0; i < count; i++)
+		{
+			ConstructElement(null, (VectorHeader*)((byte*)block + i * 4), (VectorHeader*)(subjects + i));
+		}
+		ClearSubjects(vector);
+		int* fields = (int*)vector;
+		fields[1] = (int)block;
+		fields[2] = (int)block + (int)count * 4;
+		fields[3] = fields[2];
+	}
+
+	/// <summary>
+	/// Removes the temporary subjects below the parent, with what they hold.
+	/// </summary>
+	internal static unsafe void RemoveTemporarySubjects(NamedSubject* parent)
+	{
+		SubjectVectorBase* children = (SubjectVectorBase*)&parent->children_;
+		uint count = GetSubjectVectorCount(children);
+		int* kept = stackalloc int[(int)count + 1];
+		uint kept_count = 0;
+		for (uint i = 0; i < count; i++)
+		{
+			NamedSubject* child = GetSubject(SubjectAt(children, i));
+			if (child->temporary_ == 0)
+			{
+				kept[kept_count++] = (int)child;
+				RemoveTemporarySubjects(child);
+			}
+		}
+		if (kept_count != count)
+		{
+			SetSubjects(children, kept, kept_count);
+		}
+	}
+
+	/// <summary>
+	/// The first child of the given kind, or null.
+	/// </summary>
+	internal static unsafe NamedSubject* FindChildByKind(NamedSubject* parent, SubjectKind kind)
+	{
+		SubjectVectorBase* children = (SubjectVectorBase*)&parent->children_;
+		uint count = GetSubjectVectorCount(children);
+		for (uint i = 0; i < count; i++)
+		{
+			NamedSubject* child = GetSubject(SubjectAt(children, i));
+			if (child->kind_ == (int)kind)
+			{
+				return child;
+			}
+		}
+		return null;
+	}
+
+	/// <summary>
+	/// The log template folder of the current project; with create, made when it is missing.
+	/// </summary>
+	internal static unsafe LogTemplateFolder* GetProjectTemplateFolder([MarshalAs(UnmanagedType.U1)] bool create)
+	{
+		NamedSubject* root = (NamedSubject*)UiBase_NS.UiActions.getCurrentlySelectedProjectRoot();
+		if (root == null)
+		{
+			return null;
+		}
+		NamedSubject* folder = FindChildByKind(root, SubjectKind.LogTemplateFolder);
+		if (folder == null && create)
+		{
+			folder = NewSubject(SubjectKind.LogTemplateFolder, "Log templates", false);
+			AddSub(root, folder);
+		}
+		return (LogTemplateFolder*)folder;
+	}
+}
+
+/// <summary>
+/// The base of every format style: kind (+0) and identity (+4).
+/// </summary>
+[StructLayout(LayoutKind.Sequential)]
+public struct Style
+{
+	public int kind_;
+	public Identifyable style_;
+}

@@ -1,0 +1,582 @@
+// One type under several names: the names Module1 and the dialogs use for the same native thing.
+global using NativeStringList = std.NativeStringList;
+global using StringVector = std.NativeStringList;
+global using IntMap = std.NativeStringList;
+global using CharData = ATL.CharData;
+global using SubjectVectorBase = SubjectVector;
+global using SubjectPtrVector = SubjectVector;
+global using UniqueTagVector = NativeUniqueTagList;
+global using NamesHolder = NamesVector;
+global using IntVectorBase = IntVector;
+global using IntSet = IntVector;
+global using IntVector2 = IntVector;
+global using IntBuffer = IntVector;
+global using KidTagVector = KidTagList;
+
+using System.Runtime.InteropServices;
+
+// The native types that Module1 reaches through pointers, with the sizes and offsets of the
+// 32-bit build: int/uint/double/byte fields only, addresses kept as int. Every std::vector is 16
+// bytes: +0 the allocator word (unused), +4 first, +8 last, +12 end of storage.
+
+/// <summary>
+/// std::vector&lt;SharedPtr&lt;NamedSubject&gt;&gt;: 4-byte slots (VectorHeader) holding subject
+/// addresses, each slot owning one reference.
+/// </summary>
+[StructLayout(LayoutKind.Sequential)]
+public struct SubjectVector
+{
+	public int proxy_;
+	public int first_;
+	public int last_;
+	public int end_;
+}
+
+/// <summary>
+/// std::vector&lt;UniqueTag&gt; (16-byte elements).
+/// </summary>
+[StructLayout(LayoutKind.Sequential)]
+public struct NativeUniqueTagList
+{
+	public int proxy_;
+	public int first_;
+	public int last_;
+	public int end_;
+}
+
+/// <summary>
+/// std::vector&lt;OldNewChanNames&gt; (56-byte elements).
+/// </summary>
+[StructLayout(LayoutKind.Sequential)]
+public struct NamesVector
+{
+	public int proxy_;
+	public int first_;
+	public int last_;
+	public int end_;
+}
+
+/// <summary>
+/// std::vector&lt;int&gt;.
+/// </summary>
+[StructLayout(LayoutKind.Sequential)]
+public struct IntVector
+{
+	public int proxy_;
+	public int first_;
+	public int last_;
+	public int end_;
+}
+
+/// <summary>
+/// std::vector&lt;KidTag&gt; (4-byte elements).
+/// </summary>
+[StructLayout(LayoutKind.Sequential)]
+public struct KidTagList
+{
+	public int proxy_;
+	public int first_;
+	public int last_;
+	public int end_;
+}
+
+/// <summary>
+/// std::vector&lt;str::Type&gt; (4-byte elements copied as raw ints).
+/// </summary>
+[StructLayout(LayoutKind.Sequential)]
+public struct StringList
+{
+	public int proxy_;
+	public int first_;
+	public int last_;
+	public int end_;
+}
+
+/// <summary>
+/// std::vector&lt;WellSimulationConnectionStyle::OutputType&gt;.
+/// </summary>
+[StructLayout(LayoutKind.Sequential)]
+public struct OutputTypeVectorBase
+{
+	public int proxy_;
+	public int first_;
+	public int last_;
+	public int end_;
+}
+
+/// <summary>
+/// std::vector&lt;FileWordFinder::TextType&gt;.
+/// </summary>
+[StructLayout(LayoutKind.Sequential)]
+public struct TextBuffer
+{
+	public int proxy_;
+	public int first_;
+	public int last_;
+	public int end_;
+}
+
+/// <summary>
+/// std::vector&lt;Shape*&gt;.
+/// </summary>
+[StructLayout(LayoutKind.Sequential)]
+public struct PointerBuffer
+{
+	public int proxy_;
+	public int first_;
+	public int last_;
+	public int end_;
+}
+
+/// <summary>
+/// std::vector&lt;bool&gt; storage.
+/// </summary>
+[StructLayout(LayoutKind.Sequential)]
+public struct BoolVector
+{
+	public int proxy_;
+	public int first_;
+	public int last_;
+	public int end_;
+}
+
+[StructLayout(LayoutKind.Sequential)]
+public struct TagBox
+{
+	public int proxy_;
+	public int first_;
+	public int last_;
+	public int end_;
+}
+
+[StructLayout(LayoutKind.Sequential)]
+public struct SubjectCounter
+{
+	public int proxy_;
+	public int first_;
+	public int last_;
+	public int end_;
+}
+
+[StructLayout(LayoutKind.Sequential)]
+public struct DiffRange
+{
+	public int proxy_;
+	public int first_;
+	public int last_;
+	public int end_;
+}
+
+[StructLayout(LayoutKind.Sequential)]
+public struct SizeHolder
+{
+	public int proxy_;
+	public int first_;
+	public int last_;
+	public int end_;
+}
+
+/// <summary>
+/// The standard library pieces Module1 names.
+/// </summary>
+public static class std
+{
+	/// <summary>
+	/// std::vector&lt;CString&gt; (4-byte ResourceSlot elements).
+	/// </summary>
+	[StructLayout(LayoutKind.Sequential)]
+	public struct NativeStringList
+	{
+		public int proxy_;
+		public int first_;
+		public int last_;
+		public int end_;
+	}
+
+	/// <summary>
+	/// std::logic_error: its message (a std::string) at +12.
+	/// </summary>
+	[StructLayout(LayoutKind.Sequential)]
+	public struct logic_error
+	{
+		public int vtable_;
+		public int what_;
+		public int doFree_;
+		public ByteBuffer message_;
+	}
+
+	public struct forward_iterator_tag
+	{
+	}
+
+	public struct _Nonscalar_ptr_iterator_tag
+	{
+	}
+
+	public struct _Range_checked_iterator_tag
+	{
+	}
+}
+
+public static class ATL
+{
+	/// <summary>
+	/// A CString seen as its character data: the same 4-byte slot as ResourceSlot.
+	/// </summary>
+	[StructLayout(LayoutKind.Sequential)]
+	public struct CharData
+	{
+		public int chars_;
+	}
+}
+
+/// <summary>
+/// ATL CString: the int address of null-terminated 8-bit chars from @new; 0 is "".
+/// </summary>
+[StructLayout(LayoutKind.Sequential)]
+public struct ResourceSlot
+{
+	public int chars_;
+}
+
+/// <summary>
+/// VC8 std::string, 28 bytes: +4 a 16-byte inline buffer, or the int address of the heap chars
+/// when capacity_ is 16 or more; +20 size; +24 capacity.
+/// </summary>
+[StructLayout(LayoutKind.Sequential)]
+public unsafe struct ByteBuffer
+{
+	public int proxy_;
+	public fixed byte buffer_[16];
+	public int size_;
+	public int capacity_;
+}
+
+/// <summary>
+/// A log's old and new names (two std::strings, 56 bytes); the curve label is at +28.
+/// </summary>
+[StructLayout(LayoutKind.Sequential)]
+public struct OldNewChanNames
+{
+	public ByteBuffer oldName_;
+	public ByteBuffer newName_;
+}
+
+/// <summary>
+/// A 16-byte unique tag (GUID-like).
+/// </summary>
+[StructLayout(LayoutKind.Sequential)]
+public struct UniqueTag
+{
+	public uint data1_;
+	public uint data2_;
+	public uint data3_;
+	public uint data4_;
+}
+
+[StructLayout(LayoutKind.Sequential)]
+public struct KidTag
+{
+	public int value_;
+}
+
+/// <summary>
+/// One slot of a subject vector: the int address of a NamedSubject (0 = none).
+/// </summary>
+[StructLayout(LayoutKind.Sequential)]
+public struct VectorHeader
+{
+	public int subject_;
+}
+
+public static class str
+{
+	[StructLayout(LayoutKind.Sequential)]
+	public struct Type
+	{
+		public int value_;
+	}
+}
+
+public static class FileWordFinder
+{
+	[StructLayout(LayoutKind.Sequential)]
+	public struct TextType
+	{
+		public int value_;
+	}
+}
+
+public static class WellSimulationConnectionStyle
+{
+	public enum OutputType
+	{
+		NONE,
+		_FIRST_UNKNOWN
+	}
+}
+
+public static class units
+{
+	/// <summary>
+	/// Compared byte by byte over its first 7 bytes.
+	/// </summary>
+	[StructLayout(LayoutKind.Sequential)]
+	public unsafe struct Space
+	{
+		public fixed byte name_[8];
+	}
+}
+
+// Iterators: {container address, element address}.
+
+[StructLayout(LayoutKind.Sequential)]
+public struct IntIterator
+{
+	public int container_;
+	public int current_;
+}
+
+[StructLayout(LayoutKind.Sequential)]
+public struct NamesIterator
+{
+	public int container_;
+	public int current_;
+}
+
+[StructLayout(LayoutKind.Sequential)]
+public struct BaseSubjectsItr
+{
+	public int container_;
+	public int current_;
+}
+
+[StructLayout(LayoutKind.Sequential)]
+public struct SubjectsIterator
+{
+	public int container_;
+	public int current_;
+}
+
+[StructLayout(LayoutKind.Sequential)]
+public struct SubjectsIterator2
+{
+	public int container_;
+	public int current_;
+}
+
+[StructLayout(LayoutKind.Sequential)]
+public struct BaseAllSubjectsItr
+{
+	public int container_;
+	public int current_;
+}
+
+[StructLayout(LayoutKind.Sequential)]
+public struct AllSubjectsIterator
+{
+	public int container_;
+	public int current_;
+}
+
+[StructLayout(LayoutKind.Sequential)]
+public struct AllSubjectsCursor
+{
+	public int container_;
+	public int current_;
+}
+
+[StructLayout(LayoutKind.Sequential)]
+public struct AllSubjectsEnumerator
+{
+	public int container_;
+	public int current_;
+}
+
+[StructLayout(LayoutKind.Sequential)]
+public struct AllSubjectsRange
+{
+	public int container_;
+	public int current_;
+}
+
+// Holders: one value at +0.
+
+[StructLayout(LayoutKind.Sequential)]
+public struct IntHolder
+{
+	public int value_;
+}
+
+[StructLayout(LayoutKind.Sequential)]
+public struct BoolHolder
+{
+	public byte value_;
+}
+
+[StructLayout(LayoutKind.Sequential)]
+public struct DoubleHolder
+{
+	public double value_;
+}
+
+/// <summary>
+/// A CString slot (see InsertPointerIfAbsent).
+/// </summary>
+[StructLayout(LayoutKind.Sequential)]
+public struct PointerSet
+{
+	public int chars_;
+}
+
+// 4-byte smart pointers: the target's address. The target's counter is at +4 (subjects) or +8
+// (styles), as the Release* functions show.
+
+[StructLayout(LayoutKind.Sequential)]
+public struct SharedHandleA
+{
+	public int target_;
+}
+
+[StructLayout(LayoutKind.Sequential)]
+public struct SharedHandleB
+{
+	public int target_;
+
+	public unsafe WellSimpleFormatStyle* data()
+	{
+		return (WellSimpleFormatStyle*)target_;
+	}
+}
+
+[StructLayout(LayoutKind.Sequential)]
+public struct SharedHandle
+{
+	public int target_;
+}
+
+[StructLayout(LayoutKind.Sequential)]
+public struct SharedPairHandle
+{
+	public int target_;
+}
+
+[StructLayout(LayoutKind.Sequential)]
+public struct SharedSlotHandle
+{
+	public int target_;
+}
+
+[StructLayout(LayoutKind.Sequential)]
+public struct SharedCounter
+{
+	public int target_;
+}
+
+[StructLayout(LayoutKind.Sequential)]
+public struct WeakHandle
+{
+	public int target_;
+}
+
+/// <summary>
+/// The well-heads import style as Module1 sees it: its counter (Identifyable) at +8.
+/// </summary>
+[StructLayout(LayoutKind.Sequential)]
+public struct WellSimpleFormatStyle
+{
+	public int kind_;
+	public int style_;
+	public Identifyable subject_;
+}
+
+// Elements never read field by field.
+
+[StructLayout(LayoutKind.Sequential)]
+public struct StdSafeBool
+{
+	public byte value_;
+}
+
+public struct Shape
+{
+}
+
+// Allocators and MFC placeholders: never dereferenced.
+
+public struct ReservedHandleA
+{
+}
+
+public struct ReservedHandleB
+{
+}
+
+public struct ReservedHandleC
+{
+}
+
+public struct PlainHandle
+{
+}
+
+public struct PlainGuard
+{
+}
+
+public struct NativeValue
+{
+}
+
+public struct NativeValue2
+{
+}
+
+public struct NativeValue3
+{
+}
+
+public struct NativeStateA
+{
+}
+
+public struct NativeBlock
+{
+}
+
+public struct NativeOperators
+{
+}
+
+public struct OutputTypeAllocator
+{
+}
+
+public struct CObject
+{
+}
+
+public struct CArchive
+{
+}
+
+public struct CDumpContext
+{
+}
+
+internal partial class Module1
+{
+	/// <summary>
+	/// Bounds-checked address of slot pos of a subject vector.
+	/// </summary>
+	internal static unsafe VectorHeader* SubjectAt(SubjectVectorBase* vector, uint pos)
+	{
+		int* fields = (int*)vector;
+		int first = fields[1];
+		if (first == 0 || pos >= (uint)((fields[2] - first) >> 2))
+		{
+			_invalid_parameter_noinfo();
+		}
+		return (VectorHeader*)((int)(pos * 4u) + fields[1]);
+	}
+}

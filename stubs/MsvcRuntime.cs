@@ -1,0 +1,865 @@
+// Stand-in for the MSVC runtime, STL and ATL pieces that Module1 calls (outside code that cannot be had).
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using System.Text;
+
+// Module1 was built for 32-bit Windows and keeps every native address in a 4-byte int. So every
+// native block is handed out from one arena mapped below 2 GB, where (int)pointer round-trips on
+// a 64-bit process. A block has an 8-byte header (payload size, state mark) so that delete can
+// check it and put it on the free list of its size; blocks of that size are reused, zeroed.
+internal partial class Module1
+{
+	private const int ChunkSize = 64 << 20;
+	private const int BlockHeaderSize = 8;
+	private const int LiveBlockMark = 0x4B4C4256;
+	private const int FreeBlockMark = 0x45455246;
+	private const uint LargestBlock = 0x40000000u;
+	private const long HighestArenaEnd = 0x80000000L;
+	private const long FirstArenaHint = 0x10000000L;
+	private const long ArenaHintStep = 0x01000000L;
+
+	private const int PROT_READ = 0x1;
+	private const int PROT_WRITE = 0x2;
+	private const int MAP_PRIVATE = 0x02;
+	private const int MAP_ANONYMOUS = 0x20;
+	private const int MAP_FIXED_NOREPLACE = 0x100000;
+	private const uint MEM_COMMIT = 0x1000;
+	private const uint MEM_RESERVE = 0x2000;
+	private const uint MEM_RELEASE = 0x8000;
+	private const uint PAGE_READWRITE = 0x04;
+
+	private static readonly object arenaLock = new object();
+	private static readonly List<long> arenaChunks = new List<long>();
+	private static readonly Dictionary<int, Stack<int>> freeBlocks = new Dictionary<int, Stack<int>>();
+	private static long arenaNext;
+	private static long arenaEnd;
+	private static long nextArenaHint = FirstArenaHint;
+	private static int emptyChars;
+
+	private static readonly List<IntPtr> exitFunctions = new List<IntPtr>();
+	private static bool exitHooked;
+
+	[DllImport("libc", EntryPoint = "mmap", SetLastError = true)]
+	private static extern IntPtr MapMemory(IntPtr address, UIntPtr length, int protection, int flags, int fd, IntPtr offset);
+
+	[DllImport("libc", EntryPoint = "munmap", SetLastError = true)]
+	private static extern int UnmapMemory(IntPtr address, UIntPtr length);
+
+	[DllImport("kernel32", EntryPoint = "VirtualAlloc", SetLastError = true)]
+	private static extern IntPtr ReserveWindowsMemory(IntPtr address, UIntPtr size, uint allocationType, uint protection);
+
+	[DllImport("kernel32", EntryPoint = "VirtualFree", SetLastError = true)]
+	private static extern bool ReleaseWindowsMemory(IntPtr address, UIntPtr size, uint freeType);
+
+	/// <summary>
+	/// C++ operator new: a zeroed block of at least size bytes, 8-byte aligned, below 2 GB. Throws
+	/// OutOfMemoryException (std::bad_alloc) when no memory is left; it never returns null.
+	/// </summary>
+	internal static unsafe void* @new(uint size)
+	{
+		if (size > LargestBlock)
+		{
+			throw new OutOfMemoryException("operator new: " + size + " bytes is more than the native arena gives.");
+		}
+		int rounded = (int)((size + 7u) & ~7u);
+		if (rounded == 0)
+		{
+			rounded = 8;
+		}
+		lock (arenaLock)
+		{
+			int block;
+			Stack<int> reusable;
+			if (freeBlocks.TryGetValue(rounded, out reusable) && reusable.Count > 0)
+			{
+				block = reusable.Pop();
+				long* word = (long*)(block + BlockHeaderSize);
+				for (int i = rounded / 8; i > 0; i--)
+				{
+					*word++ = 0L;
+				}
+			}
+			else
+			{
+				if (arenaNext + BlockHeaderSize + rounded > arenaEnd)
+				{
+					MapArenaChunk(BlockHeaderSize + rounded);
+				}
+				// Fresh pages from the system are already zero.
+				block = (int)arenaNext;
+				arenaNext += BlockHeaderSize + rounded;
+			}
+			((int*)block)[0] = rounded;
+			((int*)block)[1] = LiveBlockMark;
+			return (void*)(block + BlockHeaderSize);
+		}
+	}
+
+	/// <summary>
+	/// C++ operator delete for blocks from @new; null does nothing. A pointer that @new did not
+	/// hand out, or one deleted twice, throws instead of corrupting the arena.
+	/// </summary>
+	internal static unsafe void delete(void* pointer)
+	{
+		if (pointer == null)
+		{
+			return;
+		}
+		long address = (long)pointer;
+		lock (arenaLock)
+		{
+			if (!IsArenaPayload(address))
+			{
+				throw new InvalidOperationException("operator delete: 0x" + address.ToString("X") + " was not allocated by operator new.");
+			}
+			int* header = (int*)(address - BlockHeaderSize);
+			if (header[1] != LiveBlockMark)
+			{
+				throw new InvalidOperationException("operator delete: 0x" + address.ToString("X") + " is not a live block (deleted twice?).");
+			}
+			header[1] = FreeBlockMark;
+			Stack<int> reusable;
+			if (!freeBlocks.TryGetValue(header[0], out reusable))
+			{
+				reusable = new Stack<int>();
+				freeBlocks.Add(header[0], reusable);
+			}
+			reusable.Push((int)(address - BlockHeaderSize));
+		}
+	}
+
+	private static bool IsArenaPayload(long address)
+	{
+		for (int i = 0; i < arenaChunks.Count; i += 2)
+		{
+			if (address >= arenaChunks[i] + BlockHeaderSize && address < arenaChunks[i + 1])
+			{
+				return true;
+			}
+		}
+		return false;
+	}
+
+	/// <summary>
+	/// Maps a new chunk (at least needed bytes) at the first free address hint from 256 MB up to
+	/// 2 GB, and makes it the current chunk. The unused rest of the old chunk is given up.
+	/// </summary>
+	private static void MapArenaChunk(int needed)
+	{
+		long size = Math.Max((long)ChunkSize, ((long)needed + 0xFFFF) & ~0xFFFFL);
+		bool windows = Environment.OSVersion.Platform == PlatformID.Win32NT;
+		for (long hint = nextArenaHint; hint + size <= HighestArenaEnd; hint += ArenaHintStep)
+		{
+			long start;
+			if (windows)
+			{
+				start = (long)ReserveWindowsMemory(new IntPtr(hint), new UIntPtr((ulong)size), MEM_COMMIT | MEM_RESERVE, PAGE_READWRITE);
+				if (start == 0)
+				{
+					continue;
+				}
+			}
+			else
+			{
+				start = (long)MapMemory(new IntPtr(hint), new UIntPtr((ulong)size), PROT_READ | PROT_WRITE, MAP_PRIVATE | MAP_ANONYMOUS | MAP_FIXED_NOREPLACE, -1, IntPtr.Zero);
+				if (start == -1)
+				{
+					continue;
+				}
+			}
+			// A kernel that does not know MAP_FIXED_NOREPLACE takes the address as a hint only and
+			// may map elsewhere: keep the chunk only if it lies wholly below 2 GB.
+			if (start <= 0 || start + size > HighestArenaEnd)
+			{
+				if (windows)
+				{
+					ReleaseWindowsMemory(new IntPtr(start), UIntPtr.Zero, MEM_RELEASE);
+				}
+				else
+				{
+					UnmapMemory(new IntPtr(start), new UIntPtr((ulong)size));
+				}
+				continue;
+			}
+			arenaChunks.Add(start);
+			arenaChunks.Add(start + size);
+			arenaNext = start;
+			arenaEnd = start + size;
+			nextArenaHint = start + size;
+			return;
+		}
+		throw new OutOfMemoryException("operator new: no room for the native arena below 2 GB.");
+	}
+
+	/// <summary>
+	/// The CRT's handler for an invalid parameter (a checked iterator or index out of range). It
+	/// never returns: the callers index right after calling it.
+	/// </summary>
+	internal static void _invalid_parameter_noinfo()
+	{
+		throw new InvalidOperationException("Invalid parameter in a native container access (index or iterator out of range).");
+	}
+
+	/// <summary>
+	/// Copies count bytes, correctly when the ranges overlap. Returns 0 (or throws on a null
+	/// pointer or a destination that is too small, as the CRT's invalid-parameter path does).
+	/// </summary>
+	internal static unsafe int memmove_s(void* destination, uint destinationSize, void* source, uint count)
+	{
+		if (count == 0u)
+		{
+			return 0;
+		}
+		if (destination == null || source == null || destinationSize < count)
+		{
+			_invalid_parameter_noinfo();
+		}
+		byte* to = (byte*)destination;
+		byte* from = (byte*)source;
+		if (to < from)
+		{
+			for (uint i = 0u; i < count; i++)
+			{
+				to[i] = from[i];
+			}
+		}
+		else if (to > from)
+		{
+			for (uint i = count; i > 0u; i--)
+			{
+				to[i - 1u] = from[i - 1u];
+			}
+		}
+		return 0;
+	}
+
+	internal static int _finite(double x)
+	{
+		return double.IsNaN(x) || double.IsInfinity(x) ? 0 : 1;
+	}
+
+	/// <summary>
+	/// Registers a function to run at process exit; the functions run last registered first.
+	/// </summary>
+	internal static unsafe int _atexit_m(delegate*<void> function)
+	{
+		lock (exitFunctions)
+		{
+			if (!exitHooked)
+			{
+				AppDomain.CurrentDomain.ProcessExit += RunExitFunctions;
+				exitHooked = true;
+			}
+			exitFunctions.Add((IntPtr)(void*)function);
+		}
+		return 0;
+	}
+
+	private static unsafe void RunExitFunctions(object sender, EventArgs e)
+	{
+		IntPtr[] functions;
+		lock (exitFunctions)
+		{
+			functions = exitFunctions.ToArray();
+			exitFunctions.Clear();
+		}
+		for (int i = functions.Length - 1; i >= 0; i--)
+		{
+			((delegate*<void>)(void*)functions[i])();
+		}
+	}
+
+	/// <summary>
+	/// The global destructor that RegisterExitHandler hands to _atexit_m. The statics it destroyed
+	/// in the native module have no counterpart here, so there is nothing to do.
+	/// </summary>
+	internal static void agh()
+	{
+	}
+
+	// ---- ATL CString: a 4-byte slot holding the int address of null-terminated 8-bit chars
+	// ---- allocated with @new; 0 is the empty string.
+
+	private static unsafe int CharCount(sbyte* chars)
+	{
+		int length = 0;
+		if (chars != null)
+		{
+			while (chars[length] != 0)
+			{
+				length++;
+			}
+		}
+		return length;
+	}
+
+	private static unsafe int CopyChars(byte* chars, int length)
+	{
+		if (chars == null || length == 0)
+		{
+			return 0;
+		}
+		byte* copy = (byte*)@new((uint)length + 1u);
+		for (int i = 0; i < length; i++)
+		{
+			copy[i] = chars[i];
+		}
+		copy[length] = 0;
+		return (int)copy;
+	}
+
+	private static unsafe sbyte* EmptyChars()
+	{
+		if (emptyChars == 0)
+		{
+			emptyChars = (int)@new(1u);
+		}
+		return (sbyte*)emptyChars;
+	}
+
+	private static unsafe int CompareChars(sbyte* left, sbyte* right)
+	{
+		byte* a = left != null ? (byte*)left : (byte*)EmptyChars();
+		byte* b = right != null ? (byte*)right : (byte*)EmptyChars();
+		while (*a != 0 && *a == *b)
+		{
+			a++;
+			b++;
+		}
+		return *a == *b ? 0 : (*a < *b ? -1 : 1);
+	}
+
+	private static unsafe bool IsLessChars(int left, int right)
+	{
+		return CompareChars((sbyte*)left, (sbyte*)right) < 0;
+	}
+
+	/// <summary>
+	/// CString copy constructor into raw storage at destination.
+	/// </summary>
+	internal static unsafe ResourceSlot* aqb(ResourceSlot* destination, ResourceSlot* source)
+	{
+		sbyte* chars = (sbyte*)*(int*)source;
+		*(int*)destination = CopyChars((byte*)chars, CharCount(chars));
+		return destination;
+	}
+
+	/// <summary>
+	/// CString destructor: frees the chars and leaves the slot empty.
+	/// </summary>
+	internal static unsafe void aqc(ResourceSlot* slot)
+	{
+		int chars = *(int*)slot;
+		*(int*)slot = 0;
+		if (chars != 0)
+		{
+			delete((void*)chars);
+		}
+	}
+
+	/// <summary>
+	/// CString assignment.
+	/// </summary>
+	internal static unsafe ResourceSlot* aqd(ResourceSlot* destination, ResourceSlot* source)
+	{
+		if (destination != source)
+		{
+			sbyte* chars = (sbyte*)*(int*)source;
+			int copy = CopyChars((byte*)chars, CharCount(chars));
+			int previous = *(int*)destination;
+			*(int*)destination = copy;
+			if (previous != 0)
+			{
+				delete((void*)previous);
+			}
+		}
+		return destination;
+	}
+
+	/// <summary>
+	/// CString to const char*; an empty string gives a pointer to a shared empty string.
+	/// </summary>
+	internal static unsafe sbyte* ari(CharData* data)
+	{
+		int chars = *(int*)data;
+		return chars != 0 ? (sbyte*)chars : EmptyChars();
+	}
+
+	/// <summary>
+	/// CString::Compare: byte-wise, negative, 0 (equal) or positive.
+	/// </summary>
+	internal static unsafe int arn(ResourceSlot* slot, sbyte* chars)
+	{
+		return CompareChars((sbyte*)*(int*)slot, chars);
+	}
+
+	/// <summary>
+	/// CString equality.
+	/// </summary>
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static unsafe bool aaf(ResourceSlot* left, ResourceSlot* right)
+	{
+		return CompareChars((sbyte*)*(int*)left, (sbyte*)*(int*)right) == 0;
+	}
+
+	/// <summary>
+	/// Stores a UTF-8 copy of value in the CString slot, freeing the old chars; null or "" leaves
+	/// the slot empty.
+	/// </summary>
+	internal static unsafe void SetString(ResourceSlot* slot, string value)
+	{
+		int copy = 0;
+		if (!string.IsNullOrEmpty(value))
+		{
+			byte[] bytes = Encoding.UTF8.GetBytes(value);
+			fixed (byte* chars = bytes)
+			{
+				copy = CopyChars(chars, bytes.Length);
+			}
+		}
+		int previous = *(int*)slot;
+		*(int*)slot = copy;
+		if (previous != 0)
+		{
+			delete((void*)previous);
+		}
+	}
+
+	/// <summary>
+	/// The CString in the slot as a managed string (UTF-8); an empty slot gives "".
+	/// </summary>
+	internal static unsafe string GetString(ResourceSlot* slot)
+	{
+		sbyte* chars = (sbyte*)*(int*)slot;
+		int length = CharCount(chars);
+		return length == 0 ? string.Empty : new string(chars, 0, length, Encoding.UTF8);
+	}
+
+	// ---- VC8 std::string (28 bytes): +4 a 16-byte inline buffer, or the int address of the heap
+	// ---- chars when the capacity (+24) is 16 or more; +20 the size. Zeroed memory reads as "".
+
+	/// <summary>
+	/// std::string::c_str().
+	/// </summary>
+	internal static unsafe sbyte* aqg(ByteBuffer* buffer)
+	{
+		byte* b = (byte*)buffer;
+		return *(uint*)(b + 24) < 16u ? (sbyte*)(b + 4) : (sbyte*)*(int*)(b + 4);
+	}
+
+	/// <summary>
+	/// Builds the string in raw storage from length bytes of chars.
+	/// </summary>
+	private static unsafe void ConstructBuffer(ByteBuffer* buffer, byte* chars, int length)
+	{
+		byte* b = (byte*)buffer;
+		*(int*)b = 0;
+		byte* target;
+		if (length < 16)
+		{
+			*(int*)(b + 24) = 15;
+			target = b + 4;
+		}
+		else
+		{
+			target = (byte*)@new((uint)length + 1u);
+			*(int*)(b + 4) = (int)target;
+			*(int*)(b + 24) = length;
+		}
+		for (int i = 0; i < length; i++)
+		{
+			target[i] = chars[i];
+		}
+		target[length] = 0;
+		*(int*)(b + 20) = length;
+	}
+
+	/// <summary>
+	/// Frees heap chars and leaves an empty string with the inline buffer.
+	/// </summary>
+	private static unsafe void DestroyBuffer(ByteBuffer* buffer)
+	{
+		byte* b = (byte*)buffer;
+		if (*(uint*)(b + 24) >= 16u)
+		{
+			int chars = *(int*)(b + 4);
+			if (chars != 0)
+			{
+				delete((void*)chars);
+			}
+		}
+		*(int*)(b + 4) = 0;
+		*(int*)(b + 20) = 0;
+		*(int*)(b + 24) = 15;
+	}
+
+	private static unsafe void AssignBuffer(ByteBuffer* destination, ByteBuffer* source)
+	{
+		if (destination == source)
+		{
+			return;
+		}
+		int length = *(int*)((byte*)source + 20);
+		byte* copy = (byte*)@new((uint)length + 1u);
+		try
+		{
+			byte* chars = (byte*)aqg(source);
+			for (int i = 0; i < length; i++)
+			{
+				copy[i] = chars[i];
+			}
+			DestroyBuffer(destination);
+			ConstructBuffer(destination, copy, length);
+		}
+		finally
+		{
+			delete(copy);
+		}
+	}
+
+	/// <summary>
+	/// Stores a UTF-8 copy of value in a constructed (or zeroed) std::string.
+	/// </summary>
+	internal static unsafe void SetBufferString(ByteBuffer* buffer, string value)
+	{
+		byte[] bytes = Encoding.UTF8.GetBytes(value ?? string.Empty);
+		DestroyBuffer(buffer);
+		fixed (byte* chars = bytes)
+		{
+			ConstructBuffer(buffer, chars, bytes.Length);
+		}
+	}
+
+	/// <summary>
+	/// The std::string as a managed string (UTF-8).
+	/// </summary>
+	internal static unsafe string GetBufferString(ByteBuffer* buffer)
+	{
+		int length = *(int*)((byte*)buffer + 20);
+		return length == 0 ? string.Empty : new string(aqg(buffer), 0, length, Encoding.UTF8);
+	}
+
+	/// <summary>
+	/// OldNewChanNames destructor: both strings.
+	/// </summary>
+	internal static unsafe void bct(OldNewChanNames* names)
+	{
+		DestroyBuffer((ByteBuffer*)names);
+		DestroyBuffer((ByteBuffer*)((byte*)names + 28));
+	}
+
+	/// <summary>
+	/// OldNewChanNames assignment.
+	/// </summary>
+	internal static unsafe OldNewChanNames* bcu(OldNewChanNames* destination, OldNewChanNames* source)
+	{
+		if (destination != source)
+		{
+			AssignBuffer((ByteBuffer*)destination, (ByteBuffer*)source);
+			AssignBuffer((ByteBuffer*)((byte*)destination + 28), (ByteBuffer*)((byte*)source + 28));
+		}
+		return destination;
+	}
+
+	/// <summary>
+	/// OldNewChanNames copy constructor into raw storage.
+	/// </summary>
+	internal static unsafe OldNewChanNames* bcv(OldNewChanNames* destination, OldNewChanNames* source)
+	{
+		for (int offset = 0; offset <= 28; offset += 28)
+		{
+			ByteBuffer* from = (ByteBuffer*)((byte*)source + offset);
+			ConstructBuffer((ByteBuffer*)((byte*)destination + offset), (byte*)aqg(from), *(int*)((byte*)from + 20));
+		}
+		return destination;
+	}
+
+	// ---- std::vector internals (VC8): length errors, allocators, uninitialized copies, clear.
+
+	private static void ThrowVectorTooLong(string element)
+	{
+		throw new InvalidOperationException("vector<" + element + "> too long");
+	}
+
+	internal static void zm()
+	{
+		ThrowVectorTooLong("int");
+	}
+
+	internal static void zo()
+	{
+		ThrowVectorTooLong("CString");
+	}
+
+	internal static void aaa()
+	{
+		ThrowVectorTooLong("KidTag");
+	}
+
+	internal static void ado()
+	{
+		ThrowVectorTooLong("UniqueTag");
+	}
+
+	internal static void ahl()
+	{
+		ThrowVectorTooLong("OldNewChanNames");
+	}
+
+	internal static void akl()
+	{
+		ThrowVectorTooLong("str::Type");
+	}
+
+	/// <summary>
+	/// allocator::allocate: count elements of elementSize bytes through @new.
+	/// </summary>
+	private static unsafe void* AllocateElements(uint count, uint elementSize)
+	{
+		if (count != 0u && uint.MaxValue / count < elementSize)
+		{
+			throw new OutOfMemoryException("allocator: " + count + " elements of " + elementSize + " bytes do not fit in 32 bits.");
+		}
+		return @new(count * elementSize);
+	}
+
+	internal static unsafe int* zn(ReservedHandleA* allocator, uint count)
+	{
+		return (int*)AllocateElements(count, 4u);
+	}
+
+	internal static unsafe ResourceSlot* zp(ReservedHandleC* allocator, uint count)
+	{
+		return (ResourceSlot*)AllocateElements(count, 4u);
+	}
+
+	internal static unsafe KidTag* zz(PlainHandle* allocator, uint count)
+	{
+		return (KidTag*)AllocateElements(count, 4u);
+	}
+
+	internal static unsafe UniqueTag* adm(PlainGuard* allocator, uint count)
+	{
+		return (UniqueTag*)AllocateElements(count, 16u);
+	}
+
+	internal static unsafe OldNewChanNames* ahm(NativeOperators* allocator, uint count)
+	{
+		return (OldNewChanNames*)AllocateElements(count, 56u);
+	}
+
+	internal static unsafe str.Type* akm(NativeValue3* allocator, uint count)
+	{
+		return (str.Type*)AllocateElements(count, 4u);
+	}
+
+	/// <summary>
+	/// Copy-constructs [first, last) into raw storage at destination and returns the new end. If a
+	/// copy throws, the ones already made are destroyed.
+	/// </summary>
+	internal static unsafe ResourceSlot* abk(NativeStringList* list, ResourceSlot* first, ResourceSlot* last, ResourceSlot* destination)
+	{
+		ResourceSlot* next = destination;
+		try
+		{
+			for (; first != last; first = (ResourceSlot*)((byte*)first + 4), next = (ResourceSlot*)((byte*)next + 4))
+			{
+				aqb(next, first);
+			}
+		}
+		catch
+		{
+			for (ResourceSlot* made = destination; made != next; made = (ResourceSlot*)((byte*)made + 4))
+			{
+				aqc(made);
+			}
+			throw;
+		}
+		return next;
+	}
+
+	internal static unsafe UniqueTag* adq(NativeUniqueTagList* list, UniqueTag* first, UniqueTag* last, UniqueTag* destination)
+	{
+		for (; first != last; first = (UniqueTag*)((byte*)first + 16), destination = (UniqueTag*)((byte*)destination + 16))
+		{
+			ash(destination, first);
+		}
+		return destination;
+	}
+
+	internal static unsafe KidTag* ajk(KidTagList* list, KidTag* first, KidTag* last, KidTag* destination)
+	{
+		for (; first != last; first = (KidTag*)((byte*)first + 4), destination = (KidTag*)((byte*)destination + 4))
+		{
+			aqa(destination, first);
+		}
+		return destination;
+	}
+
+	internal static unsafe str.Type* akr(StringList* list, str.Type* first, str.Type* last, str.Type* destination)
+	{
+		for (; first != last; first = (str.Type*)((byte*)first + 4), destination = (str.Type*)((byte*)destination + 4))
+		{
+			*(int*)destination = *(int*)first;
+		}
+		return destination;
+	}
+
+	/// <summary>
+	/// vector&lt;CString&gt;::clear(): destroys the strings and keeps the storage.
+	/// </summary>
+	internal static unsafe void abh(NativeStringList* list)
+	{
+		int* fields = (int*)list;
+		for (int slot = fields[1]; slot != fields[2]; slot += 4)
+		{
+			aqc((ResourceSlot*)slot);
+		}
+		fields[2] = fields[1];
+	}
+
+	internal static unsafe void adk(NativeUniqueTagList* list)
+	{
+		int* fields = (int*)list;
+		fields[2] = fields[1];
+	}
+
+	internal static unsafe void aiu(IntVectorBase* vector)
+	{
+		int* fields = (int*)vector;
+		fields[2] = fields[1];
+	}
+
+	internal static unsafe void akf(StringList* list)
+	{
+		int* fields = (int*)list;
+		fields[2] = fields[1];
+	}
+
+	/// <summary>
+	/// std::copy over constructed 16-byte tags; returns the end of the written range.
+	/// </summary>
+	internal static unsafe UniqueTag* adp(UniqueTag* first, UniqueTag* last, UniqueTag* destination)
+	{
+		for (; first != last; first = (UniqueTag*)((byte*)first + 16), destination = (UniqueTag*)((byte*)destination + 16))
+		{
+			*destination = *first;
+		}
+		return destination;
+	}
+
+	/// <summary>
+	/// KidTag copy constructor (a 4-byte value).
+	/// </summary>
+	internal static unsafe KidTag* aqa(KidTag* destination, KidTag* source)
+	{
+		*(int*)destination = *(int*)source;
+		return destination;
+	}
+
+	/// <summary>
+	/// KidTag assignment.
+	/// </summary>
+	internal static unsafe KidTag* asb(KidTag* destination, KidTag* source)
+	{
+		*(int*)destination = *(int*)source;
+		return destination;
+	}
+
+	/// <summary>
+	/// UniqueTag copy constructor (16 bytes).
+	/// </summary>
+	internal static unsafe UniqueTag* ash(UniqueTag* destination, UniqueTag* source)
+	{
+		*destination = *source;
+		return destination;
+	}
+
+	private static unsafe void SwapSlots(ResourceSlot* left, ResourceSlot* right)
+	{
+		int chars = *(int*)left;
+		*(int*)left = *(int*)right;
+		*(int*)right = chars;
+	}
+
+	/// <summary>
+	/// Median of three for the sort: orders the three CStrings so that a &lt;= b &lt;= c.
+	/// </summary>
+	internal static unsafe void aig(ResourceSlot* a, ResourceSlot* b, ResourceSlot* c)
+	{
+		if (IsLessChars(*(int*)b, *(int*)a))
+		{
+			SwapSlots(a, b);
+		}
+		if (IsLessChars(*(int*)c, *(int*)b))
+		{
+			SwapSlots(b, c);
+			if (IsLessChars(*(int*)b, *(int*)a))
+			{
+				SwapSlots(a, b);
+			}
+		}
+	}
+
+	/// <summary>
+	/// One pop_heap step of the heap sort on the max-heap [first, last): the largest CString goes
+	/// to last-1 and [first, last-1) is made a heap again. Slots move as whole handles.
+	/// </summary>
+	internal static unsafe void aik(ResourceSlot* first, ResourceSlot* last, int unused)
+	{
+		int count = (int)(((byte*)last - (byte*)first) >> 2);
+		if (count < 2)
+		{
+			return;
+		}
+		int* slots = (int*)first;
+		int value = slots[count - 1];
+		slots[count - 1] = slots[0];
+		int length = count - 1;
+		int hole = 0;
+		// Move the larger child up into the hole until the hole is a leaf.
+		int child = 2 * hole + 2;
+		while (child < length)
+		{
+			if (IsLessChars(slots[child], slots[child - 1]))
+			{
+				child--;
+			}
+			slots[hole] = slots[child];
+			hole = child;
+			child = 2 * child + 2;
+		}
+		if (child == length)
+		{
+			slots[hole] = slots[length - 1];
+			hole = length - 1;
+		}
+		// Then let the saved value rise to its place.
+		while (hole > 0)
+		{
+			int parent = (hole - 1) / 2;
+			if (!IsLessChars(slots[parent], value))
+			{
+				break;
+			}
+			slots[hole] = slots[parent];
+			hole = parent;
+		}
+		slots[hole] = value;
+	}
+
+	/// <summary>
+	/// Subjects-iterator destructor: the iterator owns nothing.
+	/// </summary>
+	internal static unsafe void axl(BaseSubjectsItr* iterator)
+	{
+	}
+
+	/// <summary>
+	/// All-subjects-iterator destructor: the iterator owns nothing.
+	/// </summary>
+	internal static unsafe void bcp(BaseAllSubjectsItr* iterator)
+	{
+	}
+}

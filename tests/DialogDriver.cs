@@ -1,0 +1,102 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace UiFormatDialogs.Tests
+{
+	/// <summary>
+	/// Runs a command and answers, in order, the modal windows it opens; a window that no answer
+	/// is left for is cancelled and fails the test.
+	/// </summary>
+	internal static class DialogDriver
+	{
+		public static void Run(Action command, params Action<Form>[] answers)
+		{
+			Queue<Action<Form>> queue = new Queue<Action<Form>>(answers);
+			HashSet<Form> seen = new HashSet<Form>();
+			int unexpected = 0;
+			EventHandler idle = (sender, e) =>
+			{
+				foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !seen.Contains(f)).ToList())
+				{
+					seen.Add(form);
+					if (queue.Count != 0)
+					{
+						queue.Dequeue()(form);
+					}
+					else
+					{
+						unexpected++;
+						Cancel(form);
+					}
+				}
+			};
+			Application.Idle += idle;
+			try
+			{
+				command();
+			}
+			finally
+			{
+				Application.Idle -= idle;
+			}
+			Assert.Equal(0, unexpected);
+			Assert.Empty(queue);
+		}
+
+		/// <summary>
+		/// Types the path into a file dialog and accepts it.
+		/// </summary>
+		public static Action<Form> ChooseFile(string path)
+		{
+			return form =>
+			{
+				ComboBox name = All(form).OfType<ComboBox>().Last(c => c.GetType() == typeof(ComboBox));
+				name.Text = path;
+				((Button)form.AcceptButton).PerformClick();
+			};
+		}
+
+		public static void Cancel(Form form)
+		{
+			if (form.CancelButton is Button button)
+			{
+				button.PerformClick();
+			}
+			else
+			{
+				form.DialogResult = DialogResult.Cancel;
+			}
+		}
+
+		/// <summary>
+		/// Presses the button of a message box, and keeps its text.
+		/// </summary>
+		public static Action<Form> Confirm(List<string> texts)
+		{
+			return form =>
+			{
+				// Mono's message box draws its text itself and keeps it in a field.
+				texts.Add(form.Text + ": " + form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(form));
+				form.DialogResult = DialogResult.OK;
+			};
+		}
+
+		public static IEnumerable<Control> All(Control parent)
+		{
+			foreach (Control child in parent.Controls)
+			{
+				yield return child;
+				foreach (Control grandchild in All(child))
+				{
+					yield return grandchild;
+				}
+			}
+		}
+	}
+}
