@@ -6,6 +6,8 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using UiBase_NS;
+using UiBaseDialogs_NS;
+using globals_net_die_vc80;
 
 namespace UiFormatDialogs_NS
 {
@@ -186,10 +188,14 @@ namespace UiFormatDialogs_NS
         /// <summary>
         /// Writes the subject and all below it, one a line; false when the file cannot be written.
         /// </summary>
-        private unsafe static bool writeSubjects(string filename, NamedSubject* top)
+        private unsafe static bool writeSubjects(string filename, NamedSubject* top, Style* style = null)
         {
             List<string> lines = new List<string>();
             addLines(lines, top, 0);
+            if (style != null)
+            {
+                lines.Add("Style\t" + Module1.StyleToText(style));
+            }
             try
             {
                 File.WriteAllLines(filename, lines);
@@ -205,7 +211,8 @@ namespace UiFormatDialogs_NS
         private unsafe static void addLines(List<string> lines, NamedSubject* subject, int parent_line)
         {
             int line = lines.Count;
-            lines.Add(string.Join("\t", (SubjectKind)subject->kind_, Module1.GetString((ResourceSlot*)&subject->name_), parent_line, subject->temporary_));
+            string text = string.Join("\t", (SubjectKind)subject->kind_, Module1.GetString((ResourceSlot*)&subject->name_), parent_line, subject->temporary_);
+            lines.Add(subject->style_ != 0 ? text + "\t" + Module1.StyleToText((Style*)subject->style_) : text);
             SubjectVectorBase* children = (SubjectVectorBase*)&subject->children_;
             uint count = Module1.GetSubjectVectorCount(children);
             for (uint i = 0; i < count; i++)
@@ -214,22 +221,173 @@ namespace UiFormatDialogs_NS
             }
         }
 
+        /// <summary>
+        /// An import file type: its name, file filter, the kind of subject that a file of it
+        /// becomes, and its format dialog for a file. The order is that of the import format
+        /// subjects.
+        /// </summary>
+        private class ImportType
+        {
+            public string name_;
+            public string filter_;
+            public SubjectKind kind_;
+            public Func<string, UiSimpleDialog> dialog_;
+        }
+
+        private static readonly ImportType[] import_types_ =
+        {
+            new ImportType { name_ = "GSLIB", filter_ = "GSLIB files (*.gslib;*.dat)|*.gslib;*.dat", kind_ = SubjectKind.Grid, dialog_ = filename => new GslibImportSettingsDialog(filename) }
+        };
+
+        /// <summary>
+        /// An export type: its file filter and its export dialog for a subject and a file. The
+        /// order is that of the export format subjects.
+        /// </summary>
+        private class ExportType
+        {
+            public string filter_;
+            public Func<int, string, UiSimpleDialog> dialog_;
+        }
+
+        private static unsafe readonly ExportType[] export_types_ =
+        {
+            new ExportType { filter_ = "GSLIB files (*.gslib)|*.gslib", dialog_ = (subject, filename) => new GslibExportSettingsDialog(filename) },
+            new ExportType { filter_ = "RESCUE files (*.rescue)|*.rescue", dialog_ = (subject, filename) => new ExportGridDialog((GlobalGridSubject*)subject, filename, null) }
+        };
+
+        private const int rescue_export_ = 1;
+
+        /// <summary>
+        /// Imports the files, asking for them when none are given, into the parent (the project
+        /// when there is none); true when a file was imported.
+        /// </summary>
         protected unsafe override bool onImportInParent(ref string[] filenames, ParentSubject* parent, string init_dir, string format_type, bool is_core, SubjectVector* subjects)
         {
-            return false;
+            int type = Array.FindIndex(import_types_, t => t.name_ == format_type);
+            if (filenames == null || filenames.Length == 0)
+            {
+                using (OpenFileDialog dialog = new OpenFileDialog())
+                {
+                    dialog.Multiselect = true;
+                    dialog.InitialDirectory = init_dir ?? "";
+                    dialog.Filter = string.Join("|", import_types_.Select(t => t.filter_));
+                    dialog.FilterIndex = type + 1;
+                    if (dialog.ShowDialog() != DialogResult.OK)
+                    {
+                        return false;
+                    }
+                    filenames = dialog.FileNames;
+                    type = dialog.FilterIndex - 1;
+                }
+            }
+            if (type < 0)
+            {
+                return false;
+            }
+            NamedSubject* target = parent != null ? (NamedSubject*)parent : &currently_selected_project_root_->named_;
+            bool ok_for_all = false;
+            bool imported = false;
+            foreach (string filename in filenames)
+            {
+                imported = Module1.ImportFile(import_types_[type].name_, filename, import_types_[type].kind_, target, &ok_for_all, subjects) || imported;
+            }
+            return imported;
         }
 
+        /// <summary>
+        /// Gives the remembered style of the file type and shows its format dialog for the file,
+        /// unless OK for all was chosen before; false when there is no style or the dialog was
+        /// cancelled.
+        /// </summary>
         internal unsafe bool findImportFormatStyleIfAny(string file_type, string filename, Style** style, bool* ok_for_all_style, ref string[] buddies)
         {
-            return false;
+            int type = Array.FindIndex(import_types_, t => t.name_ == file_type);
+            FormatSubject* subject = GlobalsDll.getImportFormatSubject(type);
+            if (subject == null || subject->named_.style_ == 0)
+            {
+                return false;
+            }
+            *(int*)style = subject->named_.style_;
+            return *ok_for_all_style || executeWithStyle((Style*)subject->named_.style_, import_types_[type].dialog_(filename), ok_for_all_style);
         }
 
-        protected override void onFileExport()
+        /// <summary>
+        /// Exports the selected subject in the chosen type to the chosen file.
+        /// </summary>
+        protected unsafe override void onFileExport()
         {
+            NamedSubject* subject = (NamedSubject*)getHelpScopedActiveObject();
+            if (subject != null)
+            {
+                exportSubject(subject, -1);
+            }
         }
 
-        protected override void onFileExportRescue()
+        /// <summary>
+        /// Exports the selected grid as RESCUE.
+        /// </summary>
+        protected unsafe override void onFileExportRescue()
         {
+            NamedSubject* subject = (NamedSubject*)getHelpScopedActiveObject();
+            if (subject == null || subject->kind_ != (int)SubjectKind.Grid)
+            {
+                MessageBox.Show("Select a grid to export.", "Export RESCUE", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            exportSubject(subject, rescue_export_);
+        }
+
+        /// <summary>
+        /// Asks for the file (and the type, when type is -1), shows the export dialog of the type
+        /// with its style, and writes the subject with the style's settings.
+        /// </summary>
+        private unsafe void exportSubject(NamedSubject* subject, int type)
+        {
+            string filename;
+            using (SaveFileDialog dialog = new SaveFileDialog())
+            {
+                dialog.Filter = type < 0 ? string.Join("|", export_types_.Select(t => t.filter_)) : export_types_[type].filter_;
+                if (dialog.ShowDialog() != DialogResult.OK)
+                {
+                    return;
+                }
+                filename = dialog.FileName;
+                type = type < 0 ? dialog.FilterIndex - 1 : type;
+            }
+            FormatSubject* format = GlobalsDll.getExportFormatSubject(type);
+            Style* style = format != null ? (Style*)format->named_.style_ : null;
+            if (style != null && executeWithStyle(style, export_types_[type].dialog_((int)subject, filename), null))
+            {
+                writeSubjects(filename, subject, style);
+            }
+        }
+
+        /// <summary>
+        /// Shows the dialog with the style as the command style; true when it was closed with OK
+        /// or OK for all (which ok_for_all, when given, receives).
+        /// </summary>
+        private unsafe static bool executeWithStyle(Style* style, UiSimpleDialog dialog, bool* ok_for_all)
+        {
+            Module1.SetCommandStyle(style);
+            try
+            {
+                using (dialog)
+                {
+                    if (dialog.execute() != DialogResult.OK)
+                    {
+                        return false;
+                    }
+                    if (ok_for_all != null)
+                    {
+                        *ok_for_all = dialog.isOkForAll();
+                    }
+                    return true;
+                }
+            }
+            finally
+            {
+                Module1.SetCommandStyle(null);
+            }
         }
 
         /// <summary>

@@ -44,7 +44,8 @@ namespace UiBase_NS
 
 		private void addCommands(UiActions actions)
 		{
-			foreach (MethodInfo method in actions.GetType().GetMethods())
+			List<int> order = CommandTable.entries_.Keys.ToList();
+			foreach (MethodInfo method in actions.GetType().GetMethods().OrderBy(m => order.IndexOf(m.GetCustomAttribute<UiCommandHandlerAttribute>()?.CommandId ?? 0)))
 			{
 				UiCommandHandlerAttribute attribute = method.GetCustomAttribute<UiCommandHandlerAttribute>();
 				if (attribute == null || !CommandTable.entries_.TryGetValue(attribute.CommandId, out string[] entry))

@@ -21,6 +21,15 @@ public struct Identifyable
 {
 	public Shared shared_;
 	public int top_;
+
+	/// <summary>
+	/// The name of a class of objects (CString slot).
+	/// </summary>
+	[StructLayout(LayoutKind.Sequential)]
+	public struct ClassName
+	{
+		public int name_;
+	}
 }
 
 public enum SubjectKind
@@ -37,7 +46,10 @@ public enum SubjectKind
 	LogTemplate,
 	Datum,
 	Grid,
-	Subject
+	Subject,
+	ImportFormats,
+	ExportFormats,
+	Format
 }
 
 /// <summary>
@@ -67,6 +79,27 @@ public struct RootSubject
 {
 	public NamedSubject named_;
 	public int filename_;
+}
+
+[StructLayout(LayoutKind.Sequential)]
+public struct Subject
+{
+	public NamedSubject named_;
+}
+
+/// <summary>
+/// The subject that holds the remembered style of one import or export type.
+/// </summary>
+[StructLayout(LayoutKind.Sequential)]
+public struct FormatSubject
+{
+	public NamedSubject named_;
+}
+
+[StructLayout(LayoutKind.Sequential)]
+public struct GlobalGridSubject
+{
+	public NamedSubject named_;
 }
 
 [StructLayout(LayoutKind.Sequential)]
@@ -112,7 +145,14 @@ internal partial class Module1
 
 	private static unsafe void DestroyObject(byte* top)
 	{
+		if (*(int*)top >= (int)StyleKind.GslibImport)
+		{
+			aqc((ResourceSlot*)&((PillarGridExportStyle*)top)->style_.values_);
+			delete(top);
+			return;
+		}
 		NamedSubject* subject = (NamedSubject*)top;
+		SetSubjectStyle(subject, null);
 		ClearSubjects((SubjectVectorBase*)&subject->children_);
 		aqc((ResourceSlot*)&subject->name_);
 		if (subject->kind_ == (int)SubjectKind.Root)
@@ -152,7 +192,76 @@ internal partial class Module1
 		AddSub(root, NewSubject(SubjectKind.LogTemplateFolder, "Log templates", false));
 		AddSub(root, NewSubject(SubjectKind.DatumFolder, "Datums", false));
 		AddSub(root, NewSubject(SubjectKind.GridFolder, "Grids", false));
+		AddFormats(root, SubjectKind.ImportFormats, "Import formats", import_styles_);
+		AddFormats(root, SubjectKind.ExportFormats, "Export formats", export_styles_);
 		return (RootSubject*)root;
+	}
+
+	/// <summary>
+	/// The style kinds of the import file types and of the export types, in the order of their
+	/// format subjects.
+	/// </summary>
+	internal static readonly StyleKind[] import_styles_ = { StyleKind.GslibImport };
+	internal static readonly StyleKind[] export_styles_ = { StyleKind.GslibExport, StyleKind.RescueExport };
+
+	private static unsafe void AddFormats(NamedSubject* root, SubjectKind kind, string name, StyleKind[] styles)
+	{
+		NamedSubject* folder = NewSubject(kind, name, false);
+		AddSub(root, folder);
+		foreach (StyleKind style in styles)
+		{
+			NamedSubject* format = NewSubject(SubjectKind.Format, style.ToString(), false);
+			SetSubjectStyle(format, NewStyle(style));
+			AddSub(folder, format);
+		}
+	}
+
+	/// <summary>
+	/// Lets the subject hold the style (null for none), releasing the one it held.
+	/// </summary>
+	internal static unsafe void SetSubjectStyle(NamedSubject* subject, Style* style)
+	{
+		aqu(style != null ? &style->style_.shared_ : null);
+		Style* previous = (Style*)subject->style_;
+		aqv(previous != null ? &previous->style_.shared_ : null);
+		subject->style_ = (int)style;
+	}
+
+	/// <summary>
+	/// The format subject of the index-th import or export type of the current project, or null.
+	/// </summary>
+	internal static unsafe FormatSubject* GetFormatSubject(SubjectKind folder_kind, int index)
+	{
+		NamedSubject* root = (NamedSubject*)UiBase_NS.UiActions.getCurrentlySelectedProjectRoot();
+		NamedSubject* folder = root != null ? FindChildByKind(root, folder_kind) : null;
+		if (folder == null || index < 0 || index >= GetSubjectVectorCount((SubjectVectorBase*)&folder->children_))
+		{
+			return null;
+		}
+		return (FormatSubject*)GetSubject(SubjectAt((SubjectVectorBase*)&folder->children_, (uint)index));
+	}
+
+	/// <summary>
+	/// Imports one file into the parent: the managed side finds its format style (and shows the
+	/// format dialog); then a subject of the kind, named after the file and holding the style, is
+	/// added to the parent and to subjects. Returns false when the file was not imported.
+	/// </summary>
+	internal static unsafe bool ImportFile(string file_type, string filename, SubjectKind kind, NamedSubject* parent, bool* ok_for_all, SubjectVector* subjects)
+	{
+		int style = 0;
+		string[] buddies = null;
+		if (!UiFormatDialogs_NS.FileActionsEx.findImportFormatStyleIfAnyCallBack(file_type, filename, (Style**)&style, ok_for_all, ref buddies))
+		{
+			return false;
+		}
+		NamedSubject* subject = NewSubject(kind, System.IO.Path.GetFileName(filename), false);
+		SetSubjectStyle(subject, (Style*)style);
+		AddSub(parent, subject);
+		if (subjects != null)
+		{
+			AppendSubject((SubjectVectorBase*)subjects, subject);
+		}
+		return true;
 	}
 
 	/// <summary>
@@ -160,7 +269,15 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void AddSub(NamedSubject* parent, NamedSubject* child)
 	{
-		SubjectVectorBase* children = (SubjectVectorBase*)&parent->children_;
+		child->parent_ = (int)parent;
+		AppendSubject((SubjectVectorBase*)&parent->children_, child);
+	}
+
+	/// <summary>
+	/// Appends a subject to the vector, which holds a reference to it.
+	/// </summary>
+	internal static unsafe void AppendSubject(SubjectVectorBase* children, NamedSubject* child)
+	{
 		uint count = GetSubjectVectorCount(children);
 		int* kept = stackalloc int[(int)count + 1];
 		for (uint i = 0; i < count; i++)
@@ -168,7 +285,6 @@ internal partial class Module1
 			kept[i] = (int)GetSubject(SubjectAt(children, i));
 		}
 		kept[count] = (int)child;
-		child->parent_ = (int)parent;
 		SetSubjects(children, kept, count + 1);
 	}
 
@@ -251,12 +367,3 @@ internal partial class Module1
 	}
 }
 
-/// <summary>
-/// The base of every format style: kind (+0) and identity (+4).
-/// </summary>
-[StructLayout(LayoutKind.Sequential)]
-public struct Style
-{
-	public int kind_;
-	public Identifyable style_;
-}

@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Microsoft.Practices.CompositeUI;
-using Microsoft.Practices.CompositeUI.Utility;
-using Microsoft.Practices.CompositeUI.SmartParts;
-using Microsoft.Practices.CompositeUI.Services;
 using System.Drawing;
 using System.ComponentModel;
 using Backstagecs;
@@ -30,6 +26,178 @@ using ParentSubject_NS;
 using Subject_NS;
 using KidTag_NS;
 using UiSubjectModels_NS;
+namespace UiFormatDialogs_NS
+{
+    using MC = UiBaseControls_NS;
+    using MM = UiSubjectModels_NS;
+
+    /////////////////////////////////////////////////////////////////
+    // ExportGridDialog
+    /////////////////////////////////////////////////////////////////
+    
+    internal class ExportGridDialog_Design : UiBaseDialogs_NS.UiSimpleDialog
+    {
+        private Container components;
+        protected internal System.Windows.Forms.CheckBox chk_include_properties_;
+        protected internal MC.UiHelper hint_warnings_;
+        protected internal MM.UiPropertyTree list_list_;
+        protected internal MC.UiButton btn_advanced_;
+        protected internal MC.UiButton btn_ok_;
+        protected internal System.Windows.Forms.Label lbl_warning_;
+        protected internal MC.UiButton btn_cancel_;
+        
+        public ExportGridDialog_Design()
+        {
+            try {
+                // required by Forms Designer
+                InitializeComponent();
+            }
+            catch {
+                base.Dispose(true);
+                throw;
+            }
+        }
+        #region Component Designer generated code
+        
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ExportGridDialog_Design));
+            Infragistics.Win.UltraWinTree.UltraTreeNodeColumn ultraTreeNodeColumn3 = new Infragistics.Win.UltraWinTree.UltraTreeNodeColumn();
+            Infragistics.Win.UltraWinTree.UltraTreeNodeColumn ultraTreeNodeColumn4 = new Infragistics.Win.UltraWinTree.UltraTreeNodeColumn();
+            Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinTree.Override override1 = new Infragistics.Win.UltraWinTree.Override();
+            Infragistics.Win.UltraWinTree.UltraTreeColumnSet ultraTreeColumnSet1 = new Infragistics.Win.UltraWinTree.UltraTreeColumnSet();
+            Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinScrollBar.ScrollBarLook scrollBarLook1 = new Infragistics.Win.UltraWinScrollBar.ScrollBarLook();
+            this.chk_include_properties_ = new System.Windows.Forms.CheckBox();
+            this.hint_warnings_ = new UiBaseControls_NS.UiHelper();
+            this.list_list_ = new UiSubjectModels_NS.UiPropertyTree();
+            this.btn_advanced_ = new UiBaseControls_NS.UiButton();
+            this.btn_ok_ = new UiBaseControls_NS.UiButton();
+            this.btn_cancel_ = new UiBaseControls_NS.UiButton();
+            this.lbl_warning_ = new System.Windows.Forms.Label();
+            System.Drawing.Color color;
+            System.Drawing.Color color2;
+            System.Drawing.Color color3;
+            System.Drawing.Color color4;
+            System.Drawing.Color color5;
+            ((System.ComponentModel.ISupportInitialize)(this.hint_warnings_)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.list_list_)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // chk_include_properties_
+            // 
+            resources.ApplyResources(this.chk_include_properties_, "chk_include_properties_");
+            this.chk_include_properties_.Name = "chk_include_properties_";
+            // 
+            // hint_warnings_
+            // 
+            resources.ApplyResources(this.hint_warnings_, "hint_warnings_");
+            color = System.Drawing.Color.Transparent;
+            this.hint_warnings_.BackColor = color;
+            this.hint_warnings_.Name = "hint_warnings_";
+            this.hint_warnings_.TabStop = false;
+            // 
+            // list_list_
+            // 
+            resources.ApplyResources(this.list_list_, "list_list_");
+            color2 = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            appearance2.BackColor = color2;
+            color3 = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            appearance2.BackColorDisabled = color3;
+            color4 = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            appearance2.ForeColor = color4;
+            color5 = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(128)))));
+            appearance2.ForeColorDisabled = color5;
+            this.list_list_.Appearance = appearance2;
+            this.list_list_.ColumnSettings.ColumnAutoSizeMode = Infragistics.Win.UltraWinTree.ColumnAutoSizeMode.VisibleNodes;
+            ultraTreeNodeColumn3.AutoSizeMode = Infragistics.Win.UltraWinTree.ColumnAutoSizeMode.VisibleNodes;
+            ultraTreeNodeColumn3.Key = "Column 0";
+            ultraTreeNodeColumn3.LayoutInfo.AllowCellSizing = Infragistics.Win.UltraWinTree.LayoutSizing.None;
+            ultraTreeNodeColumn3.LayoutInfo.AllowLabelSizing = Infragistics.Win.UltraWinTree.LayoutSizing.None;
+            ultraTreeNodeColumn3.Visible = false;
+            ultraTreeNodeColumn4.AutoSizeMode = Infragistics.Win.UltraWinTree.ColumnAutoSizeMode.VisibleNodes;
+            ultraTreeNodeColumn4.CanShowExpansionIndicator = Infragistics.Win.DefaultableBoolean.True;
+            ultraTreeNodeColumn4.Key = "Column 1";
+            ultraTreeNodeColumn4.LayoutInfo.AllowCellSizing = Infragistics.Win.UltraWinTree.LayoutSizing.None;
+            ultraTreeNodeColumn4.LayoutInfo.AllowLabelSizing = Infragistics.Win.UltraWinTree.LayoutSizing.None;
+            ultraTreeColumnSet1.Columns.Add(ultraTreeNodeColumn3);
+            ultraTreeColumnSet1.Columns.Add(ultraTreeNodeColumn4);
+            this.list_list_.ColumnSettings.RootColumnSet = ultraTreeColumnSet1;
+            this.list_list_.HideSelection = false;
+            this.list_list_.Name = "list_list_";
+            override1.SelectionType = Infragistics.Win.UltraWinTree.SelectType.Single;
+            override1.ShowExpansionIndicator = Infragistics.Win.UltraWinTree.ShowExpansionIndicator.CheckOnExpand;
+            this.list_list_.Override = override1;
+            color = System.Drawing.SystemColors.Control;
+            appearance1.BackColor = color;
+            scrollBarLook1.ThumbAppearance = appearance1;
+            this.list_list_.ScrollBarLook = scrollBarLook1;
+            this.list_list_.ScrollBounds = Infragistics.Win.UltraWinTree.ScrollBounds.ScrollToFill;
+            // 
+            // btn_advanced_
+            // 
+            resources.ApplyResources(this.btn_advanced_, "btn_advanced_");
+            this.btn_advanced_.Name = "btn_advanced_";
+            // 
+            // btn_ok_
+            // 
+            resources.ApplyResources(this.btn_ok_, "btn_ok_");
+            this.btn_ok_.Name = "btn_ok_";
+            // 
+            // btn_cancel_
+            // 
+            resources.ApplyResources(this.btn_cancel_, "btn_cancel_");
+            this.btn_cancel_.Name = "btn_cancel_";
+            // 
+            // lbl_warning_
+            // 
+            resources.ApplyResources(this.lbl_warning_, "lbl_warning_");
+            this.lbl_warning_.Name = "lbl_warning_";
+            // 
+            // this
+            // 
+            resources.ApplyResources(this, "$this");
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.lbl_warning_);
+            this.Controls.Add(this.btn_advanced_);
+            this.Controls.Add(this.btn_ok_);
+            this.Controls.Add(this.btn_cancel_);
+            this.Controls.Add(this.hint_warnings_);
+            this.Controls.Add(this.chk_include_properties_);
+            this.Controls.Add(this.list_list_);
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "ExportGridDialog_Design";
+            this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Show;
+            ((System.ComponentModel.ISupportInitialize)(this.hint_warnings_)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.list_list_)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+        #endregion
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) {
+                try {
+                    if (components != null)
+                        components.Dispose();
+                }
+                finally {
+                    base.Dispose(true);
+                }
+            }
+            else {
+                base.Dispose(false);
+            }
+        }
+    }
+}
 namespace UiFormatDialogs_NS
 {
 	internal class ExportGridDialog : ExportGridDialog_Design
@@ -504,7 +672,7 @@ namespace UiFormatDialogs_NS
 			change = GlobalsDll.GslibImportStyle_setIjkZeroBased(style, this.chk_zero_based_ijk_.Checked) || change;
 			if (change)
 			{
-				FormatSubject* subject = GlobalsDll.getExportFormatSubject(0);
+				FormatSubject* subject = GlobalsDll.getImportFormatSubject(0);
 				if (subject == null)
 				{
 					return false;

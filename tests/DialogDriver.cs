@@ -2,7 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.IO;
 using System.Windows.Forms;
+using UiBase_NS;
+using UiFormatDialogs_NS;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -97,6 +100,56 @@ namespace UiFormatDialogs.Tests
 					yield return grandchild;
 				}
 			}
+		}
+	}
+	/// <summary>
+	/// A test that runs commands from the main frame's menu, on a new project.
+	/// </summary>
+	public unsafe class CommandTest
+	{
+		protected readonly MainFrame frame_ = new MainFrame(typeof(FileActions).Assembly);
+		protected readonly string dir_ = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+
+		public CommandTest()
+		{
+			click(CommandID.ProjectNew);
+		}
+
+		protected void click(CommandID id, params Action<Form>[] answers)
+		{
+			click((int)id, answers);
+		}
+
+		protected void click(int id, params Action<Form>[] answers)
+		{
+			DialogDriver.Run(() => frame_.getCommandItem(id).PerformClick(), answers);
+		}
+
+		protected static NamedSubject* root()
+		{
+			return &UiActions.getCurrentlySelectedProjectRoot()->named_;
+		}
+
+		protected static NamedSubject* add(NamedSubject* parent, SubjectKind kind, string name, bool temporary)
+		{
+			NamedSubject* subject = Module1.NewSubject(kind, name, temporary);
+			Module1.AddSub(parent, subject);
+			return subject;
+		}
+
+		protected static NamedSubject* child(NamedSubject* parent, uint index)
+		{
+			return Module1.GetSubject(Module1.SubjectAt(&parent->children_, index));
+		}
+
+		protected static List<string> names(NamedSubject* parent)
+		{
+			List<string> result = new List<string>();
+			for (uint i = 0; i < Module1.GetSubjectVectorCount(&parent->children_); i++)
+			{
+				result.Add(Module1.GetString((ResourceSlot*)&child(parent, i)->name_));
+			}
+			return result;
 		}
 	}
 }

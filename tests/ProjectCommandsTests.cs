@@ -10,46 +10,11 @@ namespace UiFormatDialogs.Tests
 	/// <summary>
 	/// The project commands, run from the main frame's menu.
 	/// </summary>
-	public unsafe class ProjectCommandsTests
+	public unsafe class ProjectCommandsTests : CommandTest
 	{
-		private readonly MainFrame frame_ = new MainFrame(typeof(FileActions).Assembly);
-		private readonly string dir_ = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
-
-		public ProjectCommandsTests()
-		{
-			click(CommandID.ProjectNew);
-		}
-
-		private void click(CommandID id, params System.Action<System.Windows.Forms.Form>[] answers)
-		{
-			DialogDriver.Run(() => frame_.getCommandItem((int)id).PerformClick(), answers);
-		}
-
-		private static NamedSubject* root()
-		{
-			return &UiActions.getCurrentlySelectedProjectRoot()->named_;
-		}
-
-		private static NamedSubject* add(NamedSubject* parent, SubjectKind kind, string name, bool temporary)
-		{
-			NamedSubject* subject = Module1.NewSubject(kind, name, temporary);
-			Module1.AddSub(parent, subject);
-			return subject;
-		}
-
 		private static NamedSubject* templates()
 		{
 			return (NamedSubject*)Module1.GetProjectTemplateFolder(false);
-		}
-
-		private static List<string> names(NamedSubject* parent)
-		{
-			List<string> result = new List<string>();
-			for (uint i = 0; i < Module1.GetSubjectVectorCount(&parent->children_); i++)
-			{
-				result.Add(Module1.GetString((ResourceSlot*)&Module1.GetSubject(Module1.SubjectAt(&parent->children_, i))->name_));
-			}
-			return result;
 		}
 
 		[Fact]
@@ -58,10 +23,10 @@ namespace UiFormatDialogs.Tests
 			add(Module1.FindChildByKind(root(), SubjectKind.WellFolder), SubjectKind.Well, "W1", false);
 			frame_.Bounds = new Rectangle(300, 200, 400, 300);
 			click(CommandID.ProjectNew);
-			Assert.Equal(new[] { "Wells", "Log templates", "Datums", "Grids" }, names(root()));
+			Assert.Equal(new[] { "Wells", "Log templates", "Datums", "Grids", "Import formats", "Export formats" }, names(root()));
 			Assert.Empty(names(Module1.FindChildByKind(root(), SubjectKind.WellFolder)));
 			Assert.Equal(new Rectangle(50, 50, 800, 600), frame_.Bounds);
-			Assert.Equal(5, frame_.getTree().GetNodeCount(true));
+			Assert.Equal(10, frame_.getTree().GetNodeCount(true));
 		}
 
 		[Fact]

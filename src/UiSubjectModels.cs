@@ -1,0 +1,35 @@
+using System.Linq;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinTree;
+
+namespace UiSubjectModels_NS
+{
+	/// <summary>
+	/// A list of properties to pick, each with a check box.
+	/// </summary>
+	public class UiPropertyTree : UltraTree
+	{
+		public UiPropertyTree()
+		{
+			CheckBoxes = true;
+		}
+
+		public bool isAllSelected()
+		{
+			return Nodes.Cast<TreeNode>().All(node => node.Checked);
+		}
+
+		public void setAllSelected(bool selected)
+		{
+			foreach (TreeNode node in Nodes)
+			{
+				node.Checked = selected;
+			}
+		}
+
+		public void setEnable(bool enable)
+		{
+			Enabled = enable;
+		}
+	}
+}
