@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.IO;
 using System.Windows.Forms;
 using UiBase_NS;
@@ -23,6 +24,7 @@ namespace UiFormatDialogs.Tests
 			Queue<Action<Form>> queue = new Queue<Action<Form>>(answers);
 			HashSet<Form> seen = new HashSet<Form>();
 			int unexpected = 0;
+			List<ExceptionDispatchInfo> failures = new List<ExceptionDispatchInfo>();
 			EventHandler idle = (sender, e) =>
 			{
 				foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !seen.Contains(f)).ToList())
@@ -30,7 +32,15 @@ namespace UiFormatDialogs.Tests
 					seen.Add(form);
 					if (queue.Count != 0)
 					{
-						queue.Dequeue()(form);
+						try
+						{
+							queue.Dequeue()(form);
+						}
+						catch (Exception failure)
+						{
+							failures.Add(ExceptionDispatchInfo.Capture(failure));
+							Cancel(form);
+						}
 					}
 					else
 					{
@@ -48,6 +58,7 @@ namespace UiFormatDialogs.Tests
 			{
 				Application.Idle -= idle;
 			}
+			failures.ForEach(failure => failure.Throw());
 			Assert.Equal(0, unexpected);
 			Assert.Empty(queue);
 		}
@@ -55,10 +66,14 @@ namespace UiFormatDialogs.Tests
 		/// <summary>
 		/// Types the path into a file dialog and accepts it.
 		/// </summary>
-		public static Action<Form> ChooseFile(string path)
+		public static Action<Form> ChooseFile(string path, string folder = null)
 		{
 			return form =>
 			{
+				if (folder != null)
+				{
+					ChooseFile(folder)(form);
+				}
 				ComboBox name = All(form).OfType<ComboBox>().Last(c => c.GetType() == typeof(ComboBox));
 				name.Text = path;
 				((Button)form.AcceptButton).PerformClick();
