@@ -12,6 +12,13 @@ namespace UiFormatDialogs_NS
 			FormatSubject* subject = GlobalsDll.getExportFormatSubject(0);
 			return subject != null && subject->named_.style_ != 0 ? (GslibExportStyle*)Module1.GetStyleObject((Style*)subject->named_.style_) : null;
 		}
+
+		/// <summary>
+		/// The controls show the typed settings of getStyle(), as onInitialize set them.
+		/// </summary>
+		public override void reset()
+		{
+		}
 	}
 
 	internal partial class GslibImportSettingsDialog
@@ -23,6 +30,13 @@ namespace UiFormatDialogs_NS
 		{
 			FormatSubject* subject = GlobalsDll.getImportFormatSubject(0);
 			return subject != null && subject->named_.style_ != 0 ? (GslibImportStyle*)Module1.GetStyleObject((Style*)subject->named_.style_) : null;
+		}
+
+		/// <summary>
+		/// The controls show the typed settings of getStyle(), as onInitialize set them.
+		/// </summary>
+		public override void reset()
+		{
 		}
 	}
 }

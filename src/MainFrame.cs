@@ -89,18 +89,21 @@ namespace UiBase_NS
 		}
 
 		/// <summary>
-		/// Shows the current project again, keeping the selected subject where it still exists.
+		/// Shows the current project again, keeping the selected subject where it still exists
+		/// (else the root).
 		/// </summary>
 		public unsafe void updateTree()
 		{
 			object selected = tree_.SelectedNode?.Tag;
 			tree_.BeginUpdate();
 			tree_.Nodes.Clear();
+			tree_.SelectedNode = null;
 			RootSubject* root = UiActions.getCurrentlySelectedProjectRoot();
 			if (root != null)
 			{
 				addNode(tree_.Nodes, &root->named_, selected);
 				tree_.ExpandAll();
+				tree_.SelectedNode = tree_.SelectedNode ?? tree_.Nodes[0];
 			}
 			tree_.EndUpdate();
 		}
@@ -109,7 +112,7 @@ namespace UiBase_NS
 		{
 			TreeNode node = nodes.Add(Module1.GetString((ResourceSlot*)&subject->name_));
 			node.Tag = (int)subject;
-			if (node.Tag.Equals(selected) || selected == null && nodes == tree_.Nodes)
+			if (node.Tag.Equals(selected))
 			{
 				tree_.SelectedNode = node;
 			}

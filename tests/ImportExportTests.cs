@@ -94,9 +94,20 @@ namespace UiFormatDialogs.Tests
 
 			select(add(Module1.FindChildByKind(root(), SubjectKind.GridFolder), SubjectKind.Grid, "G2", false));
 			string file = Path.Combine(dir_, "g.rescue");
-			click(CommandID.FileExportRescue, DialogDriver.ChooseFile(file), answer(true));
+			click(CommandID.FileExportRescue, DialogDriver.ChooseFile(file), form =>
+			{
+				GslibSettingsTests.press(((ExportGridDialog)form).chk_include_properties_);
+				answer(true)(form);
+			});
 			Assert.Equal(new[] { "Export grid (RESCUE)" }, titles_);
-			Assert.Equal("Grid\tG2\t0\t0", File.ReadAllLines(file)[0]);
+			string[] lines = File.ReadAllLines(file);
+			Assert.Equal(new[] { "Grid\tG2\t0\t0", "Style\tRescueExport undefined_value=-999 chk_include_properties_=True" }, lines);
+
+			click(CommandID.FileExportRescue, DialogDriver.ChooseFile(Path.Combine(dir_, "g2.rescue")), form =>
+			{
+				Assert.True(((ExportGridDialog)form).chk_include_properties_.Checked);
+				answer(false)(form);
+			});
 		}
 	}
 }
