@@ -6,14 +6,12 @@ using System.Text;
 
 // Module1 was built for 32-bit Windows and keeps every native address in a 4-byte int. So every
 // native block is handed out from one arena mapped below 2 GB, where (int)pointer round-trips on
-// a 64-bit process. A block has an 8-byte header (payload size, state mark) so that delete can
-// check it and put it on the free list of its size; blocks of that size are reused, zeroed.
+// a 64-bit process. A block has an 8-byte header (its payload size) so that delete can
+// put it on the free list of its size; blocks of that size are reused, zeroed.
 internal partial class Module1
 {
 	private const int ChunkSize = 64 << 20;
 	private const int BlockHeaderSize = 8;
-	private const int LiveBlockMark = 0x4B4C4256;
-	private const int FreeBlockMark = 0x45455246;
 	private const uint LargestBlock = 0x40000000u;
 	private const long HighestArenaEnd = 0x80000000L;
 	private const long FirstArenaHint = 0x10000000L;
@@ -24,13 +22,8 @@ internal partial class Module1
 	private const int MAP_PRIVATE = 0x02;
 	private const int MAP_ANONYMOUS = 0x20;
 	private const int MAP_FIXED_NOREPLACE = 0x100000;
-	private const uint MEM_COMMIT = 0x1000;
-	private const uint MEM_RESERVE = 0x2000;
-	private const uint MEM_RELEASE = 0x8000;
-	private const uint PAGE_READWRITE = 0x04;
 
 	private static readonly object arenaLock = new object();
-	private static readonly List<long> arenaChunks = new List<long>();
 	private static readonly Dictionary<int, Stack<int>> freeBlocks = new Dictionary<int, Stack<int>>();
 	private static long arenaNext;
 	private static long arenaEnd;
@@ -45,12 +38,6 @@ internal partial class Module1
 
 	[DllImport("libc", EntryPoint = "munmap", SetLastError = true)]
 	private static extern int UnmapMemory(IntPtr address, UIntPtr length);
-
-	[DllImport("kernel32", EntryPoint = "VirtualAlloc", SetLastError = true)]
-	private static extern IntPtr ReserveWindowsMemory(IntPtr address, UIntPtr size, uint allocationType, uint protection);
-
-	[DllImport("kernel32", EntryPoint = "VirtualFree", SetLastError = true)]
-	private static extern bool ReleaseWindowsMemory(IntPtr address, UIntPtr size, uint freeType);
 
 	/// <summary>
 	/// C++ operator new: a zeroed block of at least size bytes, 8-byte aligned, below 2 GB. Throws
@@ -91,14 +78,12 @@ internal partial class Module1
 				arenaNext += BlockHeaderSize + rounded;
 			}
 			((int*)block)[0] = rounded;
-			((int*)block)[1] = LiveBlockMark;
 			return (void*)(block + BlockHeaderSize);
 		}
 	}
 
 	/// <summary>
-	/// C++ operator delete for blocks from @new; null does nothing. A pointer that @new did not
-	/// hand out, or one deleted twice, throws instead of corrupting the arena.
+	/// C++ operator delete for blocks from @new; null does nothing.
 	/// </summary>
 	internal static unsafe void delete(void* pointer)
 	{
@@ -106,39 +91,17 @@ internal partial class Module1
 		{
 			return;
 		}
-		long address = (long)pointer;
+		int block = (int)pointer - BlockHeaderSize;
 		lock (arenaLock)
 		{
-			if (!IsArenaPayload(address))
-			{
-				throw new InvalidOperationException("operator delete: 0x" + address.ToString("X") + " was not allocated by operator new.");
-			}
-			int* header = (int*)(address - BlockHeaderSize);
-			if (header[1] != LiveBlockMark)
-			{
-				throw new InvalidOperationException("operator delete: 0x" + address.ToString("X") + " is not a live block (deleted twice?).");
-			}
-			header[1] = FreeBlockMark;
 			Stack<int> reusable;
-			if (!freeBlocks.TryGetValue(header[0], out reusable))
+			if (!freeBlocks.TryGetValue(*(int*)block, out reusable))
 			{
 				reusable = new Stack<int>();
-				freeBlocks.Add(header[0], reusable);
+				freeBlocks.Add(*(int*)block, reusable);
 			}
-			reusable.Push((int)(address - BlockHeaderSize));
+			reusable.Push(block);
 		}
-	}
-
-	private static bool IsArenaPayload(long address)
-	{
-		for (int i = 0; i < arenaChunks.Count; i += 2)
-		{
-			if (address >= arenaChunks[i] + BlockHeaderSize && address < arenaChunks[i + 1])
-			{
-				return true;
-			}
-		}
-		return false;
 	}
 
 	/// <summary>
@@ -148,42 +111,20 @@ internal partial class Module1
 	private static void MapArenaChunk(int needed)
 	{
 		long size = Math.Max((long)ChunkSize, ((long)needed + 0xFFFF) & ~0xFFFFL);
-		bool windows = Environment.OSVersion.Platform == PlatformID.Win32NT;
 		for (long hint = nextArenaHint; hint + size <= HighestArenaEnd; hint += ArenaHintStep)
 		{
-			long start;
-			if (windows)
+			long start = (long)MapMemory(new IntPtr(hint), new UIntPtr((ulong)size), PROT_READ | PROT_WRITE, MAP_PRIVATE | MAP_ANONYMOUS | MAP_FIXED_NOREPLACE, -1, IntPtr.Zero);
+			if (start == -1)
 			{
-				start = (long)ReserveWindowsMemory(new IntPtr(hint), new UIntPtr((ulong)size), MEM_COMMIT | MEM_RESERVE, PAGE_READWRITE);
-				if (start == 0)
-				{
-					continue;
-				}
-			}
-			else
-			{
-				start = (long)MapMemory(new IntPtr(hint), new UIntPtr((ulong)size), PROT_READ | PROT_WRITE, MAP_PRIVATE | MAP_ANONYMOUS | MAP_FIXED_NOREPLACE, -1, IntPtr.Zero);
-				if (start == -1)
-				{
-					continue;
-				}
+				continue;
 			}
 			// A kernel that does not know MAP_FIXED_NOREPLACE takes the address as a hint only and
 			// may map elsewhere: keep the chunk only if it lies wholly below 2 GB.
 			if (start <= 0 || start + size > HighestArenaEnd)
 			{
-				if (windows)
-				{
-					ReleaseWindowsMemory(new IntPtr(start), UIntPtr.Zero, MEM_RELEASE);
-				}
-				else
-				{
-					UnmapMemory(new IntPtr(start), new UIntPtr((ulong)size));
-				}
+				UnmapMemory(new IntPtr(start), new UIntPtr((ulong)size));
 				continue;
 			}
-			arenaChunks.Add(start);
-			arenaChunks.Add(start + size);
 			arenaNext = start;
 			arenaEnd = start + size;
 			nextArenaHint = start + size;
@@ -516,28 +457,6 @@ internal partial class Module1
 		{
 			delete(copy);
 		}
-	}
-
-	/// <summary>
-	/// Stores a UTF-8 copy of value in a constructed (or zeroed) std::string.
-	/// </summary>
-	internal static unsafe void SetBufferString(ByteBuffer* buffer, string value)
-	{
-		byte[] bytes = Encoding.UTF8.GetBytes(value ?? string.Empty);
-		DestroyBuffer(buffer);
-		fixed (byte* chars = bytes)
-		{
-			ConstructBuffer(buffer, chars, bytes.Length);
-		}
-	}
-
-	/// <summary>
-	/// The std::string as a managed string (UTF-8).
-	/// </summary>
-	internal static unsafe string GetBufferString(ByteBuffer* buffer)
-	{
-		int length = *(int*)((byte*)buffer + 20);
-		return length == 0 ? string.Empty : new string(aqg(buffer), 0, length, Encoding.UTF8);
 	}
 
 	/// <summary>
