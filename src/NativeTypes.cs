@@ -567,16 +567,10 @@ public struct CDumpContext
 internal partial class Module1
 {
 	/// <summary>
-	/// Bounds-checked address of slot pos of a subject vector.
+	/// Bounds-checked address of slot pos of a subject vector (4-byte slots, as a string list's).
 	/// </summary>
 	internal static unsafe VectorHeader* SubjectAt(SubjectVectorBase* vector, uint pos)
 	{
-		int* fields = (int*)vector;
-		int first = fields[1];
-		if (first == 0 || pos >= (uint)((fields[2] - first) >> 2))
-		{
-			_invalid_parameter_noinfo();
-		}
-		return (VectorHeader*)((int)(pos * 4u) + fields[1]);
+		return (VectorHeader*)GetStringElementPtr((NativeStringList*)vector, pos);
 	}
 }
