@@ -302,13 +302,13 @@ namespace UiFormatDialogs_NS
         internal unsafe bool findImportFormatStyleIfAny(string file_type, string filename, Style** style, bool* ok_for_all_style, ref string[] buddies)
         {
             int type = Array.FindIndex(import_types_, t => t.name_ == file_type);
-            FormatSubject* subject = GlobalsDll.getImportFormatSubject(type);
-            if (subject == null || subject->named_.style_ == 0)
+            Style* remembered = Module1.GetFormatStyle(GlobalsDll.getImportFormatSubject(type));
+            if (remembered == null)
             {
                 return false;
             }
-            *(int*)style = subject->named_.style_;
-            return *ok_for_all_style || executeWithStyle((Style*)subject->named_.style_, import_types_[type].dialog_(filename), ok_for_all_style);
+            *(int*)style = (int)remembered;
+            return *ok_for_all_style || executeWithStyle(remembered, import_types_[type].dialog_(filename), ok_for_all_style);
         }
 
         /// <summary>
@@ -354,8 +354,7 @@ namespace UiFormatDialogs_NS
                 filename = dialog.FileName;
                 type = type < 0 ? dialog.FilterIndex - 1 : type;
             }
-            FormatSubject* format = GlobalsDll.getExportFormatSubject(type);
-            Style* style = format != null ? (Style*)format->named_.style_ : null;
+            Style* style = Module1.GetFormatStyle(GlobalsDll.getExportFormatSubject(type));
             if (style != null && executeWithStyle(style, export_types_[type].dialog_((int)subject, filename), null))
             {
                 writeSubjects(filename, subject, style);

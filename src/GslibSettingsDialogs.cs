@@ -9,8 +9,8 @@ namespace UiFormatDialogs_NS
 		/// </summary>
 		public unsafe GslibExportStyle* getStyle()
 		{
-			FormatSubject* subject = GlobalsDll.getExportFormatSubject(0);
-			return subject != null && subject->named_.style_ != 0 ? (GslibExportStyle*)Module1.GetStyleObject((Style*)subject->named_.style_) : null;
+			Style* style = Module1.GetFormatStyle(GlobalsDll.getExportFormatSubject(0));
+			return style != null ? (GslibExportStyle*)Module1.GetStyleObject(style) : null;
 		}
 
 		/// <summary>
@@ -28,8 +28,8 @@ namespace UiFormatDialogs_NS
 		/// </summary>
 		public unsafe GslibImportStyle* getStyle()
 		{
-			FormatSubject* subject = GlobalsDll.getImportFormatSubject(0);
-			return subject != null && subject->named_.style_ != 0 ? (GslibImportStyle*)Module1.GetStyleObject((Style*)subject->named_.style_) : null;
+			Style* style = Module1.GetFormatStyle(GlobalsDll.getImportFormatSubject(0));
+			return style != null ? (GslibImportStyle*)Module1.GetStyleObject(style) : null;
 		}
 
 		/// <summary>

@@ -95,6 +95,14 @@ internal partial class Module1
 	}
 
 	/// <summary>
+	/// The style that the format subject holds, or null.
+	/// </summary>
+	internal static unsafe Style* GetFormatStyle(FormatSubject* subject)
+	{
+		return subject != null ? (Style*)subject->named_.style_ : null;
+	}
+
+	/// <summary>
 	/// The object that holds the Style part.
 	/// </summary>
 	internal static unsafe void* GetStyleObject(Style* style)
