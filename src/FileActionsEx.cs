@@ -223,20 +223,21 @@ namespace UiFormatDialogs_NS
 
         /// <summary>
         /// An import file type: its name, file filter, the kind of subject that a file of it
-        /// becomes, and its format dialog for a file. The order is that of the import format
-        /// subjects.
+        /// becomes, and its format dialog for a file and the style. The order is that of the
+        /// import format subjects.
         /// </summary>
         private class ImportType
         {
             public string name_;
             public string filter_;
             public SubjectKind kind_;
-            public Func<string, UiSimpleDialog> dialog_;
+            public Func<string, int, UiSimpleDialog> dialog_;
         }
 
-        private static readonly ImportType[] import_types_ =
+        private static unsafe readonly ImportType[] import_types_ =
         {
-            new ImportType { name_ = "GSLIB", filter_ = "GSLIB files (*.gslib;*.dat)|*.gslib;*.dat", kind_ = SubjectKind.Grid, dialog_ = filename => new GslibImportSettingsDialog(filename) }
+            new ImportType { name_ = "GSLIB", filter_ = "GSLIB files (*.gslib;*.dat)|*.gslib;*.dat", kind_ = SubjectKind.Grid, dialog_ = (filename, style) => new GslibImportSettingsDialog(filename) },
+            new ImportType { name_ = "Well heads", filter_ = "Well head files (*.txt;*.whd)|*.txt;*.whd", kind_ = SubjectKind.Well, dialog_ = (filename, style) => new WellSimpleFormatDialog(filename, (Style*)style) }
         };
 
         /// <summary>
@@ -308,7 +309,7 @@ namespace UiFormatDialogs_NS
                 return false;
             }
             *(int*)style = (int)remembered;
-            return *ok_for_all_style || executeWithStyle(remembered, import_types_[type].dialog_(filename), ok_for_all_style);
+            return *ok_for_all_style || executeWithStyle(remembered, import_types_[type].dialog_(filename, (int)remembered), ok_for_all_style);
         }
 
         /// <summary>

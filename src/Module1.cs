@@ -839,13 +839,13 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe SharedHandleB* MoveAssignSharedHandle(SharedHandleB* handle, SharedHandleB* other)
 	{
-		WellSimpleFormatStyle* style = *(WellSimpleFormatStyle**)other;
+		WellSimpleFormatStyle* style = (WellSimpleFormatStyle*)*(int*)other;
 		// The shared counter lives 8 bytes into the style object. A null style is passed through
 		// as null and not offset.
 		aqu(style != null ? (Shared*)((byte*)style + 8) : null);
 		int previous = *(int*)handle;
 		aqv(previous != 0 ? (Shared*)(previous + 8) : null);
-		*(WellSimpleFormatStyle**)handle = style;
+		*(int*)handle = (int)style;
 		return handle;
 	}
 

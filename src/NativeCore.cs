@@ -23,6 +23,34 @@ public struct Identifyable
 	public int top_;
 
 	/// <summary>
+	/// The object as a well trace subject, or null.
+	/// </summary>
+	public unsafe WellTraceSubject* getWellTraceSubject()
+	{
+		fixed (Identifyable* self = &this)
+		{
+			NamedSubject* top = (NamedSubject*)((byte*)self - top_);
+			return top->kind_ == (int)SubjectKind.WellTrace ? (WellTraceSubject*)top : null;
+		}
+	}
+
+	/// <summary>
+	/// The object as a well path style, or, for a subject, the well path style it holds; or null.
+	/// </summary>
+	public unsafe WellPathBaseStyle* getWellPathBaseStyle()
+	{
+		fixed (Identifyable* self = &this)
+		{
+			byte* top = (byte*)self - top_;
+			if (top_ == 4)
+			{
+				top = ((NamedSubject*)top)->style_ != 0 ? (byte*)Module1.GetStyleObject((Style*)((NamedSubject*)top)->style_) : null;
+			}
+			return top != null && System.Array.IndexOf(Module1.well_path_styles_, (StyleKind)(*(int*)top)) >= 0 ? (WellPathBaseStyle*)top : null;
+		}
+	}
+
+	/// <summary>
 	/// The name of a class of objects (CString slot).
 	/// </summary>
 	[StructLayout(LayoutKind.Sequential)]
@@ -66,6 +94,7 @@ public struct NamedSubject
 	public SubjectVector children_;
 	public int style_;
 	public int temporary_;
+	public UniqueTag tag_;
 }
 
 [StructLayout(LayoutKind.Sequential)]
@@ -102,6 +131,23 @@ public struct GlobalGridSubject
 	public NamedSubject named_;
 }
 
+/// <summary>
+/// A well trace; the deviation style it was imported with is the style it holds.
+/// </summary>
+[StructLayout(LayoutKind.Sequential)]
+public struct WellTraceSubject
+{
+	public NamedSubject named_;
+
+	public unsafe WellDevFormatStyle* getWellDevFormatStyle()
+	{
+		fixed (WellTraceSubject* self = &this)
+		{
+			return (WellDevFormatStyle*)((Identifyable*)((byte*)self + 4))->getWellPathBaseStyle();
+		}
+	}
+}
+
 [StructLayout(LayoutKind.Sequential)]
 public struct LogTemplateFolder
 {
@@ -116,6 +162,8 @@ public struct LogTemplateSubject
 
 internal partial class Module1
 {
+	private static uint last_tag_;
+
 	/// <summary>
 	/// Adds one reference; null is allowed.
 	/// </summary>
@@ -173,6 +221,7 @@ internal partial class Module1
 		SetString((ResourceSlot*)&subject->name_, name);
 		InitSubjects((SubjectPtrVector*)&subject->children_);
 		subject->temporary_ = temporary ? 1 : 0;
+		subject->tag_.data1_ = ++last_tag_;
 		return subject;
 	}
 
@@ -201,7 +250,7 @@ internal partial class Module1
 	/// The style kinds of the import file types and of the export types, in the order of their
 	/// format subjects.
 	/// </summary>
-	internal static readonly StyleKind[] import_styles_ = { StyleKind.GslibImport };
+	internal static readonly StyleKind[] import_styles_ = { StyleKind.GslibImport, StyleKind.WellSimpleImport };
 	internal static readonly StyleKind[] export_styles_ = { StyleKind.GslibExport, StyleKind.RescueExport };
 
 	private static unsafe void AddFormats(NamedSubject* root, SubjectKind kind, string name, StyleKind[] styles)
@@ -365,5 +414,80 @@ internal partial class Module1
 		}
 		return (LogTemplateFolder*)folder;
 	}
-}
 
+	/// <summary>
+	/// The child of the parent with the tag, or null.
+	/// </summary>
+	internal static unsafe NamedSubject* FindChildByTag(ParentSubject* parent, UniqueTag* tag)
+	{
+		SubjectVectorBase* children = (SubjectVectorBase*)&parent->named_.children_;
+		uint count = GetSubjectVectorCount(children);
+		for (uint i = 0; tag != null && i < count; i++)
+		{
+			NamedSubject* child = GetSubject(SubjectAt(children, i));
+			if (child->tag_.data1_ == tag->data1_ && child->tag_.data2_ == tag->data2_ && child->tag_.data3_ == tag->data3_ && child->tag_.data4_ == tag->data4_)
+			{
+				return child;
+			}
+		}
+		return null;
+	}
+
+	/// <summary>
+	/// The object of the identity as a log template subject, or null.
+	/// </summary>
+	internal static unsafe LogTemplateSubject* AsLogTemplateSubject(Identifyable* ident)
+	{
+		NamedSubject* subject = ident != null ? (NamedSubject*)((byte*)ident - ident->top_) : null;
+		return subject != null && subject->kind_ == (int)SubjectKind.LogTemplate ? (LogTemplateSubject*)subject : null;
+	}
+
+	/// <summary>
+	/// The names of the parent's children; none without a parent.
+	/// </summary>
+	internal static unsafe string[] GetChildNames(NamedSubject* parent)
+	{
+		uint count = parent != null ? GetSubjectVectorCount((SubjectVectorBase*)&parent->children_) : 0;
+		string[] names = new string[count];
+		for (uint i = 0; i < count; i++)
+		{
+			names[i] = GetString((ResourceSlot*)&GetSubject(SubjectAt((SubjectVectorBase*)&parent->children_, i))->name_);
+		}
+		return names;
+	}
+
+	/// <summary>
+	/// The first child of the parent with the name, or null.
+	/// </summary>
+	internal static unsafe NamedSubject* FindChildByName(NamedSubject* parent, string name)
+	{
+		int index = System.Array.IndexOf(GetChildNames(parent), name);
+		return index >= 0 ? GetSubject(SubjectAt((SubjectVectorBase*)&parent->children_, (uint)index)) : null;
+	}
+
+	/// <summary>
+	/// The tag of the index-th temporary subject of the project, or null.
+	/// </summary>
+	internal static unsafe KidTag* findTempTag(int index)
+	{
+		NamedSubject* root = (NamedSubject*)UiBase_NS.UiActions.getCurrentlySelectedProjectRoot();
+		NamedSubject* found = root != null ? FindTemporary(root, ref index) : null;
+		return found != null ? (KidTag*)&found->tag_ : null;
+	}
+
+	private static unsafe NamedSubject* FindTemporary(NamedSubject* parent, ref int index)
+	{
+		SubjectVectorBase* children = (SubjectVectorBase*)&parent->children_;
+		uint count = GetSubjectVectorCount(children);
+		for (uint i = 0; i < count; i++)
+		{
+			NamedSubject* child = GetSubject(SubjectAt(children, i));
+			NamedSubject* found = child->temporary_ != 0 && index-- == 0 ? child : FindTemporary(child, ref index);
+			if (found != null)
+			{
+				return found;
+			}
+		}
+		return null;
+	}
+}

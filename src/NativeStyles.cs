@@ -10,7 +10,8 @@ public enum StyleKind
 {
 	GslibImport = 100,
 	GslibExport,
-	RescueExport
+	RescueExport,
+	WellSimpleImport
 }
 
 /// <summary>
@@ -57,8 +58,115 @@ public struct GslibImportStyle
 	public BoolHolder ijk_zero_based_;
 }
 
+/// <summary>
+/// A style of a well log table (the logs of a file and their columns); its identity at +8.
+/// </summary>
+[StructLayout(LayoutKind.Sequential)]
+public struct WellLogBaseStyle
+{
+	public int kind_;
+	public Style style_;
+}
+
+/// <summary>
+/// The well heads import style: a well log table style.
+/// </summary>
+[StructLayout(LayoutKind.Sequential)]
+public struct WellSimpleFormatStyle
+{
+	public WellLogBaseStyle log_base_;
+}
+
+/// <summary>
+/// The multi-well deviation import style.
+/// </summary>
+[StructLayout(LayoutKind.Sequential)]
+public struct WellSimpleMultiDevFormatStyle
+{
+	public int kind_;
+	public Style style_;
+}
+
+/// <summary>
+/// A parsed well log format; the dialogs pass it on without reading it.
+/// </summary>
+public struct WellLogFormatDefBase
+{
+}
+
+/// <summary>
+/// The settings of a well path style that the units page reads for a well.
+/// </summary>
+[StructLayout(LayoutKind.Sequential)]
+public struct WellPathBaseStyle
+{
+	public int kind_;
+	public Style style_;
+	public BoolHolder offshore_;
+	public BoolHolder angles_in_rad_;
+
+	public bool isOffshore()
+	{
+		return offshore_.value_ != 0;
+	}
+
+	public bool isAnglesInDeg()
+	{
+		return angles_in_rad_.value_ == 0;
+	}
+
+	public bool isAnglesInRad()
+	{
+		return angles_in_rad_.value_ != 0;
+	}
+}
+
+/// <summary>
+/// The deviation import style that a well trace keeps: a well path style.
+/// </summary>
+[StructLayout(LayoutKind.Sequential)]
+public struct WellDevFormatStyle
+{
+	public WellPathBaseStyle path_;
+
+	public bool isOffshore()
+	{
+		return path_.isOffshore();
+	}
+
+	public bool isAnglesInDeg()
+	{
+		return path_.isAnglesInDeg();
+	}
+
+	public bool isAnglesInRad()
+	{
+		return path_.isAnglesInRad();
+	}
+}
+
 internal partial class Module1
 {
+	/// <summary>
+	/// The style kinds that are well path styles.
+	/// </summary>
+	internal static readonly StyleKind[] well_path_styles_ = { };
+
+	private static unsafe uint StyleSize(StyleKind kind)
+	{
+		switch (kind)
+		{
+			case StyleKind.GslibExport:
+				return (uint)sizeof(GslibExportStyle);
+			case StyleKind.GslibImport:
+				return (uint)sizeof(GslibImportStyle);
+			case StyleKind.WellSimpleImport:
+				return (uint)sizeof(WellSimpleFormatStyle);
+			default:
+				return (uint)sizeof(PillarGridExportStyle);
+		}
+	}
+
 	/// <summary>
 	/// The style that the running import or export command has set up for its dialog.
 	/// </summary>
@@ -67,6 +175,14 @@ internal partial class Module1
 	internal static unsafe Style* GetCommandStyle()
 	{
 		return (Style*)command_style_;
+	}
+
+	/// <summary>
+	/// The command style as a multi-well deviation style, or null.
+	/// </summary>
+	internal static unsafe WellSimpleMultiDevFormatStyle* avl()
+	{
+		return command_style_ != 0 ? (WellSimpleMultiDevFormatStyle*)GetStyleObject(GetCommandStyle()) : null;
 	}
 
 	internal static unsafe void SetCommandStyle(Style* style)
@@ -79,9 +195,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe Style* NewStyle(StyleKind kind)
 	{
-		uint size = kind == StyleKind.GslibExport ? (uint)sizeof(GslibExportStyle)
-			: kind == StyleKind.GslibImport ? (uint)sizeof(GslibImportStyle) : (uint)sizeof(PillarGridExportStyle);
-		PillarGridExportStyle* style = (PillarGridExportStyle*)@new(size);
+		PillarGridExportStyle* style = (PillarGridExportStyle*)@new(StyleSize(kind));
 		style->kind_ = (int)kind;
 		style->style_.kind_ = (int)kind;
 		style->style_.style_.top_ = 8;
@@ -142,5 +256,47 @@ internal partial class Module1
 		}
 		settings.AddRange(GetStyleValues(style).Select(pair => pair.Key + "=" + pair.Value));
 		return string.Join(" ", settings);
+	}
+
+	/// <summary>
+	/// A copy of the style of the identity (a style's identity, at +8 of it) with one reference
+	/// for the caller; null gives null.
+	/// </summary>
+	internal static unsafe WellLogBaseStyle* cloneStyle(Identifyable* ident)
+	{
+		if (ident == null)
+		{
+			return null;
+		}
+		byte* original = (byte*)ident - ident->top_;
+		uint size = StyleSize((StyleKind)(*(int*)original));
+		byte* copy = (byte*)@new(size);
+		Buffer.MemoryCopy(original, copy, size, size);
+		Style* style = (Style*)(copy + 4);
+		style->style_.shared_.count_ = 0;
+		style->values_ = 0;
+		SetString((ResourceSlot*)&style->values_, GetString((ResourceSlot*)&((Style*)(original + 4))->values_));
+		aqu(&style->style_.shared_);
+		return (WellLogBaseStyle*)copy;
+	}
+
+	/// <summary>
+	/// Every subject below the parent that holds another style of the style's kind holds the style
+	/// instead.
+	/// </summary>
+	internal static unsafe void ShareStyle(NamedSubject* parent, Style* style)
+	{
+		SubjectVectorBase* children = (SubjectVectorBase*)&parent->children_;
+		uint count = GetSubjectVectorCount(children);
+		for (uint i = 0; i < count; i++)
+		{
+			NamedSubject* child = GetSubject(SubjectAt(children, i));
+			Style* held = (Style*)child->style_;
+			if (held != null && held != style && held->kind_ == style->kind_ && child->kind_ != (int)SubjectKind.Format)
+			{
+				SetSubjectStyle(child, style);
+			}
+			ShareStyle(child, style);
+		}
 	}
 }

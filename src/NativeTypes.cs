@@ -176,10 +176,8 @@ public struct SizeHolder
 	public int end_;
 }
 
-/// <summary>
-/// The standard library pieces Module1 names.
-/// </summary>
-public static class std
+// The standard library pieces Module1 names.
+namespace std
 {
 	/// <summary>
 	/// std::vector&lt;CString&gt; (4-byte ResourceSlot elements).
@@ -447,6 +445,18 @@ public struct SharedHandleB
 	{
 		return (WellSimpleFormatStyle*)target_;
 	}
+
+	/// <summary>
+	/// Lets every subject of the project that holds its own style of this kind share this one.
+	/// </summary>
+	public unsafe void makeChildrenNotOwnStyle(bool clear)
+	{
+		RootSubject* root = UiBase_NS.UiActions.getCurrentlySelectedProjectRoot();
+		if (clear && target_ != 0 && root != null)
+		{
+			Module1.ShareStyle(&root->named_, &((WellSimpleFormatStyle*)target_)->log_base_.style_);
+		}
+	}
 }
 
 [StructLayout(LayoutKind.Sequential)]
@@ -477,17 +487,6 @@ public struct SharedCounter
 public struct WeakHandle
 {
 	public int target_;
-}
-
-/// <summary>
-/// The well-heads import style as Module1 sees it: its counter (Identifyable) at +8.
-/// </summary>
-[StructLayout(LayoutKind.Sequential)]
-public struct WellSimpleFormatStyle
-{
-	public int kind_;
-	public int style_;
-	public Identifyable subject_;
 }
 
 // Elements never read field by field.
@@ -572,5 +571,25 @@ internal partial class Module1
 	internal static unsafe VectorHeader* SubjectAt(SubjectVectorBase* vector, uint pos)
 	{
 		return (VectorHeader*)GetStringElementPtr((NativeStringList*)vector, pos);
+	}
+}
+
+/// <summary>
+/// The units of the native core.
+/// </summary>
+public static class unitsKit
+{
+	public enum DepthUnit
+	{
+		METER,
+		FEET,
+		US_SURVEY_FEET
+	}
+
+	private static readonly string[] depth_unit_names_ = { "m", "ft", "ft (US survey)" };
+
+	public static string getName(DepthUnit unit)
+	{
+		return depth_unit_names_[(int)unit];
 	}
 }

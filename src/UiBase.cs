@@ -111,3 +111,15 @@ namespace UiBase_NS
 namespace UiRoot_NS
 {
 }
+
+namespace UiModel_NS
+{
+}
+
+namespace UiUtils_NS
+{
+}
+
+namespace UiUtilities_NS
+{
+}

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using UiBaseControls_NS;
@@ -78,6 +79,18 @@ namespace UiBaseDialogs_NS
 		protected void onUpdateDependencies(object sender, EventArgs e)
 		{
 			updateDependencies();
+		}
+
+		/// <summary>
+		/// Initializes each part of the dialog's tabs as it is added, with the command style.
+		/// </summary>
+		protected unsafe void onPartPostInit(object sender, PartPostInitEventArgs e)
+		{
+			UiPart part = (UiPart)e.getPart();
+			part.initializePart();
+			Style* style = Module1.GetCommandStyle();
+			part.reset(style != null ? Module1.GetStyleObject(style) : null);
+			part.updateDependencies();
 		}
 
 		protected void onCancel(object sender, EventArgs e)
@@ -161,7 +174,8 @@ namespace UiBaseDialogs_NS
 				if (to_style)
 				{
 					values[control.Name] = control is ButtonBase ? isChecked(control).ToString()
-						: control is ComboBox combo ? combo.SelectedIndex.ToString() : control.Text;
+						: control is ComboBox combo ? combo.SelectedIndex.ToString()
+						: control is UiTable table ? table.getText() : control.Text;
 				}
 				else if (values.TryGetValue(control.Name, out string value))
 				{
@@ -176,6 +190,10 @@ namespace UiBaseDialogs_NS
 					else if (control is ComboBox combo)
 					{
 						combo.SelectedIndex = Math.Min(int.Parse(value), combo.Items.Count - 1);
+					}
+					else if (control is UiTable table)
+					{
+						table.setText(value);
 					}
 					else
 					{
@@ -198,9 +216,10 @@ namespace UiBaseDialogs_NS
 		{
 			foreach (Control control in parent.Controls)
 			{
-				if (control.Name.Length != 0 && (control is CheckBox || control is RadioButton || control is TextBoxBase || control is ComboBox))
+				if (control.Name.Length != 0 && (control is CheckBox || control is RadioButton || control is TextBoxBase box && !box.ReadOnly || control is ComboBox || control is UiTable))
 				{
 					yield return control;
+					continue;
 				}
 				foreach (Control child in inputControls(control))
 				{
@@ -213,7 +232,11 @@ namespace UiBaseDialogs_NS
 	public enum TooltipType
 	{
 		ToolTip_Title,
-		ToolTip_Description
+		ToolTip_Description,
+		Title = ToolTip_Title,
+		Tooltip = ToolTip_Description,
+		Text = ToolTip_Description,
+		PictureBox = ToolTip_Description
 	}
 
 	/// <summary>
@@ -224,6 +247,8 @@ namespace UiBaseDialogs_NS
 		public TooltipType ItemType { get; set; }
 
 		public string Text { get; set; }
+
+		public string BitmapId { get; set; }
 	}
 
 	/// <summary>
@@ -259,6 +284,264 @@ namespace UiBaseDialogs_NS
 			{
 				tooltip_.SetToolTip(pair.Key, string.Join(Environment.NewLine, pair.Value.Select(info => info.Text)));
 			}
+		}
+	}
+
+	/// <summary>
+	/// A page of a dialog's tabs. Its controls are made by createControls when the part is
+	/// initialized; reset and apply exchange the values of its named input controls with a style.
+	/// </summary>
+	public class UiPart : UiUserControl
+	{
+		private bool initialized_;
+
+		public bool IsInDesigner
+		{
+			get { return LicenseManager.UsageMode == LicenseUsageMode.Designtime; }
+		}
+
+		public virtual void createControls()
+		{
+		}
+
+		/// <summary>
+		/// The type whose design (layout and resources) the part shows.
+		/// </summary>
+		public virtual Type getDesignPageType()
+		{
+			return GetType();
+		}
+
+		public virtual bool handleInternalEvents(bool subscribe)
+		{
+			return true;
+		}
+
+		public virtual void onInitialize()
+		{
+		}
+
+		public virtual void updateDependencies()
+		{
+		}
+
+		public virtual bool isValid()
+		{
+			return true;
+		}
+
+		/// <summary>
+		/// Makes the controls, initializes them and subscribes their events, once.
+		/// </summary>
+		public void initializePart()
+		{
+			if (!initialized_)
+			{
+				initialized_ = true;
+				createControls();
+				onInitialize();
+				handleInternalEvents(true);
+			}
+		}
+
+		public bool isInitialized()
+		{
+			return initialized_;
+		}
+
+		/// <summary>
+		/// Shows the settings of the style (a format style object, its Style part at +4).
+		/// </summary>
+		public virtual unsafe void reset(void* style)
+		{
+			UiSimpleDialog.exchangeValues(this, style != null ? (Style*)((byte*)style + 4) : null, false);
+		}
+
+		/// <summary>
+		/// Keeps the values of the named input controls in the style.
+		/// </summary>
+		public virtual unsafe bool apply(void* style)
+		{
+			UiSimpleDialog.exchangeValues(this, style != null ? (Style*)((byte*)style + 4) : null, true);
+			return true;
+		}
+
+		/// <summary>
+		/// A user event on the part: the control being edited hands on its value first.
+		/// </summary>
+		protected void onEvent()
+		{
+			Validate();
+		}
+
+		protected void onUpdateDependencies(object sender, EventArgs e)
+		{
+			updateDependencies();
+		}
+
+		/// <summary>
+		/// Refreshes every page of the tabs, as the other pages may depend on this one.
+		/// </summary>
+		protected void onUpdateAllPagesDependencies(object sender, EventArgs e)
+		{
+			UiTabs tabs = getTabs();
+			if (tabs != null)
+			{
+				tabs.updateDependencies();
+			}
+			else
+			{
+				updateDependencies();
+			}
+		}
+
+		/// <summary>
+		/// The nearest control around the part of the type, or null.
+		/// </summary>
+		public Control getTypedParent(Type type)
+		{
+			Control parent = Parent;
+			while (parent != null && !type.IsInstanceOfType(parent))
+			{
+				parent = parent.Parent;
+			}
+			return parent;
+		}
+
+		public UiSimpleDialog getSimpleDialog()
+		{
+			return getTypedParent(typeof(UiSimpleDialog)) as UiSimpleDialog;
+		}
+
+		public UiTabs getTabs()
+		{
+			return getTypedParent(typeof(UiTabs)) as UiTabs;
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && initialized_)
+			{
+				handleInternalEvents(false);
+			}
+			base.Dispose(disposing);
+		}
+	}
+
+	/// <summary>
+	/// The tabs of a dialog, one page a part. Parts are added first; endDelayedInitialization then
+	/// initializes each, in order, and raises part_post_init_ for it.
+	/// </summary>
+	public class UiTabs : TabControl
+	{
+		private readonly List<UiPart> parts_ = new List<UiPart>();
+
+		public event PartPostInitEventHandler part_post_init_;
+
+		public UiTabs()
+		{
+			ImageList = new ImageList();
+		}
+
+		public TabPage ActiveTab
+		{
+			get { return SelectedTab; }
+			set
+			{
+				if (value != null)
+				{
+					SelectedTab = value;
+				}
+			}
+		}
+
+		/// <summary>
+		/// The part that the creator makes from the parameters, or null when it makes none.
+		/// </summary>
+		public static UiPart createPart(EventHandler<PartCreatorEventArgs> creator, params object[] parameters)
+		{
+			PartCreatorEventArgs args = new PartCreatorEventArgs(parameters);
+			creator(null, args);
+			return args.getPart() as UiPart;
+		}
+
+		/// <summary>
+		/// Adds a page for the part, with the bitmap on its tab.
+		/// </summary>
+		public void addPart(UiPart part, string bitmap_id)
+		{
+			ImageList.Images.Add(bitmap_id, UiBitmaps.get(bitmap_id));
+			TabPage page = new TabPage { ImageKey = bitmap_id };
+			part.Dock = DockStyle.Fill;
+			part.IconId = bitmap_id;
+			page.Controls.Add(part);
+			TabPages.Add(page);
+			parts_.Add(part);
+		}
+
+		public UiPart getPartAt(int index)
+		{
+			return index >= 0 && index < parts_.Count ? parts_[index] : null;
+		}
+
+		/// <summary>
+		/// Initializes the parts in the order they were added; each tab takes its part's title.
+		/// </summary>
+		public void endDelayedInitialization()
+		{
+			foreach (UiPart part in parts_)
+			{
+				part.initializePart();
+				((TabPage)part.Parent).Text = part.Text;
+				part_post_init_?.Invoke(this, new PartPostInitEventArgs(part));
+			}
+		}
+
+		public unsafe void reset(void* style)
+		{
+			parts_.ForEach(part => part.reset(style));
+		}
+
+		public unsafe bool apply(void* style)
+		{
+			return parts_.All(part => part.apply(style));
+		}
+
+		public void updateDependencies()
+		{
+			parts_.Where(part => part.isInitialized()).ToList().ForEach(part => part.updateDependencies());
+		}
+
+		public bool isValid()
+		{
+			return parts_.All(part => part.isValid());
+		}
+	}
+
+	public static class ClrDialogHelper
+	{
+		/// <summary>
+		/// Shows the start of the file, at most limit characters, in the header box, and what is
+		/// shown in the info label.
+		/// </summary>
+		public static void setFileHeader(string filename, int limit, TextBoxBase header, Label info)
+		{
+			string text;
+			try
+			{
+				using (StreamReader reader = new StreamReader(filename))
+				{
+					char[] buffer = new char[limit];
+					text = new string(buffer, 0, reader.ReadBlock(buffer, 0, limit));
+				}
+				info.Text = string.Format("The first {0} characters of {1}:", text.Length, Path.GetFileName(filename));
+			}
+			catch (Exception e) when (e is IOException || e is UnauthorizedAccessException || e is ArgumentException)
+			{
+				text = "";
+				info.Text = e.Message;
+			}
+			header.Text = text.Replace("\r\n", "\n").Replace("\n", Environment.NewLine);
 		}
 	}
 }

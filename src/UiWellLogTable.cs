@@ -14,7 +14,7 @@ namespace UiFormatDialogs_NS
 		static bool inside_end_editing_ = false;
 		unsafe private WellLogBaseStyle* style_;
 
-		protected override void onModifyCell(int nRow, int nCol)
+		public override void onModifyCell(int nRow, int nCol)
 		{
 			// Only the global log column reacts, and row 0 is skipped because it is the header.
 			if (nCol == 4 && nRow != 0)
@@ -31,15 +31,15 @@ namespace UiFormatDialogs_NS
 
 		unsafe protected LogTemplateSubject* getGlobalLogSubject(UniqueTag* global_log_tag)
 		{
-			LogTemplateFolder* pLogFolder = NativeModule.getLogFolder(false);
+			LogTemplateFolder* pLogFolder = Module1.GetProjectTemplateFolder(false);
 			if (pLogFolder == null)
 				return null;
 			// The folder is looked up without creating it, so a missing folder or a missing
 			// subject gives null.
-			NamedSubject* pLogSubj = NativeModule.getNamedSubject((ParentSubject*)pLogFolder, global_log_tag);
+			NamedSubject* pLogSubj = Module1.FindChildByTag((ParentSubject*)pLogFolder, global_log_tag);
 			// The identifyable base lies 4 bytes into the named subject.
 			Identifyable* pIdent = pLogSubj == null ? null : (Identifyable*)((byte*)pLogSubj + 4);
-			return NativeModule.getLogTemplateSubject(pIdent);
+			return Module1.AsLogTemplateSubject(pIdent);
 		}
 
 		unsafe public UiWellLogTable()

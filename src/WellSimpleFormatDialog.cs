@@ -9,7 +9,7 @@ namespace UiFormatDialogs_NS
 	/// <summary>
 	/// Summary description for WellSimpleFormatDialog.
 	/// </summary>
-	internal class WellSimpleFormatDialog: WellSimpleFormatDialog_Design, IOffshore
+	internal partial class WellSimpleFormatDialog: WellSimpleFormatDialog_Design, IOffshore
 	{
 		unsafe private SharedHandleB* style_;
 		/// <summary>
@@ -54,12 +54,10 @@ namespace UiFormatDialogs_NS
 			if (style_ == null)
 				return;
 
-			// Cast to capability type.
-			Identifyable* capIdent = (Identifyable*)style_->data();
 			// The reference on the style data is released before the handle that holds it is
 			// deleted.
-			NativeModule.releaseRef(capIdent);
-			NativeModule.delete(style_);
+			Module1.ReleaseSharedHandleB(style_);
+			Module1.delete(style_);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

@@ -23,7 +23,7 @@ namespace UiFormatDialogs_NS
           }
       
 
-      public override void updateDependencies ()
+      public override unsafe void updateDependencies ()
         {
         bool is_xy_tvd;
         bool is_dx_dy_tvd;

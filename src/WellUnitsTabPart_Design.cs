@@ -7,10 +7,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Xml.Serialization;
 
-using Microsoft.Practices.CompositeUI.SmartParts;
-using Microsoft.Practices.CompositeUI.UIElements;
-using Microsoft.Practices.CompositeUI.Utility;
-using Microsoft.Practices.CompositeUI.Commands;
 
 using UiBaseControls_NS;
 using UiBaseDialogs_NS;

@@ -109,3 +109,7 @@ namespace Infragistics.Win.UltraWinTree
 		}
 	}
 }
+
+// Namespaces that the dialogs import without using a type of them.
+namespace Infragistics.Win.Misc { }
+namespace Infragistics.Win.UltraWinEditors { }
