@@ -367,11 +367,14 @@ namespace UiBaseDialogs_NS
 		}
 
 		/// <summary>
-		/// A user event on the part: the control being edited hands on its value first.
+		/// A user event on the part: the part's tables hand on the value being edited first.
 		/// </summary>
 		protected void onEvent()
 		{
-			Validate();
+			foreach (UiTable table in Controls.OfType<UiTable>())
+			{
+				table.storeValues();
+			}
 		}
 
 		protected void onUpdateDependencies(object sender, EventArgs e)

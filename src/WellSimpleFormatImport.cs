@@ -40,6 +40,11 @@ namespace UiFormatDialogs_NS
 			tabs_well_simple_tabs_.part_post_init_ += onPartPostInit;
 			tabs_well_simple_tabs_.endDelayedInitialization();
 		}
+
+		public override bool isValid()
+		{
+			return tabs_well_simple_tabs_.isValid() && base.isValid();
+		}
 	}
 
 	partial class WellLogBasePagePart
