@@ -223,8 +223,9 @@ namespace UiFormatDialogs_NS
 
         /// <summary>
         /// An import file type: its name, file filter, the kind of subject that a file of it
-        /// becomes, and its format dialog for a file and the style. The order is that of the
-        /// import format subjects.
+        /// becomes, its format dialog for a file and the style (none: no dialog), and whether each
+        /// file goes to a well trace that the user picks. The order is that of the import format
+        /// subjects.
         /// </summary>
         private class ImportType
         {
@@ -232,12 +233,19 @@ namespace UiFormatDialogs_NS
             public string filter_;
             public SubjectKind kind_;
             public Func<string, int, UiSimpleDialog> dialog_;
+            public bool pick_trace_;
         }
 
         private static unsafe readonly ImportType[] import_types_ =
         {
             new ImportType { name_ = "GSLIB", filter_ = "GSLIB files (*.gslib;*.dat)|*.gslib;*.dat", kind_ = SubjectKind.Grid, dialog_ = (filename, style) => new GslibImportSettingsDialog(filename) },
-            new ImportType { name_ = "Well heads", filter_ = "Well head files (*.txt;*.whd)|*.txt;*.whd", kind_ = SubjectKind.Well, dialog_ = (filename, style) => new WellSimpleFormatDialog(filename, (Style*)style) }
+            new ImportType { name_ = "Well heads", filter_ = "Well head files (*.txt;*.whd)|*.txt;*.whd", kind_ = SubjectKind.Well, dialog_ = (filename, style) => new WellSimpleFormatDialog(filename, (Style*)style) },
+            new ImportType { name_ = "Well path / deviation", filter_ = "Well path files (*.dev;*.txt)|*.dev;*.txt", kind_ = SubjectKind.WellTrace, dialog_ = (filename, style) => new WellDevFormatDialog(filename) },
+            new ImportType { name_ = "Multi-well deviation", filter_ = "Multi-well deviation files (*.mdev;*.txt)|*.mdev;*.txt", kind_ = SubjectKind.Well, dialog_ = (filename, style) => new WellSimpleMultiDevFormatDialog(filename) },
+            new ImportType { name_ = "RMS well", filter_ = "RMS well files (*.rmswell;*.w)|*.rmswell;*.w", kind_ = SubjectKind.Well, dialog_ = (filename, style) => new WellRmsFormatDialog(filename) },
+            new ImportType { name_ = "Completion logs", filter_ = "Completion log files (*.compl;*.txt)|*.compl;*.txt", kind_ = SubjectKind.WellLog, dialog_ = (filename, style) => new WellComplLogFormatDialog() },
+            new ImportType { name_ = "OpenWorks well", filter_ = "OpenWorks well files (*.ow;*.txt)|*.ow;*.txt", kind_ = SubjectKind.Well, dialog_ = (filename, style) => new WellOpenWorksDialog(filename) },
+            new ImportType { name_ = "Raster logs", filter_ = "Raster log images (*.tif;*.png;*.jpg)|*.tif;*.png;*.jpg", kind_ = SubjectKind.WellLog, pick_trace_ = true }
         };
 
         /// <summary>
@@ -257,6 +265,15 @@ namespace UiFormatDialogs_NS
         };
 
         private const int rescue_export_ = 1;
+
+        /// <summary>
+        /// Lists the import file types.
+        /// </summary>
+        [UiCommandHandler((int)CommandID.ShowFormats)]
+        public void onShowFormats(object sender, EventArgs e)
+        {
+            MessageBox.Show(string.Join(Environment.NewLine, import_types_.Select(t => t.filter_.Split('|')[0])), "Import formats", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
 
         /// <summary>
         /// Imports the files, asking for them when none are given, into the parent (the project
@@ -286,13 +303,65 @@ namespace UiFormatDialogs_NS
                 return false;
             }
             NamedSubject* target = parent != null ? (NamedSubject*)parent : &currently_selected_project_root_->named_;
+            SubjectVector* traces = null;
+            if (import_types_[type].kind_ == SubjectKind.WellTrace && filenames.Length > 1 && (traces = matchWellTraces(filenames)) == null)
+            {
+                return false;
+            }
             bool ok_for_all = false;
             bool imported = false;
-            foreach (string filename in filenames)
+            for (int i = 0; i < filenames.Length; i++)
             {
-                imported = Module1.ImportFile(import_types_[type].name_, filename, import_types_[type].kind_, target, &ok_for_all, subjects) || imported;
+                NamedSubject* trace = traces != null ? Module1.GetSubject(Module1.SubjectAt(traces, (uint)i)) : null;
+                // A file of several that goes with no trace goes to a new well.
+                NamedSubject* file_target = traces != null && trace == null ? &WellTraceFolder.get(0, true)->named_
+                    : import_types_[type].pick_trace_ ? pickWellTrace(target, filenames[i]) : target;
+                if (file_target != null)
+                {
+                    imported = Module1.ImportFile(import_types_[type].name_, filenames[i], import_types_[type].kind_, file_target, &ok_for_all, subjects, trace) || imported;
+                }
+            }
+            if (traces != null)
+            {
+                Module1.ClearSubjects(traces);
+                Module1.delete(traces);
             }
             return imported;
+        }
+
+        /// <summary>
+        /// Lets the user pair the files with well traces of the project (or new wells); the
+        /// chosen trace of each file, or null when the dialog was cancelled.
+        /// </summary>
+        private unsafe static SubjectVector* matchWellTraces(string[] filenames)
+        {
+            StringVector* names = Module1.NewStringVector(filenames);
+            SubjectVector* traces = Module1.NewSubjectVector(filenames.Length);
+            bool ok;
+            using (MatchFilenameWellDialog dialog = new MatchFilenameWellDialog(names, traces, WellFileMatchStyle.get(), true, false))
+            {
+                ok = dialog.execute() == DialogResult.OK;
+            }
+            Module1.ReleaseAll(names);
+            Module1.delete(names);
+            if (!ok)
+            {
+                Module1.ClearSubjects(traces);
+                Module1.delete(traces);
+                return null;
+            }
+            return traces;
+        }
+
+        /// <summary>
+        /// The well trace that the user picks for the file, or null.
+        /// </summary>
+        private unsafe static NamedSubject* pickWellTrace(NamedSubject* parent, string filename)
+        {
+            using (SmartRasterDialog dialog = new SmartRasterDialog((WellTraceSubFolder*)parent, filename, Path.GetFileNameWithoutExtension(filename)))
+            {
+                return dialog.execute() == DialogResult.OK ? (NamedSubject*)dialog.getWellTrace() : null;
+            }
         }
 
         /// <summary>
@@ -309,7 +378,7 @@ namespace UiFormatDialogs_NS
                 return false;
             }
             *(int*)style = (int)remembered;
-            return *ok_for_all_style || executeWithStyle(remembered, import_types_[type].dialog_(filename, (int)remembered), ok_for_all_style);
+            return *ok_for_all_style || import_types_[type].dialog_ == null || executeWithStyle(remembered, import_types_[type].dialog_(filename, (int)remembered), ok_for_all_style);
         }
 
         /// <summary>

@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using UiBaseDialogs_NS;
 
 namespace UiBase_NS
 {
@@ -19,6 +20,7 @@ namespace UiBase_NS
 		private readonly MenuStrip menu_ = new MenuStrip();
 		private readonly TreeView tree_ = new TreeView();
 		private readonly List<UiActions> actions_ = new List<UiActions>();
+		private readonly Dictionary<int, Action> commands_ = new Dictionary<int, Action>();
 
 		public MainFrame(Assembly module)
 		{
@@ -39,6 +41,13 @@ namespace UiBase_NS
 			{
 				addCommands(actions);
 			}
+			foreach (MethodInfo integrate in module.GetTypes().Select(t => t.GetMethod("integrate", BindingFlags.Public | BindingFlags.Static, null, Type.EmptyTypes, null)).Where(m => m != null))
+			{
+				integrate.Invoke(null, null);
+			}
+			ToolStripMenuItem settings = new ToolStripMenuItem("Settings");
+			settings.DropDownItems.Add("Settings...", null, (sender, e) => showSettings());
+			menu_.Items.Add(settings);
 			updateTree();
 		}
 
@@ -48,6 +57,10 @@ namespace UiBase_NS
 			foreach (MethodInfo method in actions.GetType().GetMethods().OrderBy(m => order.IndexOf(m.GetCustomAttribute<UiCommandHandlerAttribute>()?.CommandId ?? 0)))
 			{
 				UiCommandHandlerAttribute attribute = method.GetCustomAttribute<UiCommandHandlerAttribute>();
+				if (attribute != null)
+				{
+					commands_[attribute.CommandId] = () => method.Invoke(actions, new object[] { this, EventArgs.Empty });
+				}
 				if (attribute == null || !CommandTable.entries_.TryGetValue(attribute.CommandId, out string[] entry))
 				{
 					continue;
@@ -65,6 +78,41 @@ namespace UiBase_NS
 					updateTree();
 				};
 				top.DropDownItems.Add(item);
+			}
+		}
+
+		/// <summary>
+		/// Runs the handler of the command, as its menu item does; commands without a handler are
+		/// ignored.
+		/// </summary>
+		public void raiseCommand(int id)
+		{
+			if (commands_.TryGetValue(id, out Action handler))
+			{
+				handler();
+				updateTree();
+			}
+		}
+
+		/// <summary>
+		/// Shows the registered settings pages, one tab each.
+		/// </summary>
+		public void showSettings()
+		{
+			using (Form window = new Form { Text = "Settings", ClientSize = new Size(600, 420), StartPosition = FormStartPosition.CenterParent })
+			{
+				TabControl tabs = new TabControl { Dock = DockStyle.Fill };
+				window.Controls.Add(tabs);
+				foreach (Type type in SettingsPageFactory.getPages())
+				{
+					UiPage page = (UiPage)Activator.CreateInstance(type, true);
+					page.initializePart();
+					page.Dock = DockStyle.Fill;
+					TabPage tab = new TabPage(page.Text);
+					tab.Controls.Add(page);
+					tabs.TabPages.Add(tab);
+				}
+				window.ShowDialog(this);
 			}
 		}
 

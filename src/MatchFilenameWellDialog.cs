@@ -9,7 +9,7 @@ namespace UiFormatDialogs_NS
   /// Lets the user assign a well trace to each import file, then rebuilds the match style from the
   /// result.
   /// </summary>
-  internal unsafe class MatchFilenameWellDialog: MatchFilenameWellDialog_Design
+  internal unsafe partial class MatchFilenameWellDialog: MatchFilenameWellDialog_Design
     {
     
     protected override UiButton getBtnOk ()

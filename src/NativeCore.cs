@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Runtime.InteropServices;
 
 // The program's native core as Module1 sees it: reference-counted objects and subjects, laid out
@@ -148,6 +149,51 @@ public struct WellTraceSubject
 	}
 }
 
+/// <summary>
+/// A well: the folder of its well traces.
+/// </summary>
+[StructLayout(LayoutKind.Sequential)]
+public struct WellTraceSubFolder
+{
+	public NamedSubject named_;
+}
+
+/// <summary>
+/// The project's wells folder, where the well traces are found.
+/// </summary>
+[StructLayout(LayoutKind.Sequential)]
+public struct WellTraceFolder
+{
+	public NamedSubject named_;
+
+	/// <summary>
+	/// The wells folder of the current project (the index-th, made when missing and create is
+	/// set), or null.
+	/// </summary>
+	public static unsafe WellTraceFolder* get(int index, bool create)
+	{
+		NamedSubject* root = (NamedSubject*)UiBase_NS.UiActions.getCurrentlySelectedProjectRoot();
+		NamedSubject* folder = root != null ? Module1.FindChildByKind(root, SubjectKind.WellFolder) : null;
+		if (folder == null && root != null && create)
+		{
+			folder = Module1.NewSubject(SubjectKind.WellFolder, "Wells", false);
+			Module1.AddSub(root, folder);
+		}
+		return (WellTraceFolder*)folder;
+	}
+
+	/// <summary>
+	/// Removes the subject from its parent below this folder; the flags are unused.
+	/// </summary>
+	public unsafe void removeSub(NamedSubject* subject, int flags)
+	{
+		if (subject != null && subject->parent_ != 0)
+		{
+			Module1.RemoveSub((NamedSubject*)subject->parent_, subject);
+		}
+	}
+}
+
 [StructLayout(LayoutKind.Sequential)]
 public struct LogTemplateFolder
 {
@@ -250,7 +296,7 @@ internal partial class Module1
 	/// The style kinds of the import file types and of the export types, in the order of their
 	/// format subjects.
 	/// </summary>
-	internal static readonly StyleKind[] import_styles_ = { StyleKind.GslibImport, StyleKind.WellSimpleImport };
+	internal static readonly StyleKind[] import_styles_ = { StyleKind.GslibImport, StyleKind.WellSimpleImport, StyleKind.WellDevImport, StyleKind.WellMultiDevImport, StyleKind.WellRmsImport, StyleKind.WellComplLogImport, StyleKind.WellOpenWorksImport, StyleKind.RasterLogImport };
 	internal static readonly StyleKind[] export_styles_ = { StyleKind.GslibExport, StyleKind.RescueExport };
 
 	private static unsafe void AddFormats(NamedSubject* root, SubjectKind kind, string name, StyleKind[] styles)
@@ -291,26 +337,72 @@ internal partial class Module1
 	}
 
 	/// <summary>
+	/// The subject that the running import brings the file into, while its format dialog is
+	/// open, and whether it was there before the import.
+	/// </summary>
+	private static int import_subject_;
+	private static bool import_subject_existed_;
+
+	internal static unsafe NamedSubject* GetImportSubject(out bool existed)
+	{
+		existed = import_subject_existed_;
+		return (NamedSubject*)import_subject_;
+	}
+
+	/// <summary>
 	/// Imports one file into the parent: the managed side finds its format style (and shows the
 	/// format dialog); then a subject of the kind, named after the file and holding the style, is
-	/// added to the parent and to subjects. Returns false when the file was not imported.
+	/// added to the parent and to subjects. A well trace is there before the dialog: the one given
+	/// (into), or a new one below the parent well, or below a new well named after the file; a
+	/// cancelled import removes what it made. Returns false when the file was not imported.
 	/// </summary>
-	internal static unsafe bool ImportFile(string file_type, string filename, SubjectKind kind, NamedSubject* parent, bool* ok_for_all, SubjectVector* subjects)
+	internal static unsafe bool ImportFile(string file_type, string filename, SubjectKind kind, NamedSubject* parent, bool* ok_for_all, SubjectVector* subjects, NamedSubject* into = null)
 	{
+		string name = System.IO.Path.GetFileName(filename);
+		NamedSubject* well = null;
+		NamedSubject* subject = into;
+		if (kind == SubjectKind.WellTrace && subject == null)
+		{
+			if (parent->kind_ != (int)SubjectKind.Well)
+			{
+				well = NewSubject(SubjectKind.Well, System.IO.Path.GetFileNameWithoutExtension(filename), false);
+				AddSub(&WellTraceFolder.get(0, true)->named_, well);
+				parent = well;
+			}
+			subject = NewSubject(kind, name, false);
+			AddSub(parent, subject);
+		}
+		aqu(subject != null ? &subject->subject_.shared_ : null);
+		import_subject_ = (int)subject;
+		import_subject_existed_ = into != null;
 		int style = 0;
 		string[] buddies = null;
-		if (!UiFormatDialogs_NS.FileActionsEx.findImportFormatStyleIfAnyCallBack(file_type, filename, (Style**)&style, ok_for_all, ref buddies))
+		bool found = UiFormatDialogs_NS.FileActionsEx.findImportFormatStyleIfAnyCallBack(file_type, filename, (Style**)&style, ok_for_all, ref buddies);
+		import_subject_ = 0;
+		if (!found && into == null && subject != null)
 		{
-			return false;
+			RemoveSub(parent, subject);
+			if (well != null)
+			{
+				RemoveSub((NamedSubject*)well->parent_, well);
+			}
 		}
-		NamedSubject* subject = NewSubject(kind, System.IO.Path.GetFileName(filename), false);
-		SetSubjectStyle(subject, (Style*)style);
-		AddSub(parent, subject);
-		if (subjects != null)
+		if (found && subject == null)
 		{
-			AppendSubject((SubjectVectorBase*)subjects, subject);
+			subject = NewSubject(kind, name, false);
+			AddSub(parent, subject);
+			aqu(&subject->subject_.shared_);
 		}
-		return true;
+		if (found)
+		{
+			SetSubjectStyle(subject, (Style*)style);
+			if (subjects != null)
+			{
+				AppendSubject((SubjectVectorBase*)subjects, subject);
+			}
+		}
+		aqv(subject != null ? &subject->subject_.shared_ : null);
+		return found;
 	}
 
 	/// <summary>
@@ -352,6 +444,26 @@ internal partial class Module1
 		fields[1] = (int)block;
 		fields[2] = (int)block + (int)count * 4;
 		fields[3] = fields[2];
+	}
+
+	/// <summary>
+	/// Removes the child from the parent, which releases it.
+	/// </summary>
+	internal static unsafe void RemoveSub(NamedSubject* parent, NamedSubject* child)
+	{
+		SubjectVectorBase* children = (SubjectVectorBase*)&parent->children_;
+		uint count = GetSubjectVectorCount(children);
+		int* kept = stackalloc int[(int)count + 1];
+		uint kept_count = 0;
+		for (uint i = 0; i < count; i++)
+		{
+			NamedSubject* other = GetSubject(SubjectAt(children, i));
+			if (other != child)
+			{
+				kept[kept_count++] = (int)other;
+			}
+		}
+		SetSubjects(children, kept, kept_count);
 	}
 
 	/// <summary>
@@ -486,6 +598,156 @@ internal partial class Module1
 			if (found != null)
 			{
 				return found;
+			}
+		}
+		return null;
+	}
+
+	/// <summary>
+	/// The command that lists the import formats.
+	/// </summary>
+	internal static int getShowFormatsCommand()
+	{
+		return (int)UiBase_NS.CommandID.ShowFormats;
+	}
+
+	/// <summary>
+	/// Runs the command's handler in the main frame, if there is one.
+	/// </summary>
+	internal static void raiseCommand(int command)
+	{
+		(UiBase_NS.WinFormsHelper.getMainFrame() as UiBase_NS.MainFrame)?.raiseCommand(command);
+	}
+
+	/// <summary>
+	/// The addresses of the project's subjects of the kind, in tree order.
+	/// </summary>
+	internal static unsafe List<int> FindAllByKind(SubjectKind kind)
+	{
+		List<int> found = new List<int>();
+		NamedSubject* root = (NamedSubject*)UiBase_NS.UiActions.getCurrentlySelectedProjectRoot();
+		if (root != null)
+		{
+			AddAllByKind(root, kind, found);
+		}
+		return found;
+	}
+
+	private static unsafe void AddAllByKind(NamedSubject* parent, SubjectKind kind, List<int> found)
+	{
+		SubjectVectorBase* children = (SubjectVectorBase*)&parent->children_;
+		uint count = GetSubjectVectorCount(children);
+		for (uint i = 0; i < count; i++)
+		{
+			NamedSubject* child = GetSubject(SubjectAt(children, i));
+			if (child->kind_ == (int)kind)
+			{
+				found.Add((int)child);
+			}
+			AddAllByKind(child, kind, found);
+		}
+	}
+
+	/// <summary>
+	/// A new string vector holding the strings.
+	/// </summary>
+	internal static unsafe StringVector* NewStringVector(string[] strings)
+	{
+		int* fields = (int*)@new(16u);
+		if (strings.Length != 0)
+		{
+			fields[1] = (int)@new((uint)strings.Length * 4);
+			fields[2] = fields[3] = fields[1] + strings.Length * 4;
+			for (int i = 0; i < strings.Length; i++)
+			{
+				SetString((ResourceSlot*)(fields[1] + i * 4), strings[i]);
+			}
+		}
+		return (StringVector*)fields;
+	}
+
+	/// <summary>
+	/// A new subject vector of count empty slots.
+	/// </summary>
+	internal static unsafe SubjectVector* NewSubjectVector(int count)
+	{
+		int* fields = (int*)@new(16u);
+		if (count != 0)
+		{
+			fields[1] = (int)@new((uint)count * 4);
+			fields[2] = fields[3] = fields[1] + count * 4;
+		}
+		return (SubjectVector*)fields;
+	}
+
+	/// <summary>
+	/// The project, while one is open: the session that file-to-well choices apply to.
+	/// </summary>
+	internal static unsafe RootSubject* currentSession(int index)
+	{
+		return UiBase_NS.UiActions.getCurrentlySelectedProjectRoot();
+	}
+
+	/// <summary>
+	/// The object of the identity (an address) as a well trace, or null.
+	/// </summary>
+	internal static unsafe WellTraceSubject* getTypedObject(int ident)
+	{
+		return ident != 0 ? ((Identifyable*)ident)->getWellTraceSubject() : null;
+	}
+
+	private static int minimum_curvature_text_;
+
+	/// <summary>
+	/// What the minimum curvature model is, as native chars.
+	/// </summary>
+	internal static unsafe sbyte* getMinimumCurvatureText()
+	{
+		if (minimum_curvature_text_ == 0)
+		{
+			int text = 0;
+			SetString((ResourceSlot*)&text, "The trace between two survey points is a circular arc in the plane of their directions, which bends as little as the angles allow.");
+			minimum_curvature_text_ = text;
+		}
+		return (sbyte*)minimum_curvature_text_;
+	}
+
+	/// <summary>
+	/// Keeps in the match style which well trace each file went with; a file without a trace is
+	/// forgotten.
+	/// </summary>
+	internal static unsafe void buildFilenameWellMatchStyle(WellFileMatchStyle* style, StringVector* filenames, SubjectPtrVector* well_traces)
+	{
+		string[] files = ToStringArray(filenames);
+		Dictionary<string, string> values = GetStyleValues(&style->style_);
+		for (int i = 0; i < files.Length; i++)
+		{
+			int trace = (int)GetSubject(SubjectAt((SubjectVectorBase*)well_traces, (uint)i));
+			values.Remove(match_prefix_ + System.IO.Path.GetFileName(files[i]));
+			if (trace != 0)
+			{
+				values[match_prefix_ + System.IO.Path.GetFileName(files[i])] = UiSubjectWells_NS.UiWellComboBox.getTraceName(trace);
+			}
+		}
+		SetStyleValues(&style->style_, values);
+	}
+
+	private const string match_prefix_ = "file:";
+
+	/// <summary>
+	/// The well trace that the match style keeps for the file, or null. Unless exact, the file
+	/// name's case and extension do not matter.
+	/// </summary>
+	internal static unsafe NamedSubject* FindMatchedTrace(WellFileMatchStyle* style, string filename, bool exact)
+	{
+		string name = System.IO.Path.GetFileName(filename);
+		foreach (KeyValuePair<string, string> pair in GetStyleValues(&style->style_))
+		{
+			string file = pair.Key.StartsWith(match_prefix_) ? pair.Key.Substring(match_prefix_.Length) : null;
+			if (file != null && (exact ? file == name : string.Equals(System.IO.Path.GetFileNameWithoutExtension(file), System.IO.Path.GetFileNameWithoutExtension(name), System.StringComparison.OrdinalIgnoreCase)))
+			{
+				int trace = FindAllByKind(SubjectKind.WellTrace).Find(t => UiSubjectWells_NS.UiWellComboBox.getTraceName(t) == pair.Value);
+				return (NamedSubject*)trace;
 			}
 		}
 		return null;

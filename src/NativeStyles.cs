@@ -11,7 +11,13 @@ public enum StyleKind
 	GslibImport = 100,
 	GslibExport,
 	RescueExport,
-	WellSimpleImport
+	WellSimpleImport,
+	WellDevImport,
+	WellMultiDevImport,
+	WellRmsImport,
+	WellComplLogImport,
+	WellOpenWorksImport,
+	RasterLogImport
 }
 
 /// <summary>
@@ -88,6 +94,24 @@ public struct WellSimpleMultiDevFormatStyle
 }
 
 /// <summary>
+/// The deviation import style: the well path settings, and which file goes with which well trace.
+/// </summary>
+[StructLayout(LayoutKind.Sequential)]
+public struct WellFileMatchStyle
+{
+	public int kind_;
+	public Style style_;
+
+	/// <summary>
+	/// The project's deviation import style, or null.
+	/// </summary>
+	public static unsafe WellFileMatchStyle* get()
+	{
+		return (WellFileMatchStyle*)Module1.GetImportStyleObject(StyleKind.WellDevImport);
+	}
+}
+
+/// <summary>
 /// A parsed well log format; the dialogs pass it on without reading it.
 /// </summary>
 public struct WellLogFormatDefBase
@@ -95,15 +119,20 @@ public struct WellLogFormatDefBase
 }
 
 /// <summary>
-/// The settings of a well path style that the units page reads for a well.
+/// A well path style: unit conversion, location, trace algorithm and depth direction.
 /// </summary>
 [StructLayout(LayoutKind.Sequential)]
 public struct WellPathBaseStyle
 {
 	public int kind_;
 	public Style style_;
+	public BoolHolder unit_convert_;
+	public IntHolder unit_xy_;
+	public IntHolder unit_z_;
 	public BoolHolder offshore_;
 	public BoolHolder angles_in_rad_;
+	public IntHolder algorithm_;
+	public BoolHolder tvd_increases_;
 
 	public bool isOffshore()
 	{
@@ -118,6 +147,42 @@ public struct WellPathBaseStyle
 	public bool isAnglesInRad()
 	{
 		return angles_in_rad_.value_ != 0;
+	}
+}
+
+/// <summary>
+/// The RMS well import style: a well path style with the curved first MD and the KB.
+/// </summary>
+[StructLayout(LayoutKind.Sequential)]
+public struct WellRmsFormatStyle
+{
+	public WellPathBaseStyle path_;
+	public BoolHolder has_curved_first_md_;
+	public DoubleHolder curved_first_md_;
+	public BoolHolder has_kb_;
+	public DoubleHolder kb_;
+}
+
+/// <summary>
+/// The completion logs import style: a well path style with the number of header lines.
+/// </summary>
+[StructLayout(LayoutKind.Sequential)]
+public struct WellComplLogFormatStyle
+{
+	public WellPathBaseStyle path_;
+	public IntHolder header_lines_;
+}
+
+/// <summary>
+/// The trace algorithms of a well path.
+/// </summary>
+public static class WellTrace3
+{
+	public enum Algorithm
+	{
+		ALGORITHM_AUTOMATIC,
+		ALGORITHM_MINIMUM_CURVATURE,
+		ALGORITHM_LINEARIZATION
 	}
 }
 
@@ -150,7 +215,7 @@ internal partial class Module1
 	/// <summary>
 	/// The style kinds that are well path styles.
 	/// </summary>
-	internal static readonly StyleKind[] well_path_styles_ = { };
+	internal static readonly StyleKind[] well_path_styles_ = { StyleKind.WellDevImport, StyleKind.WellRmsImport, StyleKind.WellComplLogImport };
 
 	private static unsafe uint StyleSize(StyleKind kind)
 	{
@@ -162,6 +227,12 @@ internal partial class Module1
 				return (uint)sizeof(GslibImportStyle);
 			case StyleKind.WellSimpleImport:
 				return (uint)sizeof(WellSimpleFormatStyle);
+			case StyleKind.WellDevImport:
+				return (uint)sizeof(WellPathBaseStyle);
+			case StyleKind.WellRmsImport:
+				return (uint)sizeof(WellRmsFormatStyle);
+			case StyleKind.WellComplLogImport:
+				return (uint)sizeof(WellComplLogFormatStyle);
 			default:
 				return (uint)sizeof(PillarGridExportStyle);
 		}
@@ -199,13 +270,25 @@ internal partial class Module1
 		style->kind_ = (int)kind;
 		style->style_.kind_ = (int)kind;
 		style->style_.style_.top_ = 8;
-		// Both pillar grid styles keep the undefined value at the same place.
-		style->undefined_value_.value_ = -999.0;
+		// The pillar grid styles keep the undefined value at the same place.
+		if (kind <= StyleKind.RescueExport)
+		{
+			style->undefined_value_.value_ = -999.0;
+		}
 		if (kind == StyleKind.GslibExport)
 		{
 			((GslibExportStyle*)style)->xyz_hint_.value_ = 1;
 		}
 		return &style->style_;
+	}
+
+	/// <summary>
+	/// The object of the project's import style of the kind, or null.
+	/// </summary>
+	internal static unsafe void* GetImportStyleObject(StyleKind kind)
+	{
+		Style* style = GetFormatStyle(GetFormatSubject(SubjectKind.ImportFormats, System.Array.IndexOf(import_styles_, kind)));
+		return style != null ? GetStyleObject(style) : null;
 	}
 
 	/// <summary>
@@ -242,7 +325,10 @@ internal partial class Module1
 	{
 		List<string> settings = new List<string> { ((StyleKind)style->kind_).ToString() };
 		PillarGridExportStyle* pillar_grid = (PillarGridExportStyle*)GetStyleObject(style);
-		settings.Add("undefined_value=" + pillar_grid->undefined_value_.value_);
+		if (style->kind_ <= (int)StyleKind.RescueExport)
+		{
+			settings.Add("undefined_value=" + pillar_grid->undefined_value_.value_);
+		}
 		if (style->kind_ == (int)StyleKind.GslibExport)
 		{
 			GslibExportStyle* gslib = (GslibExportStyle*)pillar_grid;
@@ -298,5 +384,108 @@ internal partial class Module1
 			}
 			ShareStyle(child, style);
 		}
+	}
+
+	/// <summary>
+	/// The command style as the style of the kind, or null (from the style's identity).
+	/// </summary>
+	private static unsafe void* CommandStyleOf(StyleKind kind)
+	{
+		Style* style = GetCommandStyle();
+		return style != null && style->kind_ == (int)kind ? GetStyleObject(style) : null;
+	}
+
+	internal static unsafe WellComplLogFormatStyle* aye()
+	{
+		return (WellComplLogFormatStyle*)CommandStyleOf(StyleKind.WellComplLogImport);
+	}
+
+	internal static unsafe WellRmsFormatStyle* AsWellRmsFormatStyle(Identifyable* ident)
+	{
+		byte* top = ident != null ? (byte*)ident - ident->top_ : null;
+		return top != null && *(int*)top == (int)StyleKind.WellRmsImport ? (WellRmsFormatStyle*)top : null;
+	}
+
+	internal static unsafe bool ask(WellPathBaseStyle* style)
+	{
+		return style->unit_convert_.value_ != 0;
+	}
+
+	internal static unsafe void ask(WellPathBaseStyle* style, bool convert)
+	{
+		AssignBoolIfChanged(&style->unit_convert_, &convert);
+	}
+
+	internal static unsafe bool GetUnitConvert(WellPathBaseStyle* style)
+	{
+		return ask(style);
+	}
+
+	/// <summary>
+	/// The depth unit of the file (the Z unit).
+	/// </summary>
+	internal static unsafe unitsKit.DepthUnit asn(WellPathBaseStyle* style)
+	{
+		return GetUnitZ(style);
+	}
+
+	internal static unsafe void aso(WellPathBaseStyle* style, unitsKit.DepthUnit unit)
+	{
+		style->unit_z_.value_ = (int)unit;
+	}
+
+	internal static unsafe unitsKit.DepthUnit GetUnitXY(WellPathBaseStyle* style)
+	{
+		return (unitsKit.DepthUnit)style->unit_xy_.value_;
+	}
+
+	internal static unsafe unitsKit.DepthUnit GetUnitZ(WellPathBaseStyle* style)
+	{
+		return (unitsKit.DepthUnit)style->unit_z_.value_;
+	}
+
+	internal static unsafe bool GetIsOffshore(WellPathBaseStyle* style)
+	{
+		return style->isOffshore();
+	}
+
+	internal static unsafe WellTrace3.Algorithm GetAlgorithm(WellPathBaseStyle* style)
+	{
+		return (WellTrace3.Algorithm)style->algorithm_.value_;
+	}
+
+	internal static unsafe bool GetTvdIncreases(WellPathBaseStyle* style)
+	{
+		return style->tvd_increases_.value_ != 0;
+	}
+
+	internal static unsafe bool GetHasCurvedFirstMd(WellRmsFormatStyle* style)
+	{
+		return style->has_curved_first_md_.value_ != 0;
+	}
+
+	internal static unsafe double GetCurvedFirstMd(WellRmsFormatStyle* style)
+	{
+		return style->curved_first_md_.value_;
+	}
+
+	internal static unsafe bool GetHasKB(WellRmsFormatStyle* style)
+	{
+		return style->has_kb_.value_ != 0;
+	}
+
+	internal static unsafe double GetKB(WellRmsFormatStyle* style)
+	{
+		return style->kb_.value_;
+	}
+
+	internal static unsafe int ayc(WellComplLogFormatStyle* style)
+	{
+		return style->header_lines_.value_;
+	}
+
+	internal static unsafe void ayd(WellComplLogFormatStyle* style, int lines)
+	{
+		style->header_lines_.value_ = lines;
 	}
 }

@@ -16,7 +16,8 @@ namespace UiBase_NS
 		TemplatesSave = 33672,
 		TemplatesLoad = 33673,
 		ProjectSaveAuto = 33873,
-		FileImport = 33900
+		FileImport = 33900,
+		ShowFormats = 33901
 	}
 
 	/// <summary>
@@ -122,4 +123,35 @@ namespace UiUtils_NS
 
 namespace UiUtilities_NS
 {
+}
+
+namespace UiResources_NS
+{
+}
+
+namespace UiResources
+{
+}
+
+
+namespace UiSubjectBaseControls_NS
+{
+}
+
+namespace UiSubjectBaseDialogs_NS
+{
+}
+
+namespace UiProject_NS
+{
+	/// <summary>
+	/// The user's favourite settings.
+	/// </summary>
+	public static class FavoriteSettings
+	{
+		/// <summary>
+		/// Whether well tops are shared between wells, so that imports can move them with a trace.
+		/// </summary>
+		public static bool ShareWellTops { get; set; }
+	}
 }

@@ -52,11 +52,11 @@ namespace UiBaseControls_NS
 			ForeColor = Color.Blue;
 		}
 
-		void ISupportInitialize.BeginInit()
+		public void BeginInit()
 		{
 		}
 
-		void ISupportInitialize.EndInit()
+		public void EndInit()
 		{
 		}
 	}

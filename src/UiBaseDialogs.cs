@@ -236,7 +236,11 @@ namespace UiBaseDialogs_NS
 		Title = ToolTip_Title,
 		Tooltip = ToolTip_Description,
 		Text = ToolTip_Description,
-		PictureBox = ToolTip_Description
+		PictureBox = ToolTip_Description,
+		BasicTooltip = ToolTip_Description,
+		Separator = ToolTip_Description,
+		Head = ToolTip_Title,
+		Item = ToolTip_Description
 	}
 
 	/// <summary>
@@ -244,6 +248,15 @@ namespace UiBaseDialogs_NS
 	/// </summary>
 	public class TooltipInfo
 	{
+		public TooltipInfo()
+		{
+		}
+
+		public TooltipInfo(TooltipType type)
+		{
+			ItemType = type;
+		}
+
 		public TooltipType ItemType { get; set; }
 
 		public string Text { get; set; }
@@ -274,11 +287,11 @@ namespace UiBaseDialogs_NS
 			return infos;
 		}
 
-		void ISupportInitialize.BeginInit()
+		public void BeginInit()
 		{
 		}
 
-		void ISupportInitialize.EndInit()
+		public void EndInit()
 		{
 			foreach (KeyValuePair<Control, List<TooltipInfo>> pair in tooltips_)
 			{
@@ -521,8 +534,57 @@ namespace UiBaseDialogs_NS
 		}
 	}
 
+	/// <summary>
+	/// Tooltips that code builds line by line: a head, items (with an optional bitmap) and text.
+	/// </summary>
+	public class UiToolTip
+	{
+		private readonly ToolTip tooltip_ = new ToolTip();
+		private readonly Dictionary<Control, List<string>> lines_ = new Dictionary<Control, List<string>>();
+
+		private void add(Control control, string line)
+		{
+			if (!lines_.TryGetValue(control, out List<string> lines))
+			{
+				lines_[control] = lines = new List<string>();
+			}
+			lines.Add(line);
+			tooltip_.SetToolTip(control, string.Join(Environment.NewLine, lines));
+		}
+
+		public void addHead(Control control, string text)
+		{
+			add(control, text.ToUpperInvariant());
+		}
+
+		public void addItem(Control control, string text)
+		{
+			add(control, "- " + text);
+		}
+
+		public void addItem(Control control, string text, string bitmap_id)
+		{
+			add(control, "! " + text);
+		}
+
+		public void addText(Control control, string text)
+		{
+			add(control, text);
+		}
+	}
+
 	public static class ClrDialogHelper
 	{
+		private static readonly UiToolTip tooltip_ = new UiToolTip();
+
+		/// <summary>
+		/// The tooltip that dialogs build their hints with.
+		/// </summary>
+		public static UiToolTip getToolTip()
+		{
+			return tooltip_;
+		}
+
 		/// <summary>
 		/// Shows the start of the file, at most limit characters, in the header box, and what is
 		/// shown in the info label.
@@ -545,6 +607,43 @@ namespace UiBaseDialogs_NS
 				info.Text = e.Message;
 			}
 			header.Text = text.Replace("\r\n", "\n").Replace("\n", Environment.NewLine);
+		}
+	}
+
+	/// <summary>
+	/// A settings page: a part that the settings window shows.
+	/// </summary>
+	public class UiPage : UiPart
+	{
+	}
+
+	public enum SettingsPageType
+	{
+		SECTIONS
+	}
+
+	/// <summary>
+	/// The settings pages that the modules registered; the main frame's settings window shows
+	/// them.
+	/// </summary>
+	public static class SettingsPageFactory
+	{
+		private static readonly List<Type> pages_ = new List<Type>();
+
+		/// <summary>
+		/// Registers the page type for the ui description; a type is registered once.
+		/// </summary>
+		public static void add(bool is_core, string ui_path, SettingsPageType type, bool is_hidden, Type page_type)
+		{
+			if (!pages_.Contains(page_type))
+			{
+				pages_.Add(page_type);
+			}
+		}
+
+		public static IEnumerable<Type> getPages()
+		{
+			return pages_;
 		}
 	}
 }

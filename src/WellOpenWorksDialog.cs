@@ -7,7 +7,7 @@ namespace UiFormatDialogs_NS
     /// Dialog that hands its buttons to the base dialog and checks and refreshes every tab along
     /// with itself.
     /// </summary>
-    internal class WellOpenWorksDialog : WellOpenWorksDialog_Design
+    internal partial class WellOpenWorksDialog : WellOpenWorksDialog_Design
     {
         private string filename_;
 

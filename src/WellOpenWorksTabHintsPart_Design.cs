@@ -11,7 +11,7 @@ namespace UiFormatDialogs_NS
     /// Designer layout for the hints tab: step labels with arrow pictures between them and dot
     /// pictures.
     /// </summary>
-    internal class WellOpenWorksTabHintsPart_Design : UiPart
+    internal class WellOpenWorksTabHintsPart_Design : UiBaseDialogs_NS.UiPart
     {
         /// <summary>
         /// Stays null, as InitializeComponent never creates it, so disposeComponents does nothing

@@ -6,7 +6,7 @@ namespace UiFormatDialogs_NS
     /// Input tab that supplies its table and row buttons to WellLogBasePagePart, which works on
     /// them.
     /// </summary>
-    internal class WellOpenWorksTabInput : WellOpenWorksTabInput_Design
+    internal partial class WellOpenWorksTabInput : WellOpenWorksTabInput_Design
     {
         protected override UiWellLogTable getTblTable()
         {

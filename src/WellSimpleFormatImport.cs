@@ -69,15 +69,6 @@ namespace UiFormatDialogs_NS
 	internal partial class WellSimpleTabInput
 	{
 		/// <summary>
-		/// The table's header follows the page's style.
-		/// </summary>
-		public override unsafe void onInitialize()
-		{
-			base.onInitialize();
-			table_.makeHeader(getLogStyle());
-		}
-
-		/// <summary>
 		/// Drops the page's clone of the style.
 		/// </summary>
 		private unsafe void releaseStyle()

@@ -102,7 +102,7 @@ namespace UiFormatDialogs_NS
       return table_.isTableOk();
     }
 
-    public override void onInitialize()
+    public override unsafe void onInitialize()
     {
       using (UiBaseControls_NS.UiUserControl.DisableEventScope disable_event_scope = new UiBaseControls_NS.UiUserControl.DisableEventScope(this))
       {
@@ -115,6 +115,7 @@ namespace UiFormatDialogs_NS
         {
           // Row deletion is switched on here because the delete button acts on the selected rows.
           table_.canDeleteRows(true);
+          table_.makeHeader(getLogStyle());
         }
       }
     }

@@ -1,6 +1,5 @@
 namespace UiFormatDialogs_NS
 {
-    using Microsoft.Practices.CompositeUI;
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;

@@ -26,7 +26,7 @@ namespace UiFormatDialogs.Tests
 			Assert.Equal(new[] { "Wells", "Log templates", "Datums", "Grids", "Import formats", "Export formats" }, names(root()));
 			Assert.Empty(names(Module1.FindChildByKind(root(), SubjectKind.WellFolder)));
 			Assert.Equal(new Rectangle(50, 50, 800, 600), frame_.Bounds);
-			Assert.Equal(11, frame_.getTree().GetNodeCount(true));
+			Assert.Equal(7 + Module1.import_styles_.Length + Module1.export_styles_.Length, frame_.getTree().GetNodeCount(true));
 		}
 
 		[Fact]
