@@ -140,6 +140,24 @@ namespace UiFormatDialogs.Tests
 			DialogDriver.Run(() => frame_.getCommandItem(id).PerformClick(), answers);
 		}
 
+		/// <summary>
+		/// Writes the files by hand and chooses them in the file dialog, with the filter of the
+		/// import type whose filter text starts with type.
+		/// </summary>
+		protected Action<Form> chooseFiles(string type, string content, params string[] names)
+		{
+			foreach (string name in names)
+			{
+				File.WriteAllText(Path.Combine(dir_, name), content);
+			}
+			return form =>
+			{
+				ComboBox types = DialogDriver.All(form).OfType<ComboBox>().First(c => c.Items.Cast<object>().Any(i => i.ToString().StartsWith(type)));
+				types.SelectedIndex = types.Items.Cast<object>().ToList().FindIndex(i => i.ToString().StartsWith(type));
+				DialogDriver.ChooseFile(string.Join(" ", names.Select(n => "\"" + n + "\"")), dir_)(form);
+			};
+		}
+
 		protected static NamedSubject* root()
 		{
 			return &UiActions.getCurrentlySelectedProjectRoot()->named_;

@@ -25,21 +25,9 @@ namespace UiFormatDialogs.Tests
 			frame_.getTree().SelectedNode = frame_.getTree().Nodes[0].Nodes[0];
 		}
 
-		/// <summary>
-		/// Chooses the files, made by hand, in the file dialog, of the well heads type.
-		/// </summary>
 		private Action<Form> chooseWellFiles(params string[] names)
 		{
-			foreach (string name in names)
-			{
-				File.WriteAllText(Path.Combine(dir_, name), "Well X Y TVD\nA-1 4512.5 9120.0 1500\n");
-			}
-			return form =>
-			{
-				ComboBox type = DialogDriver.All(form).OfType<ComboBox>().First(c => c.Items.Count > 1 && c.Items[1].ToString().StartsWith("Well head"));
-				type.SelectedIndex = 1;
-				DialogDriver.ChooseFile(string.Join(" ", names.Select(n => "\"" + n + "\"")), dir_)(form);
-			};
+			return chooseFiles("Well head", "Well X Y TVD\nA-1 4512.5 9120.0 1500\n", names);
 		}
 
 		private static Action<Form> inDialog(Action<WellSimpleFormatDialog, WellSimpleTabInput, WellUnitsTabPart> answer)
