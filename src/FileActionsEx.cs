@@ -245,8 +245,18 @@ namespace UiFormatDialogs_NS
             new ImportType { name_ = "RMS well", filter_ = "RMS well files (*.rmswell;*.w)|*.rmswell;*.w", kind_ = SubjectKind.Well, dialog_ = (filename, style) => new WellRmsFormatDialog(filename) },
             new ImportType { name_ = "Completion logs", filter_ = "Completion log files (*.compl;*.txt)|*.compl;*.txt", kind_ = SubjectKind.WellLog, dialog_ = (filename, style) => new WellComplLogFormatDialog() },
             new ImportType { name_ = "OpenWorks well", filter_ = "OpenWorks well files (*.ow;*.txt)|*.ow;*.txt", kind_ = SubjectKind.Well, dialog_ = (filename, style) => new WellOpenWorksDialog(filename) },
-            new ImportType { name_ = "Raster logs", filter_ = "Raster log images (*.tif;*.png;*.jpg)|*.tif;*.png;*.jpg", kind_ = SubjectKind.WellLog, pick_trace_ = true }
+            new ImportType { name_ = "Raster logs", filter_ = "Raster log images (*.tif;*.png;*.jpg)|*.tif;*.png;*.jpg", kind_ = SubjectKind.WellLog, pick_trace_ = true },
+            new ImportType { name_ = "Well logs (ASCII)", filter_ = "Well log files (*.log;*.txt)|*.log;*.txt", kind_ = SubjectKind.WellLog, dialog_ = (filename, style) => new WellLogFormatDialog(filename, import_is_core_) },
+            new ImportType { name_ = "Well logs (LAS/DLIS)", filter_ = "LAS/DLIS files (*.las;*.dlis)|*.las;*.dlis", kind_ = SubjectKind.WellLog, dialog_ = (filename, style) => new WellLogFormatDlisLasDialog(filename) },
+            new ImportType { name_ = "Multi-well logs", filter_ = "Multi-well log files (*.mlog;*.txt)|*.mlog;*.txt", kind_ = SubjectKind.WellLog, dialog_ = (filename, style) => new WellMultiLogsFormatDialog(filename) },
+            new ImportType { name_ = "Production logs", filter_ = "Production log files (*.prod;*.txt)|*.prod;*.txt", kind_ = SubjectKind.WellLog, dialog_ = (filename, style) => new WellProdLogFormatDialog(filename) }
         };
+
+        /// <summary>
+        /// Whether the running import is a core one (the well log dialog then shows templates
+        /// only).
+        /// </summary>
+        private static bool import_is_core_;
 
         /// <summary>
         /// An export type: its file filter and its export dialog for a subject and a file. The
@@ -303,6 +313,7 @@ namespace UiFormatDialogs_NS
                 return false;
             }
             NamedSubject* target = parent != null ? (NamedSubject*)parent : &currently_selected_project_root_->named_;
+            import_is_core_ = is_core;
             SubjectVector* traces = null;
             if (import_types_[type].kind_ == SubjectKind.WellTrace && filenames.Length > 1 && (traces = matchWellTraces(filenames)) == null)
             {

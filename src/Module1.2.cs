@@ -302,7 +302,7 @@ internal partial class Module1
         uint first = *(uint*)((byte*)names + 4);
         if (first != 0)
         {
-            namesPtr3 = *(OldNewChanNames**)((byte*)names + 8);
+            namesPtr3 = (OldNewChanNames*)*(int*)((byte*)names + 8);
             OldNewChanNames* _First = (OldNewChanNames*)first;
             if (_First != namesPtr3)
             {
@@ -313,7 +313,7 @@ internal partial class Module1
                 }
                 while (_First != namesPtr3);
             }
-            delete(*(void**)((byte*)names + 4));
+            delete((void*)*(int*)((byte*)names + 4));
         }
         *(int*)((byte*)names + 4) = 0;
         *(int*)((byte*)names + 8) = 0;

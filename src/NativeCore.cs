@@ -296,7 +296,7 @@ internal partial class Module1
 	/// The style kinds of the import file types and of the export types, in the order of their
 	/// format subjects.
 	/// </summary>
-	internal static readonly StyleKind[] import_styles_ = { StyleKind.GslibImport, StyleKind.WellSimpleImport, StyleKind.WellDevImport, StyleKind.WellMultiDevImport, StyleKind.WellRmsImport, StyleKind.WellComplLogImport, StyleKind.WellOpenWorksImport, StyleKind.RasterLogImport };
+	internal static readonly StyleKind[] import_styles_ = { StyleKind.GslibImport, StyleKind.WellSimpleImport, StyleKind.WellDevImport, StyleKind.WellMultiDevImport, StyleKind.WellRmsImport, StyleKind.WellComplLogImport, StyleKind.WellOpenWorksImport, StyleKind.RasterLogImport, StyleKind.WellLogImport, StyleKind.WellLogDlisLasImport, StyleKind.WellMultiLogsImport, StyleKind.WellProdLogImport };
 	internal static readonly StyleKind[] export_styles_ = { StyleKind.GslibExport, StyleKind.RescueExport };
 
 	private static unsafe void AddFormats(NamedSubject* root, SubjectKind kind, string name, StyleKind[] styles)

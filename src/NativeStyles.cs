@@ -17,7 +17,11 @@ public enum StyleKind
 	WellRmsImport,
 	WellComplLogImport,
 	WellOpenWorksImport,
-	RasterLogImport
+	RasterLogImport,
+	WellLogImport,
+	WellLogDlisLasImport,
+	WellMultiLogsImport,
+	WellProdLogImport
 }
 
 /// <summary>
@@ -72,6 +76,53 @@ public struct WellLogBaseStyle
 {
 	public int kind_;
 	public Style style_;
+}
+
+/// <summary>
+/// The ASCII well log import style: a well log table style.
+/// </summary>
+[StructLayout(LayoutKind.Sequential)]
+public struct WellLogFormatStyle
+{
+	public WellLogBaseStyle log_base_;
+
+	/// <summary>
+	/// Whether the file's depths are X, Y, Z: the depth choice of the input page, as kept.
+	/// </summary>
+	public unsafe bool useXYZ()
+	{
+		fixed (WellLogFormatStyle* self = &this)
+		{
+			Dictionary<string, string> values = Module1.GetStyleValues(&self->log_base_.style_);
+			return values.TryGetValue("radio_depth_xyz_", out string xyz) && xyz == bool.TrueString;
+		}
+	}
+}
+
+/// <summary>
+/// The LAS/DLIS import style: a well log table style with the file's curves, split into defined
+/// logs (of the project's global logs) and undefined ones. Each block holds the names (+0, 56-byte
+/// old and new names), name tags (+16), property template tags (+48) and global log tags (+64),
+/// units, display units (defined logs only) and descriptions.
+/// </summary>
+[StructLayout(LayoutKind.Explicit, Size = 468)]
+public struct WellLogDlisLasFormatStyle
+{
+	[FieldOffset(0)] public WellLogBaseStyle log_base_;
+	[FieldOffset(80)] public NamesVector defined_logs_;
+	[FieldOffset(96)] public StringVector defined_name_tags_;
+	[FieldOffset(128)] public UniqueTagVector defined_templates_;
+	[FieldOffset(144)] public UniqueTagVector defined_global_logs_;
+	[FieldOffset(176)] public StringVector defined_units_;
+	[FieldOffset(192)] public StringVector defined_display_units_;
+	[FieldOffset(208)] public StringVector defined_descriptions_;
+	[FieldOffset(256)] public byte las_labels_;
+	[FieldOffset(340)] public NamesVector undefined_logs_;
+	[FieldOffset(356)] public StringVector undefined_name_tags_;
+	[FieldOffset(388)] public UniqueTagVector undefined_templates_;
+	[FieldOffset(404)] public UniqueTagVector undefined_global_logs_;
+	[FieldOffset(420)] public StringVector undefined_units_;
+	[FieldOffset(452)] public StringVector undefined_descriptions_;
 }
 
 /// <summary>
@@ -233,6 +284,8 @@ internal partial class Module1
 				return (uint)sizeof(WellRmsFormatStyle);
 			case StyleKind.WellComplLogImport:
 				return (uint)sizeof(WellComplLogFormatStyle);
+			case StyleKind.WellLogDlisLasImport:
+				return (uint)sizeof(WellLogDlisLasFormatStyle);
 			default:
 				return (uint)sizeof(PillarGridExportStyle);
 		}
@@ -487,5 +540,142 @@ internal partial class Module1
 	internal static unsafe void ayd(WellComplLogFormatStyle* style, int lines)
 	{
 		style->header_lines_.value_ = lines;
+	}
+
+	/// <summary>
+	/// The command style as a well log table style, or null.
+	/// </summary>
+	internal static unsafe WellLogBaseStyle* GetCommandLogStyle()
+	{
+		Style* style = GetCommandStyle();
+		return style != null ? (WellLogBaseStyle*)GetStyleObject(style) : null;
+	}
+
+	internal static unsafe WellLogDlisLasFormatStyle* AsWellLogDlisLasFormatStyle(Identifyable* ident)
+	{
+		byte* top = ident != null ? (byte*)ident - ident->top_ : null;
+		return top != null && *(int*)top == (int)StyleKind.WellLogDlisLasImport ? (WellLogDlisLasFormatStyle*)top : null;
+	}
+
+	internal static unsafe int GetDefinedLogCount(WellLogBaseStyle* style)
+	{
+		return CountNamesEntries(&((WellLogDlisLasFormatStyle*)style)->defined_logs_);
+	}
+
+	internal static unsafe int GetUndefinedLogCount(WellLogDlisLasFormatStyle* style)
+	{
+		return CountNamesEntries(&style->undefined_logs_);
+	}
+
+	/// <summary>
+	/// The preference to create every global log that a file's logs need.
+	/// </summary>
+	internal static bool create_all_global_logs_;
+
+	internal static bool IsCreateAllGlobalLog()
+	{
+		return create_all_global_logs_;
+	}
+
+	/// <summary>
+	/// Whether the global log (log template) of the tag has a parameter or constant: a subject
+	/// below it.
+	/// </summary>
+	internal static unsafe bool HasParameterOrConstant(UniqueTag* tag)
+	{
+		NamedSubject* folder = (NamedSubject*)GetProjectTemplateFolder(false);
+		NamedSubject* global = folder != null ? FindChildByTag((ParentSubject*)folder, tag) : null;
+		return global != null && GetSubjectVectorCount((SubjectVectorBase*)&global->children_) != 0;
+	}
+
+	/// <summary>
+	/// Puts the curves of the LAS file's ~Curve section (MNEM.UNIT data : DESCRIPTION) into the
+	/// style: those named as a log template of the project are defined logs of that global log
+	/// and template, the others undefined. A file that cannot be read has no curves.
+	/// </summary>
+	internal static unsafe void ReadLasCurves(WellLogDlisLasFormatStyle* style, string filename)
+	{
+		List<string[]> curves = new List<string[]>();
+		try
+		{
+			bool in_curves = false;
+			foreach (string line in System.IO.File.ReadLines(filename))
+			{
+				string text = line.Trim();
+				if (text.StartsWith("~"))
+				{
+					in_curves = text.StartsWith("~C", StringComparison.OrdinalIgnoreCase);
+				}
+				else if (in_curves && text.Length != 0 && !text.StartsWith("#") && text.Contains("."))
+				{
+					int dot = text.IndexOf('.');
+					string rest = text.Substring(dot + 1);
+					int colon = rest.LastIndexOf(':');
+					curves.Add(new[] { text.Substring(0, dot).Trim(), rest.Split(' ', '\t')[0], colon >= 0 ? rest.Substring(colon + 1).Trim() : "" });
+				}
+			}
+		}
+		catch (Exception e) when (e is System.IO.IOException || e is UnauthorizedAccessException)
+		{
+		}
+		NamedSubject* folder = (NamedSubject*)GetProjectTemplateFolder(false);
+		List<string[]> defined = curves.FindAll(c => FindChildByName(folder, c[0]) != null);
+		List<string[]> undefined = curves.FindAll(c => FindChildByName(folder, c[0]) == null);
+		style->las_labels_ = 1;
+		SetLogs(&style->defined_logs_, &style->defined_name_tags_, &style->defined_templates_, &style->defined_global_logs_, &style->defined_units_, &style->defined_descriptions_, defined, folder);
+		SetStrings(&style->defined_display_units_, defined.ConvertAll(c => c[1]));
+		SetLogs(&style->undefined_logs_, &style->undefined_name_tags_, &style->undefined_templates_, &style->undefined_global_logs_, &style->undefined_units_, &style->undefined_descriptions_, undefined, folder);
+	}
+
+	private static unsafe void SetLogs(NamesVector* names, StringVector* name_tags, UniqueTagVector* templates, UniqueTagVector* global_logs, StringVector* units, StringVector* descriptions, List<string[]> curves, NamedSubject* folder)
+	{
+		DestroyNamesRange(names);
+		int* fields = NewBlock(names, curves.Count, 56);
+		for (int i = 0; i < curves.Count; i++)
+		{
+			byte[] label = System.Text.Encoding.UTF8.GetBytes(curves[i][0]);
+			fixed (byte* chars = label)
+			{
+				ConstructBuffer((ByteBuffer*)(fields[1] + i * 56), chars, label.Length);
+				ConstructBuffer((ByteBuffer*)(fields[1] + i * 56 + 28), chars, label.Length);
+			}
+		}
+		SetStrings(name_tags, curves.ConvertAll(c => c[0]));
+		SetStrings(units, curves.ConvertAll(c => c[1]));
+		SetStrings(descriptions, curves.ConvertAll(c => c[2]));
+		foreach (UniqueTagVector* tags in new[] { (int)templates, (int)global_logs })
+		{
+			delete((void*)((int*)tags)[1]);
+			int* tag_fields = NewBlock(tags, curves.Count, 16);
+			for (int i = 0; i < curves.Count; i++)
+			{
+				NamedSubject* global = FindChildByName(folder, curves[i][0]);
+				if (global != null)
+				{
+					*(UniqueTag*)(tag_fields[1] + i * 16) = global->tag_;
+				}
+			}
+		}
+	}
+
+	private static unsafe void SetStrings(StringVector* strings, List<string> values)
+	{
+		ReleaseAll(strings);
+		int* fields = NewBlock(strings, values.Count, 4);
+		for (int i = 0; i < values.Count; i++)
+		{
+			SetString((ResourceSlot*)(fields[1] + i * 4), values[i]);
+		}
+	}
+
+	/// <summary>
+	/// Gives the empty vector storage for count elements of size bytes, all in use.
+	/// </summary>
+	private static unsafe int* NewBlock(void* vector, int count, int size)
+	{
+		int* fields = (int*)vector;
+		fields[1] = count != 0 ? (int)@new((uint)(count * size)) : 0;
+		fields[2] = fields[3] = fields[1] + count * size;
+		return fields;
 	}
 }

@@ -155,3 +155,15 @@ namespace UiProject_NS
 		public static bool ShareWellTops { get; set; }
 	}
 }
+
+namespace UiWellLogs_NS
+{
+}
+
+namespace UiWellLogModels_NS
+{
+}
+
+namespace UiFormatDialogs_NamingResource_NS
+{
+}

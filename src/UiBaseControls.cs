@@ -508,6 +508,14 @@ namespace UiBaseControls_NS
 		}
 
 		/// <summary>
+		/// Whether the dialogs keep the table's rows in their style.
+		/// </summary>
+		public virtual bool isKeptInStyle()
+		{
+			return true;
+		}
+
+		/// <summary>
 		/// Called after the user changed a cell (table row and column); not while the events of
 		/// the part around the table are muted.
 		/// </summary>

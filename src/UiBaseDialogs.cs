@@ -216,7 +216,7 @@ namespace UiBaseDialogs_NS
 		{
 			foreach (Control control in parent.Controls)
 			{
-				if (control.Name.Length != 0 && (control is CheckBox || control is RadioButton || control is TextBoxBase box && !box.ReadOnly || control is ComboBox || control is UiTable))
+				if (control.Name.Length != 0 && (control is CheckBox || control is RadioButton || control is TextBoxBase box && !box.ReadOnly || control is ComboBox || control is UiTable table && table.isKeptInStyle()))
 				{
 					yield return control;
 					continue;
@@ -240,7 +240,18 @@ namespace UiBaseDialogs_NS
 		BasicTooltip = ToolTip_Description,
 		Separator = ToolTip_Description,
 		Head = ToolTip_Title,
-		Item = ToolTip_Description
+		Item = ToolTip_Description,
+		TITLE = ToolTip_Title,
+		Header = ToolTip_Title,
+		Help = ToolTip_Title,
+		TEXT = ToolTip_Description,
+		Bullet = ToolTip_Description,
+		PlainText = ToolTip_Description,
+		HtmlText = ToolTip_Description,
+		Hint = ToolTip_Description,
+		Left = ToolTip_Description,
+		ESCAPECODE = ToolTip_Description,
+		STATIC_TEXT = ToolTip_Description
 	}
 
 	/// <summary>

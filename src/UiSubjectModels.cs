@@ -33,3 +33,17 @@ namespace UiSubjectModels_NS
 		}
 	}
 }
+
+namespace UiSubjectControls_NS
+{
+	/// <summary>
+	/// The sample DLIS files that the well log hints list.
+	/// </summary>
+	public enum TegasDLISampleFileType
+	{
+		RATHOLE_34_7B_1H,
+		OILFIELD_34_7B_1H,
+		RATHOLE_BACKFORMAT_34_7B_1H,
+		OILWELL_347B1H
+	}
+}

@@ -7,7 +7,7 @@ namespace UiFormatDialogs_NS
   using UiSubjectWells_NS;
   using UiResources;
 
-  internal class WellLogFormatDialog : WellLogFormatDialog_Design
+  internal partial class WellLogFormatDialog : WellLogFormatDialog_Design
   {
     unsafe WellLogFormatStyle * log_style_;
     

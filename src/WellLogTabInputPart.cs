@@ -8,7 +8,7 @@ namespace UiFormatDialogs_NS
   using UiResources;
   using UiBaseControls_NS;
 
-  internal class WellLogTabInputPart : WellLogTabInputPart_Design 
+  internal partial class WellLogTabInputPart : WellLogTabInputPart_Design 
   {
     unsafe void onForceFill(object sender, EventArgs e)
     {
@@ -26,7 +26,7 @@ namespace UiFormatDialogs_NS
         table_.makeHeader( getLogStyle() );
         
         // Resets the part to its initial state.
-        reset(0);
+        reset(null);
       }
       finally
       {

@@ -7,7 +7,7 @@ namespace UiFormatDialogs_NS
     /// Production log format dialog that gives the base only OK and Cancel buttons and checks its
     /// tabs along with itself.
     /// </summary>
-    internal class WellProdLogFormatDialog : WellProdLogFormatDialog_Design
+    internal partial class WellProdLogFormatDialog : WellProdLogFormatDialog_Design
     {
         private string filename_;
         protected override UiButton getBtnOk()

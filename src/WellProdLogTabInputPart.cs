@@ -11,7 +11,7 @@ namespace UiFormatDialogs_NS
 	/// Run-time table page; it hands the table and row buttons to the base class, which handles
 	/// adding and deleting rows.
 	/// </summary>
-	internal class WellProdLogTabInputPart : WellProdLogTabInputPart_Design
+	internal partial class WellProdLogTabInputPart : WellProdLogTabInputPart_Design
 	{
 		//----по стандарту----------------------------------------------------------------
 

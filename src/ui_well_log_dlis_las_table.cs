@@ -9,7 +9,6 @@ namespace UiFormatDialogs_NS
     using UiSubjectBaseControls_NS;
     using UiSubjectWells_NS;
     using UiSubjectModels_NS;
-    using Microsoft.Practices.CompositeUI;
     using System.Collections.Specialized;
     using System.ComponentModel;
     using System.Reflection;
@@ -190,7 +189,7 @@ namespace UiFormatDialogs_NS
 
         private static unsafe string stringAt(StringVector* strings, int index)
         {
-            return new string(Module1.GetChars((ATL.CharData*)
+            return new string(Module1.ari((ATL.CharData*)
                 Module1.GetStringElementPtr((NativeStringList*)strings, 
                 (uint)index)));
         }
@@ -207,7 +206,7 @@ namespace UiFormatDialogs_NS
         /// </summary>
         private static unsafe string curveLabelAt(NamesHolder* logs, int index)
         {
-            return new string(Module1.GetBufferChars((ByteBuffer*)
+            return new string(Module1.aqg((ByteBuffer*)
                 ((byte*)Module1.GetNamesEntryAt((NamesVector*)logs, 
                 (uint)index) + 28)));
         }
@@ -480,7 +479,7 @@ namespace UiFormatDialogs_NS
         }
     }
 
-    internal class WellLogDlisLasBasePagePart 
+    internal partial class WellLogDlisLasBasePagePart 
         : UiPart
     {
         protected File_Type file_type_;

@@ -113,3 +113,14 @@ namespace Infragistics.Win.UltraWinTree
 // Namespaces that the dialogs import without using a type of them.
 namespace Infragistics.Win.Misc { }
 namespace Infragistics.Win.UltraWinEditors { }
+namespace Infragistics.Win.UltraWinTabs { }
+
+namespace Infragistics.Win.UltraWinTabControl
+{
+	/// <summary>
+	/// The page of controls that the tabs of a tab control share; here a plain panel.
+	/// </summary>
+	public class UltraTabSharedControlsPage : System.Windows.Forms.Panel
+	{
+	}
+}

@@ -392,7 +392,7 @@ internal partial class Module1
 	/// <summary>
 	/// Builds the string in raw storage from length bytes of chars.
 	/// </summary>
-	private static unsafe void ConstructBuffer(ByteBuffer* buffer, byte* chars, int length)
+	internal static unsafe void ConstructBuffer(ByteBuffer* buffer, byte* chars, int length)
 	{
 		byte* b = (byte*)buffer;
 		*(int*)b = 0;

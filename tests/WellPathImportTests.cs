@@ -45,6 +45,19 @@ namespace UiFormatDialogs.Tests
 			};
 		}
 
+		internal static void shot(Form form, string name)
+		{
+			Application.DoEvents();
+			System.Diagnostics.Process.Start("import", "-window root -crop 800x700+0+0 \"/tmp/shots/" + name + ".png\"").WaitForExit();
+			TabControl tabs = DialogDriver.All(form).OfType<TabControl>().FirstOrDefault();
+			for (int i = 1; tabs != null && i < tabs.TabCount; i++)
+			{
+				tabs.SelectedIndex = i;
+				Application.DoEvents();
+				System.Diagnostics.Process.Start("import", "-window root -crop 800x700+0+0 \"/tmp/shots/" + name + i + ".png\"").WaitForExit();
+			}
+		}
+
 		[Fact]
 		public void DeviationImportMakesATraceInTheWellThatCancelRemoves()
 		{
