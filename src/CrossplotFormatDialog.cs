@@ -9,7 +9,7 @@ namespace UiFormatDialogs_NS
 	/// <summary>
 	/// Summary description for CrossplotFormatDialog.
 	/// </summary>
-	internal class CrossplotFormatDialog : CrossplotFormatDialog_Design
+	internal partial class CrossplotFormatDialog : CrossplotFormatDialog_Design
 	{
 		private string filename_;
 

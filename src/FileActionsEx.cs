@@ -223,9 +223,9 @@ namespace UiFormatDialogs_NS
 
         /// <summary>
         /// An import file type: its name, file filter, the kind of subject that a file of it
-        /// becomes, its format dialog for a file and the style (none: no dialog), and whether each
-        /// file goes to a well trace that the user picks. The order is that of the import format
-        /// subjects.
+        /// becomes, its format dialog for a file and the style (none: no dialog), whether each
+        /// file goes to a well trace that the user picks, and whether its files come in pairs (a
+        /// main file and its spec file). The order is that of the import format subjects.
         /// </summary>
         private class ImportType
         {
@@ -234,6 +234,7 @@ namespace UiFormatDialogs_NS
             public SubjectKind kind_;
             public Func<string, int, UiSimpleDialog> dialog_;
             public bool pick_trace_;
+            public bool pairs_;
         }
 
         private static unsafe readonly ImportType[] import_types_ =
@@ -249,8 +250,33 @@ namespace UiFormatDialogs_NS
             new ImportType { name_ = "Well logs (ASCII)", filter_ = "Well log files (*.log;*.txt)|*.log;*.txt", kind_ = SubjectKind.WellLog, dialog_ = (filename, style) => new WellLogFormatDialog(filename, import_is_core_) },
             new ImportType { name_ = "Well logs (LAS/DLIS)", filter_ = "LAS/DLIS files (*.las;*.dlis)|*.las;*.dlis", kind_ = SubjectKind.WellLog, dialog_ = (filename, style) => new WellLogFormatDlisLasDialog(filename) },
             new ImportType { name_ = "Multi-well logs", filter_ = "Multi-well log files (*.mlog;*.txt)|*.mlog;*.txt", kind_ = SubjectKind.WellLog, dialog_ = (filename, style) => new WellMultiLogsFormatDialog(filename) },
-            new ImportType { name_ = "Production logs", filter_ = "Production log files (*.prod;*.txt)|*.prod;*.txt", kind_ = SubjectKind.WellLog, dialog_ = (filename, style) => new WellProdLogFormatDialog(filename) }
+            new ImportType { name_ = "Production logs", filter_ = "Production log files (*.prod;*.txt)|*.prod;*.txt", kind_ = SubjectKind.WellLog, dialog_ = (filename, style) => new WellProdLogFormatDialog(filename) },
+            new ImportType { name_ = "Points", filter_ = "Point files (*.pts;*.txt)|*.pts;*.txt", kind_ = SubjectKind.Subject, dialog_ = (filename, style) => newPointsFormatDialog(filename) },
+            new ImportType { name_ = "General lines", filter_ = "General line files (*.lin;*.txt)|*.lin;*.txt", kind_ = SubjectKind.Subject, dialog_ = (filename, style) => new FormatLinesGeneralDialog(filename) },
+            new ImportType { name_ = "Crossplot", filter_ = "Crossplot files (*.xpl;*.txt)|*.xpl;*.txt", kind_ = SubjectKind.Subject, dialog_ = (filename, style) => new CrossplotFormatDialog(filename) },
+            new ImportType { name_ = "Generic shapes", filter_ = "Shape files, each with its spec file (*.shp;*.spc)|*.shp;*.spc", kind_ = SubjectKind.Subject, dialog_ = (filename, style) => newFormatCommonDialog(), pairs_ = true }
         };
+
+        private unsafe static UiSimpleDialog newPointsFormatDialog(string filename)
+        {
+            Identifyable.ClassName type = new Identifyable.ClassName();
+            Module1.SetString((ResourceSlot*)&type, "Points");
+            PointsFormatDialog dialog = new PointsFormatDialog(filename, &type);
+            Module1.aqc((ResourceSlot*)&type);
+            return dialog;
+        }
+
+        private unsafe static UiSimpleDialog newFormatCommonDialog()
+        {
+            FileFormat.ImportConversionDesc desc = new FileFormat.ImportConversionDesc { show_force_negative_option_ = true, show_xy_conversion_option_ = true, show_z_conversion_option_ = true };
+            return new FormatCommonDialog(null, &desc);
+        }
+
+        /// <summary>
+        /// The spec file of each main file of the running import, for types whose files come in
+        /// pairs.
+        /// </summary>
+        private static readonly Dictionary<string, string> buddies_ = new Dictionary<string, string>();
 
         /// <summary>
         /// Whether the running import is a core one (the well log dialog then shows templates
@@ -315,7 +341,8 @@ namespace UiFormatDialogs_NS
             NamedSubject* target = parent != null ? (NamedSubject*)parent : &currently_selected_project_root_->named_;
             import_is_core_ = is_core;
             SubjectVector* traces = null;
-            if (import_types_[type].kind_ == SubjectKind.WellTrace && filenames.Length > 1 && (traces = matchWellTraces(filenames)) == null)
+            if (import_types_[type].kind_ == SubjectKind.WellTrace && filenames.Length > 1 && (traces = matchWellTraces(filenames)) == null
+                || import_types_[type].pairs_ && (filenames = matchBuddies(filenames)) == null)
             {
                 return false;
             }
@@ -365,6 +392,33 @@ namespace UiFormatDialogs_NS
         }
 
         /// <summary>
+        /// Lets the user pair each main file with its spec file; the main files (their spec files
+        /// noted in buddies_), or null when the files cannot be paired or the dialog was cancelled.
+        /// </summary>
+        private unsafe static string[] matchBuddies(string[] filenames)
+        {
+            StringVector* names = Module1.NewStringVector(filenames);
+            string[] pairs;
+            using (MatchBuddyFilenamesDialog dialog = new MatchBuddyFilenamesDialog(names))
+            {
+                DialogResult result = dialog.execute();
+                if (result == DialogResult.None)
+                {
+                    MessageBox.Show("Files of this type come in pairs: choose each main file with its spec file.", "Import", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+                pairs = result == DialogResult.OK ? Module1.ToStringArray(names) : null;
+            }
+            Module1.ReleaseAll(names);
+            Module1.delete(names);
+            buddies_.Clear();
+            for (int i = 0; pairs != null && i < pairs.Length; i += 2)
+            {
+                buddies_[pairs[i]] = pairs[i + 1];
+            }
+            return pairs?.Where((file, i) => i % 2 == 0).ToArray();
+        }
+
+        /// <summary>
         /// The well trace that the user picks for the file, or null.
         /// </summary>
         private unsafe static NamedSubject* pickWellTrace(NamedSubject* parent, string filename)
@@ -389,6 +443,10 @@ namespace UiFormatDialogs_NS
                 return false;
             }
             *(int*)style = (int)remembered;
+            if (import_types_[type].pairs_ && buddies_.TryGetValue(filename, out string buddy))
+            {
+                buddies = new[] { buddy };
+            }
             return *ok_for_all_style || import_types_[type].dialog_ == null || executeWithStyle(remembered, import_types_[type].dialog_(filename, (int)remembered), ok_for_all_style);
         }
 

@@ -13,7 +13,7 @@ using UiSubjectModels_NS;
 /// Conversion and force-negative choices live in statics, so every instance of this page shares
 /// them. Whatever one dialog leaves there is what the next dialog and the static getters see.
 /// </summary>
-internal class FormatCommonDialog : FormatCommonDialog_Design
+internal partial class FormatCommonDialog : FormatCommonDialog_Design
 {
     /// <exclude />
     protected UiCommonInfo info_;

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.InteropServices;
 
 // The program's native core as Module1 sees it: reference-counted objects and subjects, laid out
@@ -194,6 +195,29 @@ public struct WellTraceFolder
 	}
 }
 
+/// <summary>
+/// A subject of a generic shape (points, lines and the like) that a file becomes.
+/// </summary>
+[StructLayout(LayoutKind.Sequential)]
+public struct ShapeSubject
+{
+	public NamedSubject named_;
+}
+
+/// <summary>
+/// A datum: the depth (TVD), elevation, time and velocity that depths and times refer to.
+/// </summary>
+[StructLayout(LayoutKind.Sequential)]
+public struct DatumSubject
+{
+	public NamedSubject named_;
+	public double tvd_;
+	public double elevation_;
+	public double time_;
+	public double velocity_;
+	public bool is_subject_velocity_;
+}
+
 [StructLayout(LayoutKind.Sequential)]
 public struct LogTemplateFolder
 {
@@ -273,7 +297,7 @@ internal partial class Module1
 
 	internal static unsafe NamedSubject* NewSubject(SubjectKind kind, string name, bool temporary)
 	{
-		return NewSubject(kind, name, temporary, (uint)sizeof(NamedSubject));
+		return NewSubject(kind, name, temporary, kind == SubjectKind.Datum ? (uint)sizeof(DatumSubject) : (uint)sizeof(NamedSubject));
 	}
 
 	/// <summary>
@@ -296,7 +320,7 @@ internal partial class Module1
 	/// The style kinds of the import file types and of the export types, in the order of their
 	/// format subjects.
 	/// </summary>
-	internal static readonly StyleKind[] import_styles_ = { StyleKind.GslibImport, StyleKind.WellSimpleImport, StyleKind.WellDevImport, StyleKind.WellMultiDevImport, StyleKind.WellRmsImport, StyleKind.WellComplLogImport, StyleKind.WellOpenWorksImport, StyleKind.RasterLogImport, StyleKind.WellLogImport, StyleKind.WellLogDlisLasImport, StyleKind.WellMultiLogsImport, StyleKind.WellProdLogImport };
+	internal static readonly StyleKind[] import_styles_ = { StyleKind.GslibImport, StyleKind.WellSimpleImport, StyleKind.WellDevImport, StyleKind.WellMultiDevImport, StyleKind.WellRmsImport, StyleKind.WellComplLogImport, StyleKind.WellOpenWorksImport, StyleKind.RasterLogImport, StyleKind.WellLogImport, StyleKind.WellLogDlisLasImport, StyleKind.WellMultiLogsImport, StyleKind.WellProdLogImport, StyleKind.PointsImport, StyleKind.GeneralLinesImport, StyleKind.CrossplotImport, StyleKind.ShapesImport };
 	internal static readonly StyleKind[] export_styles_ = { StyleKind.GslibExport, StyleKind.RescueExport };
 
 	private static unsafe void AddFormats(NamedSubject* root, SubjectKind kind, string name, StyleKind[] styles)
@@ -342,6 +366,15 @@ internal partial class Module1
 	/// </summary>
 	private static int import_subject_;
 	private static bool import_subject_existed_;
+	private static string import_file_;
+
+	/// <summary>
+	/// The file that the running import reads, or null.
+	/// </summary>
+	internal static string GetImportFile()
+	{
+		return import_file_;
+	}
 
 	internal static unsafe NamedSubject* GetImportSubject(out bool existed)
 	{
@@ -352,7 +385,8 @@ internal partial class Module1
 	/// <summary>
 	/// Imports one file into the parent: the managed side finds its format style (and shows the
 	/// format dialog); then a subject of the kind, named after the file and holding the style, is
-	/// added to the parent and to subjects. A well trace is there before the dialog: the one given
+	/// added to the parent and to subjects (named after its spec file too, where the file has
+	/// one). A well trace is there before the dialog: the one given
 	/// (into), or a new one below the parent well, or below a new well named after the file; a
 	/// cancelled import removes what it made. Returns false when the file was not imported.
 	/// </summary>
@@ -375,10 +409,12 @@ internal partial class Module1
 		aqu(subject != null ? &subject->subject_.shared_ : null);
 		import_subject_ = (int)subject;
 		import_subject_existed_ = into != null;
+		import_file_ = filename;
 		int style = 0;
 		string[] buddies = null;
 		bool found = UiFormatDialogs_NS.FileActionsEx.findImportFormatStyleIfAnyCallBack(file_type, filename, (Style**)&style, ok_for_all, ref buddies);
 		import_subject_ = 0;
+		import_file_ = null;
 		if (!found && into == null && subject != null)
 		{
 			RemoveSub(parent, subject);
@@ -389,7 +425,8 @@ internal partial class Module1
 		}
 		if (found && subject == null)
 		{
-			subject = NewSubject(kind, name, false);
+			// A file that comes with its spec file is one subject of both.
+			subject = NewSubject(kind, buddies == null ? name : string.Join(" + ", new[] { name }.Concat(buddies.Select(System.IO.Path.GetFileName))), false);
 			AddSub(parent, subject);
 			aqu(&subject->subject_.shared_);
 		}
@@ -751,5 +788,48 @@ internal partial class Module1
 			}
 		}
 		return null;
+	}
+
+	private static int cmbf_;
+
+	/// <summary>
+	/// The user-defined datum: its depth, elevation, time and velocity are those of the import
+	/// style.
+	/// </summary>
+	internal static unsafe DatumSubject* getCmbf()
+	{
+		if (cmbf_ == 0)
+		{
+			NamedSubject* datum = NewSubject(SubjectKind.Datum, "User defined", false, (uint)sizeof(DatumSubject));
+			aqu(&datum->subject_.shared_);
+			cmbf_ = (int)datum;
+		}
+		return (DatumSubject*)cmbf_;
+	}
+
+	/// <summary>
+	/// The object of the identity as a datum, or null.
+	/// </summary>
+	internal static unsafe DatumSubject* fromCPP(Identifyable* ident)
+	{
+		NamedSubject* subject = ident != null ? (NamedSubject*)((byte*)ident - ident->top_) : null;
+		return subject != null && subject->kind_ == (int)SubjectKind.Datum ? (DatumSubject*)subject : null;
+	}
+
+	/// <summary>
+	/// The value type of attribute columns that hold dates.
+	/// </summary>
+	internal static string date()
+	{
+		return "Date";
+	}
+
+	/// <summary>
+	/// Copies the class name into raw storage at destination.
+	/// </summary>
+	internal static unsafe Identifyable.ClassName* constructClassName(Identifyable.ClassName* destination, Identifyable.ClassName* source)
+	{
+		aqb((ResourceSlot*)destination, (ResourceSlot*)source);
+		return destination;
 	}
 }

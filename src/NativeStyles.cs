@@ -21,7 +21,11 @@ public enum StyleKind
 	WellLogImport,
 	WellLogDlisLasImport,
 	WellMultiLogsImport,
-	WellProdLogImport
+	WellProdLogImport,
+	PointsImport,
+	GeneralLinesImport,
+	CrossplotImport,
+	ShapesImport
 }
 
 /// <summary>
@@ -163,6 +167,86 @@ public struct WellFileMatchStyle
 }
 
 /// <summary>
+/// The points import style: the depth, elevation, time and velocity of a user-defined datum.
+/// </summary>
+[StructLayout(LayoutKind.Sequential)]
+public struct ImportPointsStyleBase
+{
+	public int kind_;
+	public Style style_;
+	public double depth_;
+	public double elevation_;
+	public double time_;
+	public double velocity_;
+	public bool is_velocity_;
+}
+
+/// <summary>
+/// The general lines import style.
+/// </summary>
+[StructLayout(LayoutKind.Sequential)]
+public struct GeneralLinesFormatStyle
+{
+	public enum ZValues
+	{
+		NO_Z_VALUES,
+		ALWAYS_COLUMN,
+		SOMETIMES_COLUMN
+	}
+
+	public int kind_;
+	public Style style_;
+	public int lines_to_skip_;
+	public double flag_value_;
+	public double undef_value_;
+	public int location_column_;
+	public int value_column_;
+	public int second_value_column_;
+	public int z_values_;
+	public bool read_as_points_;
+
+	public int getNumberOfLinesToSkip()
+	{
+		return lines_to_skip_;
+	}
+
+	public double getFlagValue()
+	{
+		return flag_value_;
+	}
+
+	public double getUndefValue()
+	{
+		return undef_value_;
+	}
+
+	public int getLocationColumn()
+	{
+		return location_column_;
+	}
+
+	public int getValueColumn()
+	{
+		return value_column_;
+	}
+
+	public int getSecondValueColumn()
+	{
+		return second_value_column_;
+	}
+
+	public ZValues getZValueColumns()
+	{
+		return (ZValues)z_values_;
+	}
+
+	public bool getReadAsPoints()
+	{
+		return read_as_points_;
+	}
+}
+
+/// <summary>
 /// A parsed well log format; the dialogs pass it on without reading it.
 /// </summary>
 public struct WellLogFormatDefBase
@@ -286,6 +370,10 @@ internal partial class Module1
 				return (uint)sizeof(WellComplLogFormatStyle);
 			case StyleKind.WellLogDlisLasImport:
 				return (uint)sizeof(WellLogDlisLasFormatStyle);
+			case StyleKind.PointsImport:
+				return (uint)sizeof(ImportPointsStyleBase);
+			case StyleKind.GeneralLinesImport:
+				return (uint)sizeof(GeneralLinesFormatStyle);
 			default:
 				return (uint)sizeof(PillarGridExportStyle);
 		}
@@ -658,7 +746,7 @@ internal partial class Module1
 		}
 	}
 
-	private static unsafe void SetStrings(StringVector* strings, List<string> values)
+	internal static unsafe void SetStrings(StringVector* strings, List<string> values)
 	{
 		ReleaseAll(strings);
 		int* fields = NewBlock(strings, values.Count, 4);

@@ -592,4 +592,53 @@ public static class unitsKit
 	{
 		return depth_unit_names_[(int)unit];
 	}
+
+	/// <summary>
+	/// The conversions of distances that an import can apply.
+	/// </summary>
+	public enum DistanceConv
+	{
+		NO_CONVERSION,
+		FEET_TO_METER,
+		US_FEET_TO_METER,
+		METER_TO_FEET
+	}
+
+	private static readonly double[] distance_factors_ = { 1.0, 0.3048, 1200.0 / 3937.0, 1.0 / 0.3048 };
+	private static readonly string[] distance_names_ = { "No conversion", "ft to m", "ft (US survey) to m", "m to ft" };
+
+	public static double conversionFactorDistance(DistanceConv conversion)
+	{
+		return distance_factors_[(int)conversion];
+	}
+
+	public static string getName(DistanceConv conversion)
+	{
+		return distance_names_[(int)conversion];
+	}
+}
+
+[StructLayout(LayoutKind.Sequential)]
+public struct Vertex3
+{
+	public double x;
+	public double y;
+	public double z;
+}
+
+public static class FileFormat
+{
+	/// <summary>
+	/// What the generic import dialog offers: the conversions to show and to start from.
+	/// </summary>
+	[StructLayout(LayoutKind.Sequential)]
+	public struct ImportConversionDesc
+	{
+		public bool pick_existing_;
+		public bool show_force_negative_option_;
+		public bool show_xy_conversion_option_;
+		public bool show_z_conversion_option_;
+		public int conv_xy_;
+		public int conv_z_;
+	}
 }

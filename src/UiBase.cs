@@ -136,9 +136,50 @@ namespace UiResources
 
 namespace UiSubjectBaseControls_NS
 {
+	/// <summary>
+	/// A choice of the project's log templates.
+	/// </summary>
+	public class UiTemplateComboBox : UiBaseControls_NS.UiComboBox
+	{
+		public unsafe UiTemplateComboBox()
+		{
+			Items.AddRange(Module1.GetChildNames((NamedSubject*)Module1.GetProjectTemplateFolder(false)));
+		}
+	}
 }
 
 namespace UiSubjectBaseDialogs_NS
+{
+	/// <summary>
+	/// The common information of an imported subject; the dialogs hold one without reading it.
+	/// </summary>
+	public class UiCommonInfo
+	{
+	}
+}
+
+namespace UiFormatDialogs_NS.Properties
+{
+	/// <summary>
+	/// The module's resources by name; the dialogs read none of them.
+	/// </summary>
+	internal class Resources
+	{
+	}
+}
+
+namespace UiBaseControls_NS.Properties
+{
+	internal class Resources
+	{
+	}
+}
+
+namespace UiBaseDialogs_NS.Properties
+{
+}
+
+namespace UiWells
 {
 }
 

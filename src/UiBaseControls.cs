@@ -107,6 +107,23 @@ namespace UiBaseControls_NS
 		}
 
 		/// <summary>
+		/// An owner-drawn combo draws its items' texts.
+		/// </summary>
+		protected override void OnDrawItem(DrawItemEventArgs e)
+		{
+			e.DrawBackground();
+			if (e.Index >= 0)
+			{
+				TextRenderer.DrawText(e.Graphics, GetItemText(Items[e.Index]), e.Font, e.Bounds.Location, e.ForeColor);
+			}
+		}
+
+		protected override void OnMeasureItem(MeasureItemEventArgs e)
+		{
+			e.ItemHeight = Font.Height + 4;
+		}
+
+		/// <summary>
 		/// Fills the combo with the depth units, each with its unitsKit.DepthUnit value as id.
 		/// Every caller asks for the plain depth units (all flags false).
 		/// </summary>
@@ -119,6 +136,38 @@ namespace UiBaseControls_NS
 				addItem(unitsKit.getName(unit), (int)unit);
 			}
 			SelectedIndex = 0;
+		}
+	}
+
+	/// <summary>
+	/// A combo of subjects of the project (shown by name), each item's id its index.
+	/// </summary>
+	public class UiBitmapComboBox : UiComboBox
+	{
+		private readonly List<int> subjects_ = new List<int>();
+
+		/// <summary>
+		/// Lists the subjects (addresses; 0 for an entry without a subject) with their names.
+		/// </summary>
+		public void setSubjects(IEnumerable<int> subjects, IEnumerable<string> names)
+		{
+			Items.Clear();
+			subjects_.Clear();
+			subjects_.AddRange(subjects);
+			Items.AddRange(names.ToArray());
+		}
+
+		public UiBitmapComboBox getList()
+		{
+			return this;
+		}
+
+		/// <summary>
+		/// The selected subject, or null.
+		/// </summary>
+		public unsafe NamedSubject* getSubject()
+		{
+			return SelectedIndex >= 0 && SelectedIndex < subjects_.Count ? (NamedSubject*)subjects_[SelectedIndex] : null;
 		}
 	}
 
@@ -523,6 +572,37 @@ namespace UiBaseControls_NS
 		{
 		}
 
+		/// <summary>
+		/// Raised once the table is made, when it is first shown.
+		/// </summary>
+		public event EventHandler after_initialize_;
+
+		protected override void OnHandleCreated(EventArgs e)
+		{
+			base.OnHandleCreated(e);
+			after_initialize_?.Invoke(this, EventArgs.Empty);
+		}
+
+		/// <summary>
+		/// The grid's keys; Delete empties the selected cells that can be edited.
+		/// </summary>
+		public new virtual void OnKeyDown(KeyEventArgs e)
+		{
+			if (e.KeyCode == Keys.Delete && !IsCurrentCellInEditMode)
+			{
+				foreach (DataGridViewCell cell in SelectedCells.Cast<DataGridViewCell>().Where(c => !c.ReadOnly && c.ColumnIndex > 0))
+				{
+					cell.Value = cell is DataGridViewComboBoxCell || cell is DataGridViewCheckBoxCell ? null : "";
+				}
+			}
+			base.OnGridKeyDown(e);
+		}
+
+		protected override void OnGridKeyDown(KeyEventArgs e)
+		{
+			OnKeyDown(e);
+		}
+
 		protected override void OnCellEdited(int row, int col)
 		{
 			if (!UiUserControl.isEventDisabled(this))
@@ -555,6 +635,10 @@ namespace UiBaseControls_NS
 			foreach (string line in text.Split(new[] { '\x1e' }, StringSplitOptions.RemoveEmptyEntries))
 			{
 				string[] cells = line.Split('\x1f');
+				if (cells.Length > ColumnCount - 1)
+				{
+					setNoCols(cells.Length);
+				}
 				appendRow();
 				for (int col = 1; col <= Math.Min(cells.Length, ColumnCount - 1); col++)
 				{

@@ -589,6 +589,16 @@ namespace UiBaseDialogs_NS
 		private static readonly UiToolTip tooltip_ = new UiToolTip();
 
 		/// <summary>
+		/// Whether the control takes part: enabled and not hidden (before its window shows, only
+		/// enabled).
+		/// </summary>
+		public static bool isActive(Control control)
+		{
+			Form form = control.FindForm();
+			return control.Enabled && (control.Visible || form == null || !form.Visible);
+		}
+
+		/// <summary>
 		/// The tooltip that dialogs build their hints with.
 		/// </summary>
 		public static UiToolTip getToolTip()
@@ -655,6 +665,29 @@ namespace UiBaseDialogs_NS
 		public static IEnumerable<Type> getPages()
 		{
 			return pages_;
+		}
+	}
+
+	/// <summary>
+	/// The choice of how dates are written in a file.
+	/// </summary>
+	public class UiDateFormatPart : UiPart
+	{
+		private readonly ComboBox formats_ = new ComboBox { Name = "cb_date_format_", DropDownStyle = ComboBoxStyle.DropDownList, Dock = DockStyle.Top };
+
+		public UiDateFormatPart()
+		{
+			formats_.Items.AddRange(new object[] { "Numeric date", "Numeric and alpha date", "ISO date" });
+			Controls.Add(formats_);
+		}
+
+		/// <summary>
+		/// The chosen kind of date format.
+		/// </summary>
+		public string TimeDateFormat
+		{
+			get { return formats_.Text; }
+			set { formats_.SelectedIndex = formats_.Items.IndexOf(value); }
 		}
 	}
 }

@@ -7,7 +7,7 @@ namespace UiSubjectWells_NS
 	/// <summary>
 	/// Lists the well traces of the project, each as "well / trace".
 	/// </summary>
-	public class UiWellComboBox : ComboBox
+	public class UiWellComboBox : UiBaseControls_NS.UiComboBox
 	{
 		private readonly List<int> traces_ = new List<int>();
 
@@ -42,15 +42,6 @@ namespace UiSubjectWells_NS
 		public unsafe WellTraceSubject* getWellTrace()
 		{
 			return SelectedIndex >= 0 && SelectedIndex < traces_.Count ? (WellTraceSubject*)traces_[SelectedIndex] : null;
-		}
-
-		protected override void OnDrawItem(DrawItemEventArgs e)
-		{
-			e.DrawBackground();
-			if (e.Index >= 0)
-			{
-				TextRenderer.DrawText(e.Graphics, (string)Items[e.Index], e.Font, e.Bounds.Location, e.ForeColor);
-			}
 		}
 	}
 }

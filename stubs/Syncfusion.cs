@@ -58,6 +58,19 @@ namespace Syncfusion.Windows.Forms.Grid
 		{
 		}
 
+		protected override void OnKeyDown(KeyEventArgs e)
+		{
+			OnGridKeyDown(e);
+		}
+
+		/// <summary>
+		/// The grid's handling of a key.
+		/// </summary>
+		protected virtual void OnGridKeyDown(KeyEventArgs e)
+		{
+			base.OnKeyDown(e);
+		}
+
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
 			if (keyData == (Keys.Control | Keys.Z) && !IsCurrentCellInEditMode && undo_.Count != 0)
