@@ -474,21 +474,43 @@ namespace UiBaseControls_NS
 			}
 		}
 
+		/// <summary>
+		/// Makes the cell a choice of the items (a choice cell already there takes the new items).
+		/// </summary>
 		public void makeGeneralCB(int row, int col, string[] items, string tip)
 		{
-			DataGridViewComboBoxCell cell = new DataGridViewComboBoxCell { ToolTipText = tip };
+			DataGridViewComboBoxCell cell = this[col, row - 1] as DataGridViewComboBoxCell;
+			if (cell == null)
+			{
+				setCell(row, col, cell = new DataGridViewComboBoxCell());
+			}
+			cell.ToolTipText = tip;
+			cell.Items.Clear();
 			cell.Items.AddRange(items);
-			this[col, row - 1] = cell;
 		}
 
 		public void makeBool(int row, int col, string label, string tip)
 		{
-			this[col, row - 1] = new DataGridViewCheckBoxCell { ToolTipText = label + ": " + tip, Value = false };
+			setCell(row, col, new DataGridViewCheckBoxCell { ToolTipText = label + ": " + tip, Value = false });
 		}
 
 		public void makeButtonGet(int row, int col, string tip)
 		{
-			this[col, row - 1] = new DataGridViewButtonCell { ToolTipText = tip, Value = "Get" };
+			setCell(row, col, new DataGridViewButtonCell { ToolTipText = tip, Value = "Get" });
+		}
+
+		/// <summary>
+		/// Puts the cell in place of the row's cell of the column. Where the runtime inserts it
+		/// instead (Mono), the cell it was to replace is taken out.
+		/// </summary>
+		private void setCell(int row, int col, DataGridViewCell cell)
+		{
+			DataGridViewCellCollection cells = Rows[row - 1].Cells;
+			this[col, row - 1] = cell;
+			if (cells.Count > ColumnCount)
+			{
+				cells.RemoveAt(col + 1);
+			}
 		}
 
 		/// <summary>
