@@ -186,12 +186,17 @@ namespace UiFormatDialogs_NS
         }
 
         /// <summary>
-        /// Writes the subject and all below it, one a line; false when the file cannot be written.
+        /// Writes the subject and all below it (or the chosen ones, those not below it too), one a
+        /// line; false when the file cannot be written.
         /// </summary>
-        private unsafe static bool writeSubjects(string filename, NamedSubject* top, Style* style = null)
+        private unsafe static bool writeSubjects(string filename, NamedSubject* top, Style* style = null, List<int> chosen = null)
         {
             List<string> lines = new List<string>();
-            addLines(lines, top, 0);
+            addLines(lines, top, 0, chosen);
+            foreach (int other in chosen?.Where(subject => !Module1.IsBelow((NamedSubject*)subject, top)) ?? Enumerable.Empty<int>())
+            {
+                addLines(lines, (NamedSubject*)other, 0, chosen);
+            }
             if (style != null)
             {
                 lines.Add("Style\t" + Module1.StyleToText(style));
@@ -208,16 +213,24 @@ namespace UiFormatDialogs_NS
             }
         }
 
-        private unsafe static void addLines(List<string> lines, NamedSubject* subject, int parent_line)
+        /// <summary>
+        /// Adds the lines of the subject and all below it; with chosen, below the first only the
+        /// chosen ones, each with the line of its nearest written parent.
+        /// </summary>
+        private unsafe static void addLines(List<string> lines, NamedSubject* subject, int parent_line, List<int> chosen = null)
         {
-            int line = lines.Count;
-            string text = string.Join("\t", (SubjectKind)subject->kind_, Module1.GetString((ResourceSlot*)&subject->name_), parent_line, subject->temporary_);
-            lines.Add(subject->style_ != 0 ? text + "\t" + Module1.StyleToText((Style*)subject->style_) : text);
+            int line = parent_line;
+            if (chosen == null || lines.Count == 0 || chosen.Contains((int)subject))
+            {
+                line = lines.Count;
+                string text = string.Join("\t", (SubjectKind)subject->kind_, Module1.GetString((ResourceSlot*)&subject->name_), parent_line, subject->temporary_);
+                lines.Add(subject->style_ != 0 ? text + "\t" + Module1.StyleToText((Style*)subject->style_) : text);
+            }
             SubjectVectorBase* children = (SubjectVectorBase*)&subject->children_;
             uint count = Module1.GetSubjectVectorCount(children);
             for (uint i = 0; i < count; i++)
             {
-                addLines(lines, Module1.GetSubject(Module1.SubjectAt(children, i)), line);
+                addLines(lines, Module1.GetSubject(Module1.SubjectAt(children, i)), line, chosen);
             }
         }
 
@@ -297,8 +310,19 @@ namespace UiFormatDialogs_NS
         private static unsafe readonly ExportType[] export_types_ =
         {
             new ExportType { filter_ = "GSLIB files (*.gslib)|*.gslib", dialog_ = (subject, filename) => new GslibExportSettingsDialog(filename) },
-            new ExportType { filter_ = "RESCUE files (*.rescue)|*.rescue", dialog_ = (subject, filename) => new ExportGridDialog((GlobalGridSubject*)subject, filename, null) }
+            new ExportType { filter_ = "RESCUE files (*.rescue)|*.rescue", dialog_ = (subject, filename) => new ExportGridDialog((GlobalGridSubject*)subject, filename, null) },
+            new ExportType { filter_ = "Well log files (*.las)|*.las", dialog_ = (subject, filename) => new WellLogExportDialog(filename, (NamedSubject*)subject) },
+            new ExportType { filter_ = "Property files (*.prop)|*.prop", dialog_ = (subject, filename) => new ExportPropertiesDialog((ParentSubject*)subject, filename, null) },
+            new ExportType { filter_ = "Well connection files (*.wcon)|*.wcon", dialog_ = (subject, filename) => newConnectionDialog((NamedSubject*)subject, filename) }
         };
+
+        private unsafe static UiSimpleDialog newConnectionDialog(NamedSubject* grid, string filename)
+        {
+            WellSimulationConnectionExportDialog dialog = new WellSimulationConnectionExportDialog();
+            dialog.setSubject(grid);
+            dialog.setFilename(filename);
+            return dialog;
+        }
 
         private const int rescue_export_ = 1;
 
@@ -354,9 +378,16 @@ namespace UiFormatDialogs_NS
                 // A file of several that goes with no trace goes to a new well.
                 NamedSubject* file_target = traces != null && trace == null ? &WellTraceFolder.get(0, true)->named_
                     : import_types_[type].pick_trace_ ? pickWellTrace(target, filenames[i]) : target;
+                SubjectKind kind = import_types_[type].kind_;
+                if (kind == SubjectKind.Grid && file_target->kind_ == (int)SubjectKind.Grid)
+                {
+                    // A grid file imported into a grid is a property of the grid.
+                    file_target = &Module1.AsPillarGridSubject(file_target)->getPropertyFolder()->named_;
+                    kind = SubjectKind.Property;
+                }
                 if (file_target != null)
                 {
-                    imported = Module1.ImportFile(import_types_[type].name_, filenames[i], import_types_[type].kind_, file_target, &ok_for_all, subjects, trace) || imported;
+                    imported = Module1.ImportFile(import_types_[type].name_, filenames[i], kind, file_target, &ok_for_all, subjects, trace) || imported;
                 }
             }
             if (traces != null)
@@ -447,7 +478,14 @@ namespace UiFormatDialogs_NS
             {
                 buddies = new[] { buddy };
             }
-            return *ok_for_all_style || import_types_[type].dialog_ == null || executeWithStyle(remembered, import_types_[type].dialog_(filename, (int)remembered), ok_for_all_style);
+            if (*ok_for_all_style || import_types_[type].dialog_ == null)
+            {
+                return true;
+            }
+            using (UiSimpleDialog dialog = import_types_[type].dialog_(filename, (int)remembered))
+            {
+                return executeWithStyle(remembered, dialog, ok_for_all_style);
+            }
         }
 
         /// <summary>
@@ -494,9 +532,12 @@ namespace UiFormatDialogs_NS
                 type = type < 0 ? dialog.FilterIndex - 1 : type;
             }
             Style* style = Module1.GetFormatStyle(GlobalsDll.getExportFormatSubject(type));
-            if (style != null && executeWithStyle(style, export_types_[type].dialog_((int)subject, filename), null))
+            using (UiSimpleDialog dialog = export_types_[type].dialog_((int)subject, filename))
             {
-                writeSubjects(filename, subject, style);
+                if (style != null && executeWithStyle(style, dialog, null) && executeUnits(style))
+                {
+                    writeSubjects(filename, subject, style, (dialog as IExportChoice)?.getExportedSubjects());
+                }
             }
         }
 
@@ -509,22 +550,35 @@ namespace UiFormatDialogs_NS
             Module1.SetCommandStyle(style);
             try
             {
-                using (dialog)
+                if (dialog.execute() != DialogResult.OK)
                 {
-                    if (dialog.execute() != DialogResult.OK)
-                    {
-                        return false;
-                    }
-                    if (ok_for_all != null)
-                    {
-                        *ok_for_all = dialog.isOkForAll();
-                    }
-                    return true;
+                    return false;
                 }
+                if (ok_for_all != null)
+                {
+                    *ok_for_all = dialog.isOkForAll();
+                }
+                return true;
             }
             finally
             {
                 Module1.SetCommandStyle(null);
+            }
+        }
+
+        /// <summary>
+        /// Shows the units of an export style that has units; true when it has none or the dialog
+        /// was closed with OK.
+        /// </summary>
+        private unsafe static bool executeUnits(Style* style)
+        {
+            if (Module1.UnitBaseStyle_cast(&style->style_) == null)
+            {
+                return true;
+            }
+            using (ExportUnitsDialog units = new ExportUnitsDialog(style, true))
+            {
+                return executeWithStyle(style, units, null);
             }
         }
 

@@ -79,7 +79,9 @@ public enum SubjectKind
 	Subject,
 	ImportFormats,
 	ExportFormats,
-	Format
+	Format,
+	PropertyFolder,
+	Property
 }
 
 /// <summary>
@@ -205,6 +207,38 @@ public struct ShapeSubject
 }
 
 /// <summary>
+/// A grid; its properties are in its property folder.
+/// </summary>
+[StructLayout(LayoutKind.Sequential)]
+public struct PillarGridSubject
+{
+	public NamedSubject named_;
+
+	/// <summary>
+	/// The grid's property folder, made when the grid has none.
+	/// </summary>
+	public unsafe PropertyFolder* getPropertyFolder()
+	{
+		fixed (PillarGridSubject* self = &this)
+		{
+			NamedSubject* folder = Module1.FindChildByKind(&self->named_, SubjectKind.PropertyFolder);
+			if (folder == null)
+			{
+				folder = Module1.NewSubject(SubjectKind.PropertyFolder, "Properties", false);
+				Module1.AddSub(&self->named_, folder);
+			}
+			return (PropertyFolder*)folder;
+		}
+	}
+}
+
+[StructLayout(LayoutKind.Sequential)]
+public struct PropertyFolder
+{
+	public NamedSubject named_;
+}
+
+/// <summary>
 /// A datum: the depth (TVD), elevation, time and velocity that depths and times refer to.
 /// </summary>
 [StructLayout(LayoutKind.Sequential)]
@@ -321,7 +355,7 @@ internal partial class Module1
 	/// format subjects.
 	/// </summary>
 	internal static readonly StyleKind[] import_styles_ = { StyleKind.GslibImport, StyleKind.WellSimpleImport, StyleKind.WellDevImport, StyleKind.WellMultiDevImport, StyleKind.WellRmsImport, StyleKind.WellComplLogImport, StyleKind.WellOpenWorksImport, StyleKind.RasterLogImport, StyleKind.WellLogImport, StyleKind.WellLogDlisLasImport, StyleKind.WellMultiLogsImport, StyleKind.WellProdLogImport, StyleKind.PointsImport, StyleKind.GeneralLinesImport, StyleKind.CrossplotImport, StyleKind.ShapesImport };
-	internal static readonly StyleKind[] export_styles_ = { StyleKind.GslibExport, StyleKind.RescueExport };
+	internal static readonly StyleKind[] export_styles_ = { StyleKind.GslibExport, StyleKind.RescueExport, StyleKind.WellLogExport, StyleKind.PropertiesExport, StyleKind.WellConnectionsExport };
 
 	private static unsafe void AddFormats(NamedSubject* root, SubjectKind kind, string name, StyleKind[] styles)
 	{
@@ -831,5 +865,25 @@ internal partial class Module1
 	{
 		aqb((ResourceSlot*)destination, (ResourceSlot*)source);
 		return destination;
+	}
+
+	/// <summary>
+	/// The subject as a grid, or null.
+	/// </summary>
+	internal static unsafe PillarGridSubject* AsPillarGridSubject(NamedSubject* subject)
+	{
+		return subject != null && subject->kind_ == (int)SubjectKind.Grid ? (PillarGridSubject*)subject : null;
+	}
+
+	/// <summary>
+	/// Whether the subject is the other or below it.
+	/// </summary>
+	internal static unsafe bool IsBelow(NamedSubject* subject, NamedSubject* other)
+	{
+		while (subject != null && subject != other)
+		{
+			subject = (NamedSubject*)subject->parent_;
+		}
+		return subject != null;
 	}
 }

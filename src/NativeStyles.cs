@@ -25,7 +25,10 @@ public enum StyleKind
 	PointsImport,
 	GeneralLinesImport,
 	CrossplotImport,
-	ShapesImport
+	ShapesImport,
+	WellLogExport,
+	PropertiesExport,
+	WellConnectionsExport
 }
 
 /// <summary>
@@ -247,6 +250,19 @@ public struct GeneralLinesFormatStyle
 }
 
 /// <summary>
+/// An export style with units: whether to convert, and the XY and Z units.
+/// </summary>
+[StructLayout(LayoutKind.Sequential)]
+public struct UnitBaseStyle
+{
+	public int kind_;
+	public Style style_;
+	public BoolHolder convert_;
+	public IntHolder xyu_;
+	public IntHolder zu_;
+}
+
+/// <summary>
 /// A parsed well log format; the dialogs pass it on without reading it.
 /// </summary>
 public struct WellLogFormatDefBase
@@ -374,6 +390,8 @@ internal partial class Module1
 				return (uint)sizeof(ImportPointsStyleBase);
 			case StyleKind.GeneralLinesImport:
 				return (uint)sizeof(GeneralLinesFormatStyle);
+			case StyleKind.WellLogExport:
+				return (uint)sizeof(UnitBaseStyle);
 			default:
 				return (uint)sizeof(PillarGridExportStyle);
 		}
@@ -765,5 +783,45 @@ internal partial class Module1
 		fields[1] = count != 0 ? (int)@new((uint)(count * size)) : 0;
 		fields[2] = fields[3] = fields[1] + count * size;
 		return fields;
+	}
+
+	/// <summary>
+	/// The object of the identity (a Style part's) as a unit style, or null: the well log export
+	/// style has units.
+	/// </summary>
+	internal static unsafe UnitBaseStyle* UnitBaseStyle_cast(Identifyable* ident)
+	{
+		byte* top = ident != null ? (byte*)ident - ident->top_ : null;
+		return top != null && *(int*)top == (int)StyleKind.WellLogExport ? (UnitBaseStyle*)top : null;
+	}
+
+	internal static unsafe bool UnitBaseStyle_flags(UnitBaseStyle* style)
+	{
+		return style->convert_.value_ != 0;
+	}
+
+	internal static unsafe void UnitBaseStyle_setFlags(UnitBaseStyle* style, bool convert)
+	{
+		AssignBoolIfChanged(&style->convert_, &convert);
+	}
+
+	internal static unsafe unitsKit.DepthUnit UnitBaseStyle_xyu(UnitBaseStyle* style)
+	{
+		return (unitsKit.DepthUnit)style->xyu_.value_;
+	}
+
+	internal static unsafe void UnitBaseStyle_setXYU(UnitBaseStyle* style, unitsKit.DepthUnit unit)
+	{
+		style->xyu_.value_ = (int)unit;
+	}
+
+	internal static unsafe unitsKit.DepthUnit UnitBaseStyle_zu(UnitBaseStyle* style)
+	{
+		return (unitsKit.DepthUnit)style->zu_.value_;
+	}
+
+	internal static unsafe void UnitBaseStyle_setZU(UnitBaseStyle* style, unitsKit.DepthUnit unit)
+	{
+		style->zu_.value_ = (int)unit;
 	}
 }

@@ -307,10 +307,41 @@ public static class FileWordFinder
 
 public static class WellSimulationConnectionStyle
 {
+	/// <summary>
+	/// What a column of the well connection file holds.
+	/// </summary>
 	public enum OutputType
 	{
 		NONE,
+		CELL_INDEX,
+		MD,
+		TRANSMISSIBILITY,
+		KH,
+		SKIN,
 		_FIRST_UNKNOWN
+	}
+}
+
+namespace WellSimulationConnectionStyle_NS
+{
+	public static class WellSimulationConnectionStyleUtils
+	{
+		private static readonly int[] names_ = new int[(int)WellSimulationConnectionStyle.OutputType._FIRST_UNKNOWN];
+		private static readonly string[] texts_ = { "None", "Cell I, J, K", "MD", "Transmissibility", "Kh", "Skin" };
+
+		/// <summary>
+		/// The name of the output type, as native chars.
+		/// </summary>
+		public static unsafe sbyte* getOutputTypeAsStringConstChar(WellSimulationConnectionStyle.OutputType type)
+		{
+			if (names_[(int)type] == 0)
+			{
+				int text = 0;
+				Module1.SetString((ResourceSlot*)&text, texts_[(int)type]);
+				names_[(int)type] = text;
+			}
+			return (sbyte*)names_[(int)type];
+		}
 	}
 }
 

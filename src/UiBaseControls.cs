@@ -500,6 +500,15 @@ namespace UiBaseControls_NS
 		}
 
 		/// <summary>
+		/// Makes the cell show the subject of a tag (its name); the user does not edit it.
+		/// </summary>
+		public void makeUniqueTag(int row, int col, string tip)
+		{
+			setCell(row, col, new DataGridViewTextBoxCell { ToolTipText = tip });
+			this[col, row - 1].ReadOnly = true;
+		}
+
+		/// <summary>
 		/// Puts the cell in place of the row's cell of the column. Where the runtime inserts it
 		/// instead (Mono), the cell it was to replace is taken out.
 		/// </summary>

@@ -669,6 +669,24 @@ namespace UiBaseDialogs_NS
 	}
 
 	/// <summary>
+	/// A dialog about one subject of the project.
+	/// </summary>
+	public class UiSubjectDialog : UiSimpleDialog
+	{
+		private int subject_;
+
+		public unsafe void setSubject(NamedSubject* subject)
+		{
+			subject_ = (int)subject;
+		}
+
+		public unsafe NamedSubject* getSubject()
+		{
+			return (NamedSubject*)subject_;
+		}
+	}
+
+	/// <summary>
 	/// The choice of how dates are written in a file.
 	/// </summary>
 	public class UiDateFormatPart : UiPart

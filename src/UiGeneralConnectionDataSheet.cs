@@ -18,7 +18,7 @@ using Syncfusion.Windows.Forms;
 /// the selected property.
 /// </summary>
 [System.Reflection.DefaultMember("Item")]
-internal class UiGeneralConnectionDataSheet : UiTable
+internal partial class UiGeneralConnectionDataSheet : UiTable
 {
     private unsafe PropertyFolder *property_folder_;
 

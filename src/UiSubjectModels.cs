@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinTree;
@@ -12,6 +13,33 @@ namespace UiSubjectModels_NS
 		public UiPropertyTree()
 		{
 			CheckBoxes = true;
+		}
+
+		/// <summary>
+		/// Lists the properties of the parent (those in its property folder, else its own).
+		/// </summary>
+		public unsafe void setParent(NamedSubject* parent)
+		{
+			Nodes.Clear();
+			NamedSubject* folder = parent != null ? Module1.FindChildByKind(parent, SubjectKind.PropertyFolder) : null;
+			NamedSubject* owner = folder != null ? folder : parent;
+			string[] names = Module1.GetChildNames(owner);
+			for (int i = 0; i < names.Length; i++)
+			{
+				NamedSubject* child = Module1.GetSubject(Module1.SubjectAt(&owner->children_, (uint)i));
+				if (child->kind_ == (int)SubjectKind.Property)
+				{
+					Nodes.Add(new TreeNode(names[i]) { Tag = (int)child });
+				}
+			}
+		}
+
+		/// <summary>
+		/// The checked properties.
+		/// </summary>
+		public List<int> getChecked()
+		{
+			return Nodes.Cast<TreeNode>().Where(node => node.Checked).Select(node => (int)node.Tag).ToList();
 		}
 
 		public bool isAllSelected()

@@ -5,7 +5,7 @@ using UiBaseControls_NS;
 
 namespace UiFormatDialogs_NS
 {
-    internal class WellLogExportDialog : WellLogExportDialog_Design
+    internal partial class WellLogExportDialog : WellLogExportDialog_Design
     {
         private string filename_;
 

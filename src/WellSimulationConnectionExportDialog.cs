@@ -23,20 +23,20 @@ namespace UiFormatDialogs_NS
 
         // init functions ==============================
         //
-        public override void onInitialize()
+        public override unsafe void onInitialize()
         {
             // Runs base initialisation first. Everything below depends on a grid subject and its
             // property folder.
             base.onInitialize();
 
-            PillarGridSubject grid = getSubject() as PillarGridSubject;
+            PillarGridSubject* grid = Module1.AsPillarGridSubject(getSubject());
             // If the subject is not a pillar grid, no handlers are attached, so none of the
             // dialog's buttons do anything.
             if (grid == null)
             {
                 return;
             }
-            PropertyFolder folder = grid.getPropertyFolder();
+            PropertyFolder* folder = grid->getPropertyFolder();
             // A null folder also skips all handler wiring, including OK and Cancel.
             if (folder != null)
             {

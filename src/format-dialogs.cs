@@ -200,7 +200,7 @@ namespace UiFormatDialogs_NS
 }
 namespace UiFormatDialogs_NS
 {
-	internal class ExportGridDialog : ExportGridDialog_Design
+	internal partial class ExportGridDialog : ExportGridDialog_Design
 	{
 		protected override UiButton getBtnOk()
 		{
@@ -844,7 +844,7 @@ namespace UiFormatDialogs_NS
 	/// This dialog picks which properties of the parent are exported. The select-all checkbox and
 	/// the tree are kept consistent through updateDependencies.
 	/// </summary>
-	internal class ExportPropertiesDialog : ExportPropertiesDialog_Design
+	internal partial class ExportPropertiesDialog : ExportPropertiesDialog_Design
 	{
 		private bool eclipse_;
 		private string filename_;

@@ -150,11 +150,25 @@ namespace UiFormatDialogs.Tests
 			{
 				File.WriteAllText(Path.Combine(dir_, name), content);
 			}
+			return choose(type, string.Join(" ", names.Select(n => "\"" + n + "\"")), dir_);
+		}
+
+		/// <summary>
+		/// Chooses the filter whose text starts with type and the file of the name in the test's
+		/// folder.
+		/// </summary>
+		protected Action<Form> saveAs(string type, string name)
+		{
+			return choose(type, Path.Combine(dir_, name), null);
+		}
+
+		private static Action<Form> choose(string type, string path, string folder)
+		{
 			return form =>
 			{
 				ComboBox types = DialogDriver.All(form).OfType<ComboBox>().First(c => c.Items.Cast<object>().Any(i => i.ToString().StartsWith(type)));
 				types.SelectedIndex = types.Items.Cast<object>().ToList().FindIndex(i => i.ToString().StartsWith(type));
-				DialogDriver.ChooseFile(string.Join(" ", names.Select(n => "\"" + n + "\"")), dir_)(form);
+				DialogDriver.ChooseFile(path, folder)(form);
 			};
 		}
 
