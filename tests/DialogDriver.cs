@@ -172,6 +172,40 @@ namespace UiFormatDialogs.Tests
 			};
 		}
 
+		/// <summary>
+		/// Runs before on the window, then presses its button of the text.
+		/// </summary>
+		protected static Action<Form> press(string button, Action<Form> before = null)
+		{
+			return form =>
+			{
+				before?.Invoke(form);
+				DialogDriver.All(form).OfType<Button>().Single(b => b.Text == button).PerformClick();
+			};
+		}
+
+		/// <summary>
+		/// The index-th part of the window's tabs.
+		/// </summary>
+		protected static T part<T>(Form form, int index) where T : UiBaseDialogs_NS.UiPart
+		{
+			return (T)DialogDriver.All(form).OfType<UiBaseDialogs_NS.UiTabs>().Single().getPartAt(index);
+		}
+
+		/// <summary>
+		/// Selects the subject in the project tree.
+		/// </summary>
+		protected void select(NamedSubject* subject)
+		{
+			frame_.updateTree();
+			frame_.getTree().SelectedNode = all(frame_.getTree().Nodes).First(node => (int)node.Tag == (int)subject);
+		}
+
+		private static IEnumerable<TreeNode> all(TreeNodeCollection nodes)
+		{
+			return nodes.Cast<TreeNode>().SelectMany(node => new[] { node }.Concat(all(node.Nodes)));
+		}
+
 		protected static NamedSubject* root()
 		{
 			return &UiActions.getCurrentlySelectedProjectRoot()->named_;

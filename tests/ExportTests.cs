@@ -16,17 +16,6 @@ namespace UiFormatDialogs.Tests
 	/// </summary>
 	public unsafe class ExportTests : CommandTest
 	{
-		private void select(NamedSubject* subject)
-		{
-			frame_.updateTree();
-			frame_.getTree().SelectedNode = all(frame_.getTree().Nodes).First(node => (int)node.Tag == (int)subject);
-		}
-
-		private static IEnumerable<TreeNode> all(TreeNodeCollection nodes)
-		{
-			return nodes.Cast<TreeNode>().SelectMany(node => new[] { node }.Concat(all(node.Nodes)));
-		}
-
 		private string[] written(string name)
 		{
 			return File.ReadAllLines(Path.Combine(dir_, name)).Select(line => string.Join(" ", line.Split('\t').Take(2))).ToArray();

@@ -15,15 +15,6 @@ namespace UiFormatDialogs.Tests
 	{
 		private const string data_ = "x y z\n1 2 3\n4 5 6\n";
 
-		private static Action<Form> press(string button, Action<Form> before)
-		{
-			return form =>
-			{
-				before(form);
-				DialogDriver.All(form).OfType<Button>().Single(b => b.Text == button).PerformClick();
-			};
-		}
-
 		/// <summary>
 		/// Sets a cell of the points table as the user does.
 		/// </summary>

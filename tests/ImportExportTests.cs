@@ -35,17 +35,6 @@ namespace UiFormatDialogs.Tests
 			};
 		}
 
-		private void select(NamedSubject* subject)
-		{
-			frame_.updateTree();
-			frame_.getTree().SelectedNode = All(frame_.getTree().Nodes).First(node => (int)node.Tag == (int)subject);
-		}
-
-		private static IEnumerable<TreeNode> All(TreeNodeCollection nodes)
-		{
-			return nodes.Cast<TreeNode>().SelectMany(node => new[] { node }.Concat(All(node.Nodes)));
-		}
-
 		[Fact]
 		public void ImportShowsTheSettingsForEachFileAndAddsTheImportedOnes()
 		{

@@ -21,8 +21,7 @@ namespace UiFormatDialogs.Tests
 		public WellHeadsImportTests()
 		{
 			wells_ = Module1.FindChildByKind(root(), SubjectKind.WellFolder);
-			frame_.updateTree();
-			frame_.getTree().SelectedNode = frame_.getTree().Nodes[0].Nodes[0];
+			select(wells_);
 		}
 
 		private Action<Form> chooseWellFiles(params string[] names)

@@ -20,22 +20,7 @@ namespace UiFormatDialogs.Tests
 		public WellLogImportTests()
 		{
 			well_ = add(Module1.FindChildByKind(root(), SubjectKind.WellFolder), SubjectKind.Well, "W1", false);
-			frame_.updateTree();
-			frame_.getTree().SelectedNode = frame_.getTree().Nodes[0].Nodes[0].Nodes[0];
-		}
-
-		private static T part<T>(Form form, int index) where T : UiPart
-		{
-			return (T)DialogDriver.All(form).OfType<UiTabs>().Single().getPartAt(index);
-		}
-
-		private static Action<Form> press(string button, Action<Form> before)
-		{
-			return form =>
-			{
-				before(form);
-				DialogDriver.All(form).OfType<Button>().Single(b => b.Text == button).PerformClick();
-			};
+			select(well_);
 		}
 
 		[Fact]

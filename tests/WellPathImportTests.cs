@@ -26,36 +26,8 @@ namespace UiFormatDialogs.Tests
 		private NamedSubject* selectNew(NamedSubject* parent, SubjectKind kind, string name)
 		{
 			NamedSubject* subject = add(parent, kind, name, false);
-			frame_.updateTree();
-			frame_.getTree().SelectedNode = frame_.getTree().Nodes[0].Nodes[0].Nodes.Cast<TreeNode>().Last();
+			select(subject);
 			return subject;
-		}
-
-		private static T part<T>(Form form, int index) where T : UiPart
-		{
-			return (T)DialogDriver.All(form).OfType<UiTabs>().Single().getPartAt(index);
-		}
-
-		private static Action<Form> press(string button, Action<Form> before = null)
-		{
-			return form =>
-			{
-				before?.Invoke(form);
-				DialogDriver.All(form).OfType<Button>().Single(b => b.Text == button).PerformClick();
-			};
-		}
-
-		internal static void shot(Form form, string name)
-		{
-			Application.DoEvents();
-			System.Diagnostics.Process.Start("import", "-window root -crop 800x700+0+0 \"/tmp/shots/" + name + ".png\"").WaitForExit();
-			TabControl tabs = DialogDriver.All(form).OfType<TabControl>().FirstOrDefault();
-			for (int i = 1; tabs != null && i < tabs.TabCount; i++)
-			{
-				tabs.SelectedIndex = i;
-				Application.DoEvents();
-				System.Diagnostics.Process.Start("import", "-window root -crop 800x700+0+0 \"/tmp/shots/" + name + i + ".png\"").WaitForExit();
-			}
 		}
 
 		[Fact]
