@@ -379,7 +379,7 @@ namespace UiFormatDialogs_NS
                 NamedSubject* file_target = traces != null && trace == null ? &WellTraceFolder.get(0, true)->named_
                     : import_types_[type].pick_trace_ ? pickWellTrace(target, filenames[i]) : target;
                 SubjectKind kind = import_types_[type].kind_;
-                if (kind == SubjectKind.Grid && file_target->kind_ == (int)SubjectKind.Grid)
+                if (file_target != null && kind == SubjectKind.Grid && file_target->kind_ == (int)SubjectKind.Grid)
                 {
                     // A grid file imported into a grid is a property of the grid.
                     file_target = &Module1.AsPillarGridSubject(file_target)->getPropertyFolder()->named_;
