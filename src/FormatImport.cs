@@ -267,8 +267,7 @@ namespace UiFormatDialogs_NS
 			ed_name_.Text = subject_ != null ? Module1.GetString((ResourceSlot*)&subject_->named_.name_) : Path.GetFileNameWithoutExtension(Module1.GetImportFile() ?? "");
 			cb_type_.Text = type_ != null ? new string(type_) : "";
 			NamedSubject* root = (NamedSubject*)UiBase_NS.UiActions.getCurrentlySelectedProjectRoot();
-			List<int> folders = Enumerable.Range(0, (int)Module1.GetSubjectVectorCount((SubjectVectorBase*)&root->children_)).Select(i => (int)Module1.GetSubject(Module1.SubjectAt((SubjectVectorBase*)&root->children_, (uint)i))).ToList();
-			cb_category_.setSubjects(folders, Module1.GetChildNames(root));
+			cb_category_.setSubjects(Module1.GetChildren(root), Module1.GetChildNames(root));
 			foreach (UiComboBox conversion in new[] { cb_convert_x_y_, cb_convert_z_ })
 			{
 				foreach (unitsKit.DistanceConv value in Enum.GetValues(typeof(unitsKit.DistanceConv)))

@@ -522,19 +522,11 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void RemoveSub(NamedSubject* parent, NamedSubject* child)
 	{
-		SubjectVectorBase* children = (SubjectVectorBase*)&parent->children_;
-		uint count = GetSubjectVectorCount(children);
-		int* kept = stackalloc int[(int)count + 1];
-		uint kept_count = 0;
-		for (uint i = 0; i < count; i++)
+		int[] kept = GetChildren(parent).Where(other => other != (int)child).ToArray();
+		fixed (int* subjects = kept)
 		{
-			NamedSubject* other = GetSubject(SubjectAt(children, i));
-			if (other != child)
-			{
-				kept[kept_count++] = (int)other;
-			}
+			SetSubjects((SubjectVectorBase*)&parent->children_, subjects, (uint)kept.Length);
 		}
-		SetSubjects(children, kept, kept_count);
 	}
 
 	/// <summary>
@@ -566,17 +558,22 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe NamedSubject* FindChildByKind(NamedSubject* parent, SubjectKind kind)
 	{
+		return (NamedSubject*)GetChildren(parent).Find(child => ((NamedSubject*)child)->kind_ == (int)kind);
+	}
+
+	/// <summary>
+	/// The addresses of the parent's children; none without a parent.
+	/// </summary>
+	internal static unsafe List<int> GetChildren(NamedSubject* parent)
+	{
 		SubjectVectorBase* children = (SubjectVectorBase*)&parent->children_;
-		uint count = GetSubjectVectorCount(children);
+		uint count = parent != null ? GetSubjectVectorCount(children) : 0;
+		List<int> found = new List<int>((int)count);
 		for (uint i = 0; i < count; i++)
 		{
-			NamedSubject* child = GetSubject(SubjectAt(children, i));
-			if (child->kind_ == (int)kind)
-			{
-				return child;
-			}
+			found.Add((int)GetSubject(SubjectAt(children, i)));
 		}
-		return null;
+		return found;
 	}
 
 	/// <summary>
@@ -603,17 +600,8 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe NamedSubject* FindChildByTag(ParentSubject* parent, UniqueTag* tag)
 	{
-		SubjectVectorBase* children = (SubjectVectorBase*)&parent->named_.children_;
-		uint count = GetSubjectVectorCount(children);
-		for (uint i = 0; tag != null && i < count; i++)
-		{
-			NamedSubject* child = GetSubject(SubjectAt(children, i));
-			if (child->tag_.data1_ == tag->data1_ && child->tag_.data2_ == tag->data2_ && child->tag_.data3_ == tag->data3_ && child->tag_.data4_ == tag->data4_)
-			{
-				return child;
-			}
-		}
-		return null;
+		UniqueTag wanted = tag != null ? *tag : default(UniqueTag);
+		return tag == null ? null : (NamedSubject*)GetChildren(&parent->named_).Find(child => ((NamedSubject*)child)->tag_.Equals(wanted));
 	}
 
 	/// <summary>
@@ -630,13 +618,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe string[] GetChildNames(NamedSubject* parent)
 	{
-		uint count = parent != null ? GetSubjectVectorCount((SubjectVectorBase*)&parent->children_) : 0;
-		string[] names = new string[count];
-		for (uint i = 0; i < count; i++)
-		{
-			names[i] = GetString((ResourceSlot*)&GetSubject(SubjectAt((SubjectVectorBase*)&parent->children_, i))->name_);
-		}
-		return names;
+		return GetChildren(parent).Select(child => GetString((ResourceSlot*)&((NamedSubject*)child)->name_)).ToArray();
 	}
 
 	/// <summary>
@@ -644,8 +626,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe NamedSubject* FindChildByName(NamedSubject* parent, string name)
 	{
-		int index = System.Array.IndexOf(GetChildNames(parent), name);
-		return index >= 0 ? GetSubject(SubjectAt((SubjectVectorBase*)&parent->children_, (uint)index)) : null;
+		return (NamedSubject*)GetChildren(parent).Find(child => GetString((ResourceSlot*)&((NamedSubject*)child)->name_) == name);
 	}
 
 	/// <summary>
@@ -660,11 +641,9 @@ internal partial class Module1
 
 	private static unsafe NamedSubject* FindTemporary(NamedSubject* parent, ref int index)
 	{
-		SubjectVectorBase* children = (SubjectVectorBase*)&parent->children_;
-		uint count = GetSubjectVectorCount(children);
-		for (uint i = 0; i < count; i++)
+		foreach (int address in GetChildren(parent))
 		{
-			NamedSubject* child = GetSubject(SubjectAt(children, i));
+			NamedSubject* child = (NamedSubject*)address;
 			NamedSubject* found = child->temporary_ != 0 && index-- == 0 ? child : FindTemporary(child, ref index);
 			if (found != null)
 			{
@@ -706,16 +685,13 @@ internal partial class Module1
 
 	private static unsafe void AddAllByKind(NamedSubject* parent, SubjectKind kind, List<int> found)
 	{
-		SubjectVectorBase* children = (SubjectVectorBase*)&parent->children_;
-		uint count = GetSubjectVectorCount(children);
-		for (uint i = 0; i < count; i++)
+		foreach (int child in GetChildren(parent))
 		{
-			NamedSubject* child = GetSubject(SubjectAt(children, i));
-			if (child->kind_ == (int)kind)
+			if (((NamedSubject*)child)->kind_ == (int)kind)
 			{
-				found.Add((int)child);
+				found.Add(child);
 			}
-			AddAllByKind(child, kind, found);
+			AddAllByKind((NamedSubject*)child, kind, found);
 		}
 	}
 

@@ -531,11 +531,9 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void ShareStyle(NamedSubject* parent, Style* style)
 	{
-		SubjectVectorBase* children = (SubjectVectorBase*)&parent->children_;
-		uint count = GetSubjectVectorCount(children);
-		for (uint i = 0; i < count; i++)
+		foreach (int address in GetChildren(parent))
 		{
-			NamedSubject* child = GetSubject(SubjectAt(children, i));
+			NamedSubject* child = (NamedSubject*)address;
 			Style* held = (Style*)child->style_;
 			if (held != null && held != style && held->kind_ == style->kind_ && child->kind_ != (int)SubjectKind.Format)
 			{
@@ -691,7 +689,7 @@ internal partial class Module1
 	{
 		NamedSubject* folder = (NamedSubject*)GetProjectTemplateFolder(false);
 		NamedSubject* global = folder != null ? FindChildByTag((ParentSubject*)folder, tag) : null;
-		return global != null && GetSubjectVectorCount((SubjectVectorBase*)&global->children_) != 0;
+		return GetChildren(global).Count != 0;
 	}
 
 	/// <summary>

@@ -23,14 +23,9 @@ namespace UiSubjectModels_NS
 			Nodes.Clear();
 			NamedSubject* folder = parent != null ? Module1.FindChildByKind(parent, SubjectKind.PropertyFolder) : null;
 			NamedSubject* owner = folder != null ? folder : parent;
-			string[] names = Module1.GetChildNames(owner);
-			for (int i = 0; i < names.Length; i++)
+			foreach (int child in Module1.GetChildren(owner).Where(child => ((NamedSubject*)child)->kind_ == (int)SubjectKind.Property))
 			{
-				NamedSubject* child = Module1.GetSubject(Module1.SubjectAt(&owner->children_, (uint)i));
-				if (child->kind_ == (int)SubjectKind.Property)
-				{
-					Nodes.Add(new TreeNode(names[i]) { Tag = (int)child });
-				}
+				Nodes.Add(new TreeNode(Module1.GetString((ResourceSlot*)&((NamedSubject*)child)->name_)) { Tag = child });
 			}
 		}
 
