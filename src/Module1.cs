@@ -246,9 +246,8 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Returns the first index after my_index, stepping by 2, whose entry matches the entry at
-	/// my_index under aaf. If nothing matches, it returns my_index+1. Stepping by 2 means only
-	/// my_index+1, +3, +5 and so on are compared.
+	/// Returns the first index after my_index whose entry matches the entry at my_index under aaf.
+	/// If nothing matches, it returns my_index+1.
 	/// </summary>
 	internal static unsafe int FindNextFilename(StringVector* filenames, int my_index)
 	{
@@ -256,7 +255,7 @@ internal partial class Module1
 		int count = fields[1] == 0 ? 0 : (fields[2] - fields[1]) >> 2;
 		// The count is read once before the loop. The per-step bounds checks still re-read the
 		// list in case it changed.
-		for (int index = my_index + 1; index < count; index += 2)
+		for (int index = my_index + 1; index < count; index++)
 		{
 			if (fields[1] == 0 || (uint)index >= (uint)((fields[2] - fields[1]) >> 2))
 			{

@@ -242,8 +242,8 @@ namespace UiFormatDialogs_NS
 		}
 
 		/// <summary>
-		/// file_type_ is released only on the disposing path; base.Dispose runs even if the release
-		/// throws.
+		/// file_type_ and the two name vectors are released only on the disposing path; base.Dispose
+		/// runs even if the release throws.
 		/// </summary>
 		protected override unsafe void Dispose(bool disposing)
 		{
@@ -252,6 +252,8 @@ namespace UiFormatDialogs_NS
 				try
 				{
 					if (file_type_ != null) Module1.delete(file_type_);
+					if (subject_names_ != null) { Module1.ReleaseStrings(subject_names_); Module1.delete(subject_names_); }
+					if (type_names_ != null) { Module1.ReleaseStrings(type_names_); Module1.delete(type_names_); }
 				}
 				finally
 				{

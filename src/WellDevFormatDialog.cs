@@ -132,14 +132,14 @@ namespace UiFormatDialogs_NS
         public unsafe bool isAnglesInDeg()
         {
             NamedSubject* subject = getWellTraceSubject();
-            // With no trace subject, both this and isAnglesInRad return true.
+            // With no trace subject, angles default to degrees.
             if (subject == null) return true;
 
             // The field is read once into a local so the null check and call use the same part.
             WellUnitsTabPart l_unit_part = unit_part_;
             if (l_unit_part != null)
             {
-                return l_unit_part.isAnglesInDeg((Identifyable*)subject);
+                return l_unit_part.isAnglesInDeg((Identifyable*)((byte*)subject + 4));
             }
             return true;
         }
@@ -148,12 +148,12 @@ namespace UiFormatDialogs_NS
         public unsafe bool isAnglesInRad()
         {
             NamedSubject* subject = getWellTraceSubject();
-            if (subject == null) return true;
+            if (subject == null) return false;
 
             WellUnitsTabPart l_unit_part = unit_part_;
             if (l_unit_part != null)
             {
-                return l_unit_part.isAnglesInRad((Identifyable*)subject);
+                return l_unit_part.isAnglesInRad((Identifyable*)((byte*)subject + 4));
             }
             // Without a unit part, angles default to degrees, so this reports false.
             return false;

@@ -76,8 +76,26 @@ namespace UiFormatDialogs.Tests
 				}
 				ComboBox name = All(form).OfType<ComboBox>().Last(c => c.GetType() == typeof(ComboBox));
 				name.Text = path;
+				AwaitFolderListing(form);
 				((Button)form.AcceptButton).PerformClick();
 			};
+		}
+
+		/// <summary>
+		/// Mono's file dialog lists the folder on a thread that posts to the dialog when done; it
+		/// fails the process if the dialog has closed by then.
+		/// </summary>
+		private static void AwaitFolderListing(Form form)
+		{
+			const BindingFlags field = BindingFlags.NonPublic | BindingFlags.Instance;
+			Control view = All(form).First(c => c.GetType().Name == "MWFFileView");
+			object folders = view.GetType().GetField("vfs", field).GetValue(view);
+			System.Threading.Thread worker = (System.Threading.Thread)folders.GetType().GetField("worker", field).GetValue(folders);
+			while (worker != null && worker.IsAlive)
+			{
+				Application.DoEvents();
+			}
+			Application.DoEvents();
 		}
 
 		public static void Cancel(Form form)
