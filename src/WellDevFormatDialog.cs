@@ -139,7 +139,7 @@ namespace UiFormatDialogs_NS
             WellUnitsTabPart l_unit_part = unit_part_;
             if (l_unit_part != null)
             {
-                return l_unit_part.isAnglesInDeg((Identifyable*)((byte*)subject + 4));
+                return l_unit_part.isAnglesInDeg(&subject->subject_);
             }
             return true;
         }
@@ -153,7 +153,7 @@ namespace UiFormatDialogs_NS
             WellUnitsTabPart l_unit_part = unit_part_;
             if (l_unit_part != null)
             {
-                return l_unit_part.isAnglesInRad((Identifyable*)((byte*)subject + 4));
+                return l_unit_part.isAnglesInRad(&subject->subject_);
             }
             // Without a unit part, angles default to degrees, so this reports false.
             return false;
