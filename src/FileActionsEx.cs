@@ -84,7 +84,7 @@ namespace UiFormatDialogs_NS
             is_core_set_ = is_core;
             if (release_current && previous != null)
             {
-                Module1.aqv(&previous->named_.subject_.shared_);
+                Module1.ReleaseRef(&previous->named_.subject_.shared_);
             }
             return true;
         }
@@ -275,7 +275,7 @@ namespace UiFormatDialogs_NS
             Identifyable.ClassName type = new Identifyable.ClassName();
             Module1.SetString((ResourceSlot*)&type, "Points");
             PointsFormatDialog dialog = new PointsFormatDialog(filename, &type);
-            Module1.aqc((ResourceSlot*)&type);
+            Module1.DestroyCString((ResourceSlot*)&type);
             return dialog;
         }
 

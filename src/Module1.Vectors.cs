@@ -9,15 +9,15 @@ internal partial class Module1
         {
             do
             {
-                // The new subject is handed to aqu before the old one goes to aqv. Assigning a
-                // subject onto a slot that already holds it therefore never passes it to aqv
+                // The new subject is handed to AddRef before the old one goes to ReleaseRef. Assigning a
+                // subject onto a slot that already holds it therefore never passes it to ReleaseRef
                 // first.
                 NamedSubject* subject = *(NamedSubject**)_Val;
                 // A null subject passes a null pointer, and a zero slot passes 0, so empty slots
                 // are never offset by 4.
-                aqu((Shared*)((subject != null) ? ((byte*)subject + 4) : null));
+                AddRef((Shared*)((subject != null) ? ((byte*)subject + 4) : null));
                 uint subject2 = *(uint*)_First;
-                aqv((subject2 != 0) ? (subject2 + 4) : 0u);
+                ReleaseRef((subject2 != 0) ? (subject2 + 4) : 0u);
                 *(NamedSubject**)_First = subject;
                 // Each slot is one 4-byte pointer; the loop stops exactly at _Last, so the range
                 // must be a whole number of slots.
@@ -34,7 +34,7 @@ internal partial class Module1
     {
         void* ptr2 = _Ptr;
         VectorHeader* subjectPtr2 = _Ptr;
-        // The flag is set on every normal exit. The finally block frees the slot only if aqu
+        // The flag is set on every normal exit. The finally block frees the slot only if AddRef
         // throws part way through.
         bool flag = false;
         try
@@ -46,7 +46,7 @@ internal partial class Module1
             }
             NamedSubject* subject = (NamedSubject*)*(int*)_Val;
             *(int*)_Ptr = (int)subject;
-            aqu((Shared*)((subject != null) ? ((byte*)subject + 4) : null));
+            AddRef((Shared*)((subject != null) ? ((byte*)subject + 4) : null));
             flag = true;
         }
         finally
@@ -60,9 +60,9 @@ internal partial class Module1
 
     internal static unsafe void ReleaseElement(NativeValue* _Al, VectorHeader* _Ptr)
     {
-        // A zero slot passes 0 to aqv; otherwise the address 4 bytes into the subject is passed.
+        // A zero slot passes 0 to ReleaseRef; otherwise the address 4 bytes into the subject is passed.
         uint subject = *(uint*)_Ptr;
-        aqv((subject != 0) ? (subject + 4) : 0u);
+        ReleaseRef((subject != 0) ? (subject + 4) : 0u);
     }
 
     /// <summary>
@@ -71,9 +71,9 @@ internal partial class Module1
     internal static unsafe VectorHeader* CopyAssignElement(VectorHeader* _Dest, VectorHeader* _Src)
     {
         NamedSubject* subject = *(NamedSubject**)_Src;
-        aqu((Shared*)((subject != null) ? ((byte*)subject + 4) : null));
+        AddRef((Shared*)((subject != null) ? ((byte*)subject + 4) : null));
         uint subject2 = *(uint*)_Dest;
-        aqv((subject2 != 0) ? (subject2 + 4) : 0u);
+        ReleaseRef((subject2 != 0) ? (subject2 + 4) : 0u);
         *(NamedSubject**)_Dest = subject;
         return _Dest;
     }
@@ -93,9 +93,9 @@ internal partial class Module1
                 _Last = (VectorHeader*)((byte*)_Last - 4);
                 _Dest = (VectorHeader*)((byte*)_Dest - 4);
                 NamedSubject* subject = *(NamedSubject**)_Last;
-                aqu((Shared*)((subject != null) ? ((byte*)subject + 4) : null));
+                AddRef((Shared*)((subject != null) ? ((byte*)subject + 4) : null));
                 uint subject2 = *(uint*)_Dest;
-                aqv((subject2 != 0) ? (subject2 + 4) : 0u);
+                ReleaseRef((subject2 != 0) ? (subject2 + 4) : 0u);
                 *(NamedSubject**)_Dest = subject;
             }
             while (_Last != _First);
@@ -114,9 +114,9 @@ internal partial class Module1
             do
             {
                 NamedSubject* subject = *(NamedSubject**)_First;
-                aqu((Shared*)((subject != null) ? ((byte*)subject + 4) : null));
+                AddRef((Shared*)((subject != null) ? ((byte*)subject + 4) : null));
                 uint subject2 = *(uint*)_Dest;
-                aqv((subject2 != 0) ? (subject2 + 4) : 0u);
+                ReleaseRef((subject2 != 0) ? (subject2 + 4) : 0u);
                 *(NamedSubject**)_Dest = subject;
                 _Dest = (VectorHeader*)((byte*)_Dest + 4);
                 _First = (VectorHeader*)((byte*)_First + 4);
@@ -180,36 +180,36 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// This handle kind offsets by 8 before aqv, not by 4 as the subject slots do; null stays 0.
+    /// This handle kind offsets by 8 before ReleaseRef, not by 4 as the subject slots do; null stays 0.
     /// </summary>
     internal static unsafe void ReleaseSharedHandle(SharedHandle* handle)
     {
         uint num = *(uint*)handle;
         uint num3 = (num != 0) ? (num + 8) : 0u;
-        aqv(num3);
+        ReleaseRef(num3);
     }
 
     internal static unsafe void ReleaseSharedPairHandle(SharedPairHandle* _P)
     {
         uint num = *(uint*)_P;
         uint num3 = (num != 0) ? (num + 8) : 0u;
-        aqv(num3);
+        ReleaseRef(num3);
     }
 
     internal static unsafe void RegisterExitHandler()
     {
-        // Registers agh to run at process exit through the managed atexit list.
-        _atexit_m(&agh);
+        // Registers DestroyModuleStatics to run at process exit through the managed atexit list.
+        _atexit_m(&DestroyModuleStatics);
     }
 
     internal static unsafe void DestroyAllSubjectsIterator(AllSubjectsIterator* _Val)
     {
-        bcp((BaseAllSubjectsItr*)_Val);
+        DestroyBaseAllSubjectsItr((BaseAllSubjectsItr*)_Val);
     }
 
     internal static unsafe void DestroySubjectsIterator(SubjectsIterator2* iterator)
     {
-        axl((BaseSubjectsItr*)iterator);
+        DestroyBaseSubjectsItr((BaseSubjectsItr*)iterator);
     }
 
     internal static unsafe void DestroyNamesVector(NamesHolder* holder)
@@ -277,14 +277,14 @@ internal partial class Module1
     {
         uint num = *(uint*)_Vector;
         uint num3 = (num != 0) ? (num + 4) : 0u;
-        aqv(num3);
+        ReleaseRef(num3);
     }
 
     internal static unsafe void ReleaseSharedCounter(SharedCounter* _Vector)
     {
         uint num = *(uint*)_Vector;
         uint num3 = (num != 0) ? (num + 4) : 0u;
-        aqv(num3);
+        ReleaseRef(num3);
     }
 
     internal static unsafe uint GetNamesCount(NamesVector* names)
@@ -297,7 +297,7 @@ internal partial class Module1
     internal static unsafe void DestroyNamesRange(NamesVector* names)
     {
         OldNewChanNames* namesPtr3;
-        // Every entry in [begin, end) goes through bct before the block is freed. Afterwards all
+        // Every entry in [begin, end) goes through DestroyChanNames before the block is freed. Afterwards all
         // three pointers are zero, so a second call finds nothing to free.
         uint first = *(uint*)((byte*)names + 4);
         if (first != 0)
@@ -308,7 +308,7 @@ internal partial class Module1
             {
                 do
                 {
-                    bct(_First);
+                    DestroyChanNames(_First);
                     _First = (OldNewChanNames*)((byte*)_First + 56);
                 }
                 while (_First != namesPtr3);
@@ -363,12 +363,12 @@ internal partial class Module1
         {
             return false;
         }
-        // Capacities above this limit call ahl before any allocation.
+        // Capacities above this limit call ThrowChanNamesVectorTooLong before any allocation.
         if (76695844u < _Capacity)
         {
-            ahl();
+            ThrowChanNamesVectorTooLong();
         }
-        OldNewChanNames* _First = ahm((NativeOperators*)names, _Capacity);
+        OldNewChanNames* _First = AllocateChanNames((NativeOperators*)names, _Capacity);
         *(OldNewChanNames**)((byte*)names + 4) = _First;
         *(OldNewChanNames**)((byte*)names + 8) = _First;
         *(OldNewChanNames**)((byte*)names + 12) = (OldNewChanNames*)((byte*)_First + _Capacity * 56);
@@ -376,7 +376,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Runs bct on each 56-byte entry but does not free the block or change the vector's pointers.
+    /// Runs DestroyChanNames on each 56-byte entry but does not free the block or change the vector's pointers.
     /// </summary>
     internal static unsafe void DestroyNamesElements(NamesVector* names, OldNewChanNames* _First, OldNewChanNames* _Last)
     {
@@ -385,7 +385,7 @@ internal partial class Module1
         {
             do
             {
-                bct(_First2);
+                DestroyChanNames(_First2);
                 _First2 = (OldNewChanNames*)((byte*)_First2 + 56);
             }
             while (_First2 != _Last);
@@ -410,9 +410,9 @@ internal partial class Module1
             do
             {
                 _First2 = (OldNewChanNames*)((byte*)_First2 - 56);
-                // Entries are copied one at a time through bcu from the back, so overlapping moves
+                // Entries are copied one at a time through AssignChanNames from the back, so overlapping moves
                 // to the right keep their source data.
-                bcu((OldNewChanNames*)((byte*)_First2 + _Trg), _First2);
+                AssignChanNames((OldNewChanNames*)((byte*)_First2 + _Trg), _First2);
             }
             while (_First2 != _First);
         }
@@ -420,8 +420,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Constructs one entry through bcv. A null _Ptr does nothing; the finally block frees only if
-    /// bcv throws.
+    /// Constructs one entry through CopyConstructChanNames. A null _Ptr does nothing; the finally block frees only if
+    /// CopyConstructChanNames throws.
     /// </summary>
     internal static unsafe void ConstructNameAt(NativeOperators* _P, OldNewChanNames* _Ptr, OldNewChanNames* _Val)
     {
@@ -435,7 +435,7 @@ internal partial class Module1
                 flag = true;
                 return;
             }
-            bcv(_Ptr, _Val);
+            CopyConstructChanNames(_Ptr, _Val);
             flag = true;
         }
         finally
@@ -448,7 +448,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Searches from the last element toward the first and returns the highest index where arn
+    /// Searches from the last element toward the first and returns the highest index where CompareCString
     /// yields 0, or -1 when the map is empty or nothing matches.
     /// </summary>
     internal static unsafe int FindLastIndexOf(IntMap* map, ResourceSlot* _Val)
@@ -463,7 +463,7 @@ internal partial class Module1
             bfPtr = (ResourceSlot*)((byte*)_Ptr + num4 * 4);
             do
             {
-                if (arn(bfPtr, ari((CharData*)_Val)) == 0)
+                if (CompareCString(bfPtr, GetChars((CharData*)_Val)) == 0)
                 {
                     return num4;
                 }
@@ -512,16 +512,16 @@ internal partial class Module1
         {
             uint _Size = (uint)((num + 1) / 8);
             bfPtr = (ResourceSlot*)((byte*)_First + (int)(_Size * 4));
-            aig(_First, bfPtr, (ResourceSlot*)((byte*)_First + (int)(_Size * 8)));
-            aig((ResourceSlot*)((byte*)_Mid - (int)(_Size * 4)), _Mid, (ResourceSlot*)((byte*)_Mid + (int)(_Size * 4)));
+            MedianOfThree(_First, bfPtr, (ResourceSlot*)((byte*)_First + (int)(_Size * 8)));
+            MedianOfThree((ResourceSlot*)((byte*)_Mid - (int)(_Size * 4)), _Mid, (ResourceSlot*)((byte*)_Mid + (int)(_Size * 4)));
             bfPtr2 = (ResourceSlot*)((byte*)_Last - (int)(_Size * 4));
-            aig((ResourceSlot*)((byte*)_Last - (int)(_Size * 8)), bfPtr2, _Last);
-            aig(bfPtr, _Mid, bfPtr2);
+            MedianOfThree((ResourceSlot*)((byte*)_Last - (int)(_Size * 8)), bfPtr2, _Last);
+            MedianOfThree(bfPtr, _Mid, bfPtr2);
         }
         else
         {
             // Ranges of 40 elements or fewer use a single median of First, Mid and Last.
-            aig(_First, _Mid, _Last);
+            MedianOfThree(_First, _Mid, _Last);
         }
     }
 
@@ -538,11 +538,11 @@ internal partial class Module1
             num3 = _Pred;
             do
             {
-                // aik runs over [First, Last) while more than one element remains; each pass then
+                // PopHeap runs over [First, Last) while more than one element remains; each pass then
                 // drops the last slot from the range. Empty or single-element ranges do nothing.
                 if (1 < _Trg)
                 {
-                    aik(_First, _Last, 0);
+                    PopHeap(_First, _Last, 0);
                 }
                 _Last = (ResourceSlot*)((byte*)_Last - 4);
                 num3 = num3 - 4;
@@ -557,7 +557,7 @@ internal partial class Module1
     {
         uint num = *(uint*)handle;
         uint num3 = (num != 0) ? (num + 8) : 0u;
-        aqv(num3);
+        ReleaseRef(num3);
     }
 
     /// <summary>
@@ -587,7 +587,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Self-assignment returns at once. An empty source clears through aiu; otherwise the data is
+    /// Self-assignment returns at once. An empty source clears through ClearInts; otherwise the data is
     /// copied in one of three ways depending on current size and capacity.
     /// </summary>
     internal static unsafe IntVectorBase* AssignPointerVector(IntVectorBase* vector, IntVectorBase* _Right)
@@ -604,7 +604,7 @@ internal partial class Module1
             }
             if (_Ptr == 0)
             {
-                aiu(vector);
+                ClearInts(vector);
                 return vector;
             }
             uint num2 = *(uint*)((byte*)vector + 4);
@@ -736,7 +736,7 @@ internal partial class Module1
                 {
                     KidTag* num = (KidTag*)(GetTagCount(list) * 4 + num3);
                     UninitCopyTags((KidTag*)num3, num, (KidTag*)num2);
-                    *(KidTag**)((byte*)list + 8) = ajk(list, num, (KidTag*)num6, *(KidTag**)((byte*)list + 8));
+                    *(KidTag**)((byte*)list + 8) = UninitCopyKidTags(list, num, (KidTag*)num6, *(KidTag**)((byte*)list + 8));
                 }
                 else
                 {
@@ -746,7 +746,7 @@ internal partial class Module1
                     }
                     if (TryReserveTags(list, GetTagCount(_Right)))
                     {
-                        *(KidTag**)((byte*)list + 8) = ajk(list, *(KidTag**)((byte*)_Right + 4), *(KidTag**)((byte*)_Right + 8), *(KidTag**)((byte*)list + 4));
+                        *(KidTag**)((byte*)list + 8) = UninitCopyKidTags(list, *(KidTag**)((byte*)_Right + 4), *(KidTag**)((byte*)_Right + 8), *(KidTag**)((byte*)list + 4));
                     }
                 }
             }
@@ -797,13 +797,13 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool InsertPointerIfAbsent(PointerSet* set, ResourceSlot* _Right)
     {
-        // arn returning 0 means the item is already present; nothing is added and false is
+        // CompareCString returning 0 means the item is already present; nothing is added and false is
         // returned.
-        if (arn((ResourceSlot*)set, ari((CharData*)_Right)) == 0)
+        if (CompareCString((ResourceSlot*)set, GetChars((CharData*)_Right)) == 0)
         {
             return false;
         }
-        aqd((ResourceSlot*)set, _Right);
+        AssignCString((ResourceSlot*)set, _Right);
         return true;
     }
 
@@ -884,8 +884,8 @@ internal partial class Module1
                 }
                 ResourceSlot* _CVectorInt = (ResourceSlot*)(num * 4 + *(int*)((byte*)vector + 4));
                 // Each slot is turned into a managed string from the character pointer returned by
-                // ari.
-                strArray[num] = new string(ari((CharData*)_CVectorInt));
+                // GetChars.
+                strArray[num] = new string(GetChars((CharData*)_CVectorInt));
                 num++;
             }
             while (num < GetIntMapSize((IntMap*)vector));
@@ -895,21 +895,21 @@ internal partial class Module1
 
     internal static unsafe void DestroyAllSubjectsCursor(AllSubjectsCursor* cursor)
     {
-        bcp((BaseAllSubjectsItr*)cursor);
+        DestroyBaseAllSubjectsItr((BaseAllSubjectsItr*)cursor);
     }
 
     internal static unsafe void DestroyAllSubjectsEnumerator(AllSubjectsEnumerator* enumerator)
     {
-        bcp((BaseAllSubjectsItr*)enumerator);
+        DestroyBaseAllSubjectsItr((BaseAllSubjectsItr*)enumerator);
     }
 
     internal static unsafe void DestroyAllSubjectsRange(AllSubjectsRange* range)
     {
-        bcp((BaseAllSubjectsItr*)range);
+        DestroyBaseAllSubjectsItr((BaseAllSubjectsItr*)range);
     }
 
     /// <summary>
-    /// Same three-way copy as AssignPointerVector, with akf clearing when the source is empty.
+    /// Same three-way copy as AssignPointerVector, with ClearTypes clearing when the source is empty.
     /// </summary>
     internal static unsafe StringList* AssignStringList(StringList* list, StringList* _Right)
     {
@@ -925,7 +925,7 @@ internal partial class Module1
             }
             if (_Ptr == 0)
             {
-                akf(list);
+                ClearTypes(list);
                 return list;
             }
             uint num2 = *(uint*)((byte*)list + 4);
@@ -944,7 +944,7 @@ internal partial class Module1
                 {
                     str.Type* num = (str.Type*)(CountStrings(list) * 4 + num3);
                     CopyForwardPointers((str.Type*)num3, num, (str.Type*)num2);
-                    *(str.Type**)((byte*)list + 8) = akr(list, num, (str.Type*)num6, *(str.Type**)((byte*)list + 8));
+                    *(str.Type**)((byte*)list + 8) = UninitCopyTypes(list, num, (str.Type*)num6, *(str.Type**)((byte*)list + 8));
                 }
                 else
                 {
@@ -956,7 +956,7 @@ internal partial class Module1
                     }
                     if (AllocateStrings(list, CountStrings(_Right)))
                     {
-                        *(str.Type**)((byte*)list + 8) = akr(list, *(str.Type**)((byte*)_Right + 4), *(str.Type**)((byte*)_Right + 8), *(str.Type**)((byte*)list + 4));
+                        *(str.Type**)((byte*)list + 8) = UninitCopyTypes(list, *(str.Type**)((byte*)_Right + 4), *(str.Type**)((byte*)_Right + 8), *(str.Type**)((byte*)list + 4));
                     }
                 }
             }
@@ -1014,12 +1014,12 @@ internal partial class Module1
         {
             return false;
         }
-        // Capacities above this limit call akl before akm allocates.
+        // Capacities above this limit call ThrowTypeVectorTooLong before AllocateTypes allocates.
         if (1073741823u < _Capacity)
         {
-            akl();
+            ThrowTypeVectorTooLong();
         }
-        str.Type* _First = akm((NativeValue3*)list, _Capacity);
+        str.Type* _First = AllocateTypes((NativeValue3*)list, _Capacity);
         *(str.Type**)((byte*)list + 4) = _First;
         *(str.Type**)((byte*)list + 8) = _First;
         *(str.Type**)((byte*)list + 12) = (str.Type*)((byte*)_First + _Capacity * 4);

@@ -10,7 +10,7 @@ internal partial class Module1
 
 	internal static unsafe sbyte* GetErrorMessage(std.logic_error* error)
 	{
-		return aqg((ByteBuffer*)((byte*)error + 12));
+		return GetBufferChars((ByteBuffer*)((byte*)error + 12));
 	}
 
 	internal static int MaxSize()
@@ -31,7 +31,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Destroys each string with aqc before freeing the block, then zeroes the pointers so a second
+	/// Destroys each string with DestroyCString before freeing the block, then zeroes the pointers so a second
 	/// call does nothing.
 	/// </summary>
 	internal static unsafe void ReleaseAll(NativeStringList* list)
@@ -42,7 +42,7 @@ internal partial class Module1
 			ResourceSlot* last = (ResourceSlot*)fields[2];
 			for (ResourceSlot* slot = (ResourceSlot*)fields[1]; slot != last; slot = (ResourceSlot*)((byte*)slot + 4))
 			{
-				aqc(slot);
+				DestroyCString(slot);
 			}
 			delete((void*)fields[1]);
 		}
@@ -78,9 +78,9 @@ internal partial class Module1
 		// count above it goes to the length-error path before allocation.
 		if (1073741823u < _Capacity)
 		{
-			zm();
+			ThrowIntVectorTooLong();
 		}
-		int* buffer = zn((ReservedHandleA*)vector, _Capacity);
+		int* buffer = AllocateInts((ReservedHandleA*)vector, _Capacity);
 		fields[1] = (int)buffer;
 		fields[2] = (int)buffer;
 		// The capacity end sits _Capacity*4 bytes past the buffer. For example, a capacity of 10
@@ -145,9 +145,9 @@ internal partial class Module1
 		}
 		if (1073741823u < _Capacity)
 		{
-			zo();
+			ThrowCStringVectorTooLong();
 		}
-		ResourceSlot* buffer = zp((ReservedHandleC*)list, _Capacity);
+		ResourceSlot* buffer = AllocateCStrings((ReservedHandleC*)list, _Capacity);
 		fields[1] = (int)buffer;
 		fields[2] = (int)buffer;
 		fields[3] = (int)_Capacity * 4 + (int)buffer;
@@ -158,7 +158,7 @@ internal partial class Module1
 	{
 		for (ResourceSlot* slot = _First; slot != _Last; slot = (ResourceSlot*)((byte*)slot + 4))
 		{
-			aqc(slot);
+			DestroyCString(slot);
 		}
 	}
 
@@ -169,7 +169,7 @@ internal partial class Module1
 
 	/// <summary>
 	/// Placement-constructs a copy of _Val at _Ptr. A null _Ptr constructs nothing, yet still
-	/// counts as success. If aqb throws, the placement delete runs before the exception continues.
+	/// counts as success. If CopyConstructCString throws, the placement delete runs before the exception continues.
 	/// </summary>
 	internal static unsafe void ConstructAt(ReservedHandleC* allocator, ResourceSlot* _Ptr, ResourceSlot* _Val)
 	{
@@ -178,7 +178,7 @@ internal partial class Module1
 		{
 			if (_Ptr != null)
 			{
-				aqb(_Ptr, _Val);
+				CopyConstructCString(_Ptr, _Val);
 			}
 			constructed = true;
 		}
@@ -216,9 +216,9 @@ internal partial class Module1
 		}
 		if (1073741823u < _Capacity)
 		{
-			aaa();
+			ThrowKidTagVectorTooLong();
 		}
-		KidTag* buffer = zz((PlainHandle*)list, _Capacity);
+		KidTag* buffer = AllocateKidTags((PlainHandle*)list, _Capacity);
 		fields[1] = (int)buffer;
 		fields[2] = (int)buffer;
 		fields[3] = (int)_Capacity * 4 + (int)buffer;
@@ -232,7 +232,7 @@ internal partial class Module1
 		{
 			if (_Ptr != null)
 			{
-				aqa(_Ptr, _Val);
+				CopyConstructKidTag(_Ptr, _Val);
 			}
 			constructed = true;
 		}
@@ -246,7 +246,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Returns the first index after my_index whose entry matches the entry at my_index under aaf.
+	/// Returns the first index after my_index whose entry matches the entry at my_index under CStringEquals.
 	/// If nothing matches, it returns my_index+1.
 	/// </summary>
 	internal static unsafe int FindNextFilename(StringVector* filenames, int my_index)
@@ -267,7 +267,7 @@ internal partial class Module1
 			{
 				_invalid_parameter_noinfo();
 			}
-			if (aaf((ResourceSlot*)(my_index * 4 + fields[1]), candidate))
+			if (CStringEquals((ResourceSlot*)(my_index * 4 + fields[1]), candidate))
 			{
 				return index;
 			}
@@ -400,7 +400,7 @@ internal partial class Module1
 		long offset = (byte*)_Dest - (byte*)_First;
 		for (ResourceSlot* source = _First; source != _Last; source = (ResourceSlot*)((byte*)source + 4))
 		{
-			aqd((ResourceSlot*)((byte*)source + offset), source);
+			AssignCString((ResourceSlot*)((byte*)source + offset), source);
 		}
 		return end;
 	}
@@ -417,7 +417,7 @@ internal partial class Module1
 		while (source != _First)
 		{
 			source = (ResourceSlot*)((byte*)source - 4);
-			aqd((ResourceSlot*)((byte*)source + offset), source);
+			AssignCString((ResourceSlot*)((byte*)source + offset), source);
 		}
 		return start;
 	}
@@ -442,7 +442,7 @@ internal partial class Module1
 			// An empty source only clears the target, so no allocation is made for a zero count.
 			if (rightCount == 0)
 			{
-				abh(list);
+				ClearCStrings(list);
 			}
 			else
 			{
@@ -457,7 +457,7 @@ internal partial class Module1
 					// release slots 3 and 4.
 					for (ResourceSlot* slot = newLast; slot != oldLast; slot = (ResourceSlot*)((byte*)slot + 4))
 					{
-						aqc(slot);
+						DestroyCString(slot);
 					}
 					int copied = rightFields[1] == 0 ? 0 : (rightFields[2] - rightFields[1]) >> 2;
 					fields[2] = copied * 4 + fields[1];
@@ -473,7 +473,7 @@ internal partial class Module1
 						// and appends the last 2 at the old end.
 						ResourceSlot* middle = (ResourceSlot*)((int)(GetStringCapacity(list) * 4u) + rightFirst);
 						UninitCopyElements((ResourceSlot*)rightFirst, middle, (ResourceSlot*)first);
-						fields[2] = (int)abk(list, middle, (ResourceSlot*)rightFields[2], (ResourceSlot*)fields[2]);
+						fields[2] = (int)UninitCopyCStrings(list, middle, (ResourceSlot*)rightFields[2], (ResourceSlot*)fields[2]);
 					}
 					else
 					{
@@ -482,7 +482,7 @@ internal partial class Module1
 							ResourceSlot* oldLast = (ResourceSlot*)fields[2];
 							for (ResourceSlot* slot = (ResourceSlot*)first; slot != oldLast; slot = (ResourceSlot*)((byte*)slot + 4))
 							{
-								aqc(slot);
+								DestroyCString(slot);
 							}
 							delete((void*)fields[1]);
 						}
@@ -491,7 +491,7 @@ internal partial class Module1
 						// the empty-source branch has already ruled out.
 						if (TryReserveStrings(list, GetStringCapacity(_Right)))
 						{
-							fields[2] = (int)abk(list, (ResourceSlot*)rightFields[1], (ResourceSlot*)rightFields[2], (ResourceSlot*)fields[1]);
+							fields[2] = (int)UninitCopyCStrings(list, (ResourceSlot*)rightFields[1], (ResourceSlot*)rightFields[2], (ResourceSlot*)fields[1]);
 						}
 					}
 				}
@@ -629,7 +629,7 @@ internal partial class Module1
 		long offset = (byte*)_Dest - (byte*)_First;
 		for (KidTag* source = _First; source != _Last; source = (KidTag*)((byte*)source + 4))
 		{
-			asb((KidTag*)((byte*)source + offset), source);
+			AssignKidTag((KidTag*)((byte*)source + offset), source);
 		}
 		return end;
 	}
@@ -642,7 +642,7 @@ internal partial class Module1
 		while (source != _First)
 		{
 			source = (KidTag*)((byte*)source - 4);
-			asb((KidTag*)((byte*)source + offset), source);
+			AssignKidTag((KidTag*)((byte*)source + offset), source);
 		}
 		return start;
 	}
@@ -700,7 +700,7 @@ internal partial class Module1
 			int rightCount = rightFirst == 0 ? 0 : (rightLast - rightFirst) >> 4;
 			if (rightCount == 0)
 			{
-				adk(list);
+				ClearUniqueTags(list);
 			}
 			else
 			{
@@ -708,7 +708,7 @@ internal partial class Module1
 				int count = first == 0 ? 0 : (fields[2] - first) >> 4;
 				if ((uint)rightCount <= (uint)count)
 				{
-					adp((UniqueTag*)rightFirst, (UniqueTag*)rightLast, (UniqueTag*)first);
+					CopyUniqueTags((UniqueTag*)rightFirst, (UniqueTag*)rightLast, (UniqueTag*)first);
 					int copied = rightFields[1] == 0 ? 0 : (rightFields[2] - rightFields[1]) >> 4;
 					fields[2] = copied * 16 + fields[1];
 				}
@@ -718,8 +718,8 @@ internal partial class Module1
 					if ((uint)rightCount <= (uint)capacity)
 					{
 						UniqueTag* middle = (UniqueTag*)((int)(GetUniqueTagCount(list) * 16u) + rightFirst);
-						adp((UniqueTag*)rightFirst, middle, (UniqueTag*)first);
-						fields[2] = (int)adq(list, middle, (UniqueTag*)rightFields[2], (UniqueTag*)fields[2]);
+						CopyUniqueTags((UniqueTag*)rightFirst, middle, (UniqueTag*)first);
+						fields[2] = (int)UninitCopyUniqueTags(list, middle, (UniqueTag*)rightFields[2], (UniqueTag*)fields[2]);
 					}
 					else
 					{
@@ -729,7 +729,7 @@ internal partial class Module1
 						}
 						if (TryReserveUniqueTags(list, GetUniqueTagCount(_Right)))
 						{
-							fields[2] = (int)adq(list, (UniqueTag*)rightFields[1], (UniqueTag*)rightFields[2], (UniqueTag*)fields[1]);
+							fields[2] = (int)UninitCopyUniqueTags(list, (UniqueTag*)rightFields[1], (UniqueTag*)rightFields[2], (UniqueTag*)fields[1]);
 						}
 					}
 				}
@@ -764,9 +764,9 @@ internal partial class Module1
 		// 268435455 is the largest count whose byte size, at 16 bytes each, still fits in 32 bits.
 		if (268435455u < _Capacity)
 		{
-			ado();
+			ThrowUniqueTagVectorTooLong();
 		}
-		UniqueTag* buffer = adm((PlainGuard*)list, _Capacity);
+		UniqueTag* buffer = AllocateUniqueTags((PlainGuard*)list, _Capacity);
 		fields[1] = (int)buffer;
 		fields[2] = (int)buffer;
 		fields[3] = (int)_Capacity * 16 + (int)buffer;
@@ -780,7 +780,7 @@ internal partial class Module1
 		{
 			if (_Ptr != null)
 			{
-				ash(_Ptr, _Val);
+				CopyConstructUniqueTag(_Ptr, _Val);
 			}
 			constructed = true;
 		}
@@ -796,7 +796,7 @@ internal partial class Module1
 	internal static unsafe void ReleaseSharedHandleA(SharedHandleA* handle)
 	{
 		int target = *(int*)handle;
-		aqv(target != 0 ? (Shared*)(target + 4) : null);
+		ReleaseRef(target != 0 ? (Shared*)(target + 4) : null);
 	}
 
 	internal static unsafe int* GetIntSetDataPointer(IntSet* set)
@@ -829,7 +829,7 @@ internal partial class Module1
 	internal static unsafe void ReleaseSharedHandleB(SharedHandleB* handle)
 	{
 		int target = *(int*)handle;
-		aqv(target != 0 ? (Shared*)(target + 8) : null);
+		ReleaseRef(target != 0 ? (Shared*)(target + 8) : null);
 	}
 
 	/// <summary>
@@ -841,9 +841,9 @@ internal partial class Module1
 		WellSimpleFormatStyle* style = (WellSimpleFormatStyle*)*(int*)other;
 		// The shared counter lives 8 bytes into the style object. A null style is passed through
 		// as null and not offset.
-		aqu(style != null ? (Shared*)((byte*)style + 8) : null);
+		AddRef(style != null ? (Shared*)((byte*)style + 8) : null);
 		int previous = *(int*)handle;
-		aqv(previous != 0 ? (Shared*)(previous + 8) : null);
+		ReleaseRef(previous != 0 ? (Shared*)(previous + 8) : null);
 		*(int*)handle = (int)style;
 		return handle;
 	}
@@ -885,7 +885,7 @@ internal partial class Module1
 
 	internal static unsafe void ReleaseSubjectsIterator(SubjectsIterator* iterator)
 	{
-		axl((BaseSubjectsItr*)iterator);
+		DestroyBaseSubjectsItr((BaseSubjectsItr*)iterator);
 	}
 
 	internal static unsafe int GetSubjectCounterSize(SubjectCounter* counter)
@@ -902,14 +902,14 @@ internal partial class Module1
 	internal static unsafe VectorHeader* AssignSubject(VectorHeader* slot, NamedSubject* subject)
 	{
 		*(int*)slot = (int)subject;
-		aqu(subject != null ? (Shared*)((byte*)subject + 4) : null);
+		AddRef(subject != null ? (Shared*)((byte*)subject + 4) : null);
 		return slot;
 	}
 
 	internal static unsafe void ReleaseSubject(VectorHeader* slot)
 	{
 		int subject = *(int*)slot;
-		aqv(subject != 0 ? (Shared*)(subject + 4) : null);
+		ReleaseRef(subject != 0 ? (Shared*)(subject + 4) : null);
 	}
 
 	/// <summary>
@@ -918,9 +918,9 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe VectorHeader* ReplaceSubject(VectorHeader* slot, NamedSubject* subject)
 	{
-		aqu(subject != null ? (Shared*)((byte*)subject + 4) : null);
+		AddRef(subject != null ? (Shared*)((byte*)subject + 4) : null);
 		int previous = *(int*)slot;
-		aqv(previous != 0 ? (Shared*)(previous + 4) : null);
+		ReleaseRef(previous != 0 ? (Shared*)(previous + 4) : null);
 		*(int*)slot = (int)subject;
 		return slot;
 	}
@@ -950,7 +950,7 @@ internal partial class Module1
 			for (VectorHeader* slot = (VectorHeader*)fields[1]; slot != last; slot = (VectorHeader*)((byte*)slot + 4))
 			{
 				int subject = *(int*)slot;
-				aqv(subject != 0 ? (Shared*)(subject + 4) : null);
+				ReleaseRef(subject != 0 ? (Shared*)(subject + 4) : null);
 			}
 			delete((void*)fields[1]);
 		}
@@ -964,7 +964,7 @@ internal partial class Module1
 		for (VectorHeader* slot = _First; slot != _Last; slot = (VectorHeader*)((byte*)slot + 4))
 		{
 			int subject = *(int*)slot;
-			aqv(subject != 0 ? (Shared*)(subject + 4) : null);
+			ReleaseRef(subject != 0 ? (Shared*)(subject + 4) : null);
 		}
 	}
 

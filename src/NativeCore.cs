@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 // as the 32-bit build laid them out (int fields only, addresses kept as int).
 
 /// <summary>
-/// Reference counter embedded in every shared native object; aqu adds and aqv releases.
+/// Reference counter embedded in every shared native object; AddRef adds and ReleaseRef releases.
 /// </summary>
 [StructLayout(LayoutKind.Sequential)]
 public struct Shared
@@ -271,7 +271,7 @@ internal partial class Module1
 	/// <summary>
 	/// Adds one reference; null is allowed.
 	/// </summary>
-	internal static unsafe void aqu(Shared* shared)
+	internal static unsafe void AddRef(Shared* shared)
 	{
 		if (shared != null)
 		{
@@ -282,7 +282,7 @@ internal partial class Module1
 	/// <summary>
 	/// Releases one reference; null is allowed. The last release destroys the object.
 	/// </summary>
-	internal static unsafe void aqv(Shared* shared)
+	internal static unsafe void ReleaseRef(Shared* shared)
 	{
 		if (shared != null && --shared->count_ == 0)
 		{
@@ -290,26 +290,26 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void aqv(uint shared)
+	internal static unsafe void ReleaseRef(uint shared)
 	{
-		aqv((Shared*)shared);
+		ReleaseRef((Shared*)shared);
 	}
 
 	private static unsafe void DestroyObject(byte* top)
 	{
 		if (*(int*)top >= (int)StyleKind.GslibImport)
 		{
-			aqc((ResourceSlot*)&((PillarGridExportStyle*)top)->style_.values_);
+			DestroyCString((ResourceSlot*)&((PillarGridExportStyle*)top)->style_.values_);
 			delete(top);
 			return;
 		}
 		NamedSubject* subject = (NamedSubject*)top;
 		SetSubjectStyle(subject, null);
 		ClearSubjects((SubjectVectorBase*)&subject->children_);
-		aqc((ResourceSlot*)&subject->name_);
+		DestroyCString((ResourceSlot*)&subject->name_);
 		if (subject->kind_ == (int)SubjectKind.Root)
 		{
-			aqc((ResourceSlot*)&((RootSubject*)subject)->filename_);
+			DestroyCString((ResourceSlot*)&((RootSubject*)subject)->filename_);
 		}
 		delete(top);
 	}
@@ -340,7 +340,7 @@ internal partial class Module1
 	internal static unsafe RootSubject* NewProject()
 	{
 		NamedSubject* root = NewSubject(SubjectKind.Root, "Project", false, (uint)sizeof(RootSubject));
-		aqu(&root->subject_.shared_);
+		AddRef(&root->subject_.shared_);
 		AddSub(root, NewSubject(SubjectKind.WellFolder, "Wells", false));
 		AddSub(root, NewSubject(SubjectKind.LogTemplateFolder, "Log templates", false));
 		AddSub(root, NewSubject(SubjectKind.DatumFolder, "Datums", false));
@@ -374,9 +374,9 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void SetSubjectStyle(NamedSubject* subject, Style* style)
 	{
-		aqu(style != null ? &style->style_.shared_ : null);
+		AddRef(style != null ? &style->style_.shared_ : null);
 		Style* previous = (Style*)subject->style_;
-		aqv(previous != null ? &previous->style_.shared_ : null);
+		ReleaseRef(previous != null ? &previous->style_.shared_ : null);
 		subject->style_ = (int)style;
 	}
 
@@ -440,7 +440,7 @@ internal partial class Module1
 			subject = NewSubject(kind, name, false);
 			AddSub(parent, subject);
 		}
-		aqu(subject != null ? &subject->subject_.shared_ : null);
+		AddRef(subject != null ? &subject->subject_.shared_ : null);
 		import_subject_ = (int)subject;
 		import_subject_existed_ = into != null;
 		import_file_ = filename;
@@ -462,7 +462,7 @@ internal partial class Module1
 			// A file that comes with its spec file is one subject of both.
 			subject = NewSubject(kind, buddies == null ? name : string.Join(" + ", new[] { name }.Concat(buddies.Select(System.IO.Path.GetFileName))), false);
 			AddSub(parent, subject);
-			aqu(&subject->subject_.shared_);
+			AddRef(&subject->subject_.shared_);
 		}
 		if (found)
 		{
@@ -472,7 +472,7 @@ internal partial class Module1
 				AppendSubject((SubjectVectorBase*)subjects, subject);
 			}
 		}
-		aqv(subject != null ? &subject->subject_.shared_ : null);
+		ReleaseRef(subject != null ? &subject->subject_.shared_ : null);
 		return found;
 	}
 
@@ -811,7 +811,7 @@ internal partial class Module1
 		if (cmbf_ == 0)
 		{
 			NamedSubject* datum = NewSubject(SubjectKind.Datum, "User defined", false, (uint)sizeof(DatumSubject));
-			aqu(&datum->subject_.shared_);
+			AddRef(&datum->subject_.shared_);
 			cmbf_ = (int)datum;
 		}
 		return (DatumSubject*)cmbf_;
@@ -839,7 +839,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe Identifyable.ClassName* constructClassName(Identifyable.ClassName* destination, Identifyable.ClassName* source)
 	{
-		aqb((ResourceSlot*)destination, (ResourceSlot*)source);
+		CopyConstructCString((ResourceSlot*)destination, (ResourceSlot*)source);
 		return destination;
 	}
 

@@ -410,7 +410,7 @@ internal partial class Module1
 	/// <summary>
 	/// The command style as a multi-well deviation style, or null.
 	/// </summary>
-	internal static unsafe WellSimpleMultiDevFormatStyle* avl()
+	internal static unsafe WellSimpleMultiDevFormatStyle* GetCommandMultiDevStyle()
 	{
 		return command_style_ != 0 ? (WellSimpleMultiDevFormatStyle*)GetStyleObject(GetCommandStyle()) : null;
 	}
@@ -521,7 +521,7 @@ internal partial class Module1
 		style->style_.shared_.count_ = 0;
 		style->values_ = 0;
 		SetString((ResourceSlot*)&style->values_, GetString((ResourceSlot*)&((Style*)(original + 4))->values_));
-		aqu(&style->style_.shared_);
+		AddRef(&style->style_.shared_);
 		return (WellLogBaseStyle*)copy;
 	}
 
@@ -552,7 +552,7 @@ internal partial class Module1
 		return style != null && style->kind_ == (int)kind ? GetStyleObject(style) : null;
 	}
 
-	internal static unsafe WellComplLogFormatStyle* aye()
+	internal static unsafe WellComplLogFormatStyle* GetCommandComplLogStyle()
 	{
 		return (WellComplLogFormatStyle*)CommandStyleOf(StyleKind.WellComplLogImport);
 	}
@@ -563,30 +563,17 @@ internal partial class Module1
 		return top != null && *(int*)top == (int)StyleKind.WellRmsImport ? (WellRmsFormatStyle*)top : null;
 	}
 
-	internal static unsafe bool ask(WellPathBaseStyle* style)
-	{
-		return style->unit_convert_.value_ != 0;
-	}
-
-	internal static unsafe void ask(WellPathBaseStyle* style, bool convert)
+	internal static unsafe void SetUnitConvert(WellPathBaseStyle* style, bool convert)
 	{
 		AssignBoolIfChanged(&style->unit_convert_, &convert);
 	}
 
 	internal static unsafe bool GetUnitConvert(WellPathBaseStyle* style)
 	{
-		return ask(style);
+		return style->unit_convert_.value_ != 0;
 	}
 
-	/// <summary>
-	/// The depth unit of the file (the Z unit).
-	/// </summary>
-	internal static unsafe unitsKit.DepthUnit asn(WellPathBaseStyle* style)
-	{
-		return GetUnitZ(style);
-	}
-
-	internal static unsafe void aso(WellPathBaseStyle* style, unitsKit.DepthUnit unit)
+	internal static unsafe void SetUnitZ(WellPathBaseStyle* style, unitsKit.DepthUnit unit)
 	{
 		style->unit_z_.value_ = (int)unit;
 	}
@@ -596,6 +583,9 @@ internal partial class Module1
 		return (unitsKit.DepthUnit)style->unit_xy_.value_;
 	}
 
+	/// <summary>
+	/// The depth unit of the file (the Z unit).
+	/// </summary>
 	internal static unsafe unitsKit.DepthUnit GetUnitZ(WellPathBaseStyle* style)
 	{
 		return (unitsKit.DepthUnit)style->unit_z_.value_;
@@ -636,12 +626,12 @@ internal partial class Module1
 		return style->kb_.value_;
 	}
 
-	internal static unsafe int ayc(WellComplLogFormatStyle* style)
+	internal static unsafe int GetHeaderLines(WellComplLogFormatStyle* style)
 	{
 		return style->header_lines_.value_;
 	}
 
-	internal static unsafe void ayd(WellComplLogFormatStyle* style, int lines)
+	internal static unsafe void SetHeaderLines(WellComplLogFormatStyle* style, int lines)
 	{
 		style->header_lines_.value_ = lines;
 	}

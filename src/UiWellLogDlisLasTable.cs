@@ -189,7 +189,7 @@ namespace UiFormatDialogs_NS
 
         private static unsafe string stringAt(StringVector* strings, int index)
         {
-            return new string(Module1.ari((ATL.CharData*)
+            return new string(Module1.GetChars((ATL.CharData*)
                 Module1.GetStringElementPtr((NativeStringList*)strings, 
                 (uint)index)));
         }
@@ -206,7 +206,7 @@ namespace UiFormatDialogs_NS
         /// </summary>
         private static unsafe string curveLabelAt(NamesHolder* logs, int index)
         {
-            return new string(Module1.aqg((ByteBuffer*)
+            return new string(Module1.GetBufferChars((ByteBuffer*)
                 ((byte*)Module1.GetNamesEntryAt((NamesVector*)logs, 
                 (uint)index) + 28)));
         }

@@ -32,21 +32,21 @@ namespace UiFormatDialogs_NS
         {
             unsafe
             {
-                WellComplLogFormatStyle * style = Module1.aye();
+                WellComplLogFormatStyle * style = Module1.GetCommandComplLogStyle();
 
                 if (style != null)
                 {
-                    Module1.ask((global::WellPathBaseStyle*)style, chk_units_convert_.Checked);
+                    Module1.SetUnitConvert((global::WellPathBaseStyle*)style, chk_units_convert_.Checked);
 
                     // The unit is stored only while the combo is usable, so a disabled or hidden
                     // combo keeps the style's previous unit.
                     if (cb_units_.Enabled && cb_units_.Visible)
                     {
                         global::unitsKit.DepthUnit depthUnit = (global::unitsKit.DepthUnit) cb_units_.getInt();
-                        Module1.aso((global::WellPathBaseStyle*)style, depthUnit);
+                        Module1.SetUnitZ((global::WellPathBaseStyle*)style, depthUnit);
                     }
 
-                    Module1.ayd(style, ed_no_header_lines_.getInt());
+                    Module1.SetHeaderLines(style, ed_no_header_lines_.getInt());
 
                     return base.apply();
                 }
@@ -63,16 +63,16 @@ namespace UiFormatDialogs_NS
             {
                 // Without a style the controls keep their defaults and no click handler is
                 // attached, so the combo never follows the checkbox.
-                WellComplLogFormatStyle * style = Module1.aye();
+                WellComplLogFormatStyle * style = Module1.GetCommandComplLogStyle();
 
                 if (style != null)
                 {
-                    chk_units_convert_.Checked = Module1.ask((global::WellPathBaseStyle*)style);
+                    chk_units_convert_.Checked = Module1.GetUnitConvert((global::WellPathBaseStyle*)style);
                     // The unit list must be filled before the stored unit can be selected by its
                     // integer value.
                     cb_units_.initDepthUnit(false, false, false);
-                    cb_units_.setSelectedItem((int) Module1.asn((global::WellPathBaseStyle*)style));
-                    ed_no_header_lines_.setValue(Module1.ayc(style));
+                    cb_units_.setSelectedItem((int) Module1.GetUnitZ((global::WellPathBaseStyle*)style));
+                    ed_no_header_lines_.setValue(Module1.GetHeaderLines(style));
 
                     chk_units_convert_.Click += base.onUpdateDependencies;
                 }

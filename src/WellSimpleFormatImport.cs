@@ -75,7 +75,7 @@ namespace UiFormatDialogs_NS
 		{
 			if (style_ != null)
 			{
-				Module1.aqv(&style_->style_.style_.shared_);
+				Module1.ReleaseRef(&style_->style_.style_.shared_);
 				style_ = null;
 			}
 		}

@@ -76,7 +76,7 @@ namespace UiFormatDialogs_NS
 
         public unsafe Style* getStyle()
         {
-            WellSimpleMultiDevFormatStyle* sty = Module1.avl();
+            WellSimpleMultiDevFormatStyle* sty = Module1.GetCommandMultiDevStyle();
             // The style is read from 4 bytes past the start of the format style; a null format
             // style gives a null result.
             return (Style*)(sty == null ? null : (byte*)sty + 4);

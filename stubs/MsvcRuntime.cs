@@ -215,7 +215,7 @@ internal partial class Module1
 	/// The global destructor that RegisterExitHandler hands to _atexit_m. The statics it destroyed
 	/// in the native module have no counterpart here, so there is nothing to do.
 	/// </summary>
-	internal static void agh()
+	internal static void DestroyModuleStatics()
 	{
 	}
 
@@ -279,7 +279,7 @@ internal partial class Module1
 	/// <summary>
 	/// CString copy constructor into raw storage at destination.
 	/// </summary>
-	internal static unsafe ResourceSlot* aqb(ResourceSlot* destination, ResourceSlot* source)
+	internal static unsafe ResourceSlot* CopyConstructCString(ResourceSlot* destination, ResourceSlot* source)
 	{
 		sbyte* chars = (sbyte*)*(int*)source;
 		*(int*)destination = CopyChars((byte*)chars, CharCount(chars));
@@ -289,7 +289,7 @@ internal partial class Module1
 	/// <summary>
 	/// CString destructor: frees the chars and leaves the slot empty.
 	/// </summary>
-	internal static unsafe void aqc(ResourceSlot* slot)
+	internal static unsafe void DestroyCString(ResourceSlot* slot)
 	{
 		int chars = *(int*)slot;
 		*(int*)slot = 0;
@@ -302,7 +302,7 @@ internal partial class Module1
 	/// <summary>
 	/// CString assignment.
 	/// </summary>
-	internal static unsafe ResourceSlot* aqd(ResourceSlot* destination, ResourceSlot* source)
+	internal static unsafe ResourceSlot* AssignCString(ResourceSlot* destination, ResourceSlot* source)
 	{
 		if (destination != source)
 		{
@@ -321,7 +321,7 @@ internal partial class Module1
 	/// <summary>
 	/// CString to const char*; an empty string gives a pointer to a shared empty string.
 	/// </summary>
-	internal static unsafe sbyte* ari(CharData* data)
+	internal static unsafe sbyte* GetChars(CharData* data)
 	{
 		int chars = *(int*)data;
 		return chars != 0 ? (sbyte*)chars : EmptyChars();
@@ -330,7 +330,7 @@ internal partial class Module1
 	/// <summary>
 	/// CString::Compare: byte-wise, negative, 0 (equal) or positive.
 	/// </summary>
-	internal static unsafe int arn(ResourceSlot* slot, sbyte* chars)
+	internal static unsafe int CompareCString(ResourceSlot* slot, sbyte* chars)
 	{
 		return CompareChars((sbyte*)*(int*)slot, chars);
 	}
@@ -339,7 +339,7 @@ internal partial class Module1
 	/// CString equality.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool aaf(ResourceSlot* left, ResourceSlot* right)
+	internal static unsafe bool CStringEquals(ResourceSlot* left, ResourceSlot* right)
 	{
 		return CompareChars((sbyte*)*(int*)left, (sbyte*)*(int*)right) == 0;
 	}
@@ -383,7 +383,7 @@ internal partial class Module1
 	/// <summary>
 	/// std::string::c_str().
 	/// </summary>
-	internal static unsafe sbyte* aqg(ByteBuffer* buffer)
+	internal static unsafe sbyte* GetBufferChars(ByteBuffer* buffer)
 	{
 		byte* b = (byte*)buffer;
 		return *(uint*)(b + 24) < 16u ? (sbyte*)(b + 4) : (sbyte*)*(int*)(b + 4);
@@ -445,7 +445,7 @@ internal partial class Module1
 		byte* copy = (byte*)@new((uint)length + 1u);
 		try
 		{
-			byte* chars = (byte*)aqg(source);
+			byte* chars = (byte*)GetBufferChars(source);
 			for (int i = 0; i < length; i++)
 			{
 				copy[i] = chars[i];
@@ -462,7 +462,7 @@ internal partial class Module1
 	/// <summary>
 	/// OldNewChanNames destructor: both strings.
 	/// </summary>
-	internal static unsafe void bct(OldNewChanNames* names)
+	internal static unsafe void DestroyChanNames(OldNewChanNames* names)
 	{
 		DestroyBuffer((ByteBuffer*)names);
 		DestroyBuffer((ByteBuffer*)((byte*)names + 28));
@@ -471,7 +471,7 @@ internal partial class Module1
 	/// <summary>
 	/// OldNewChanNames assignment.
 	/// </summary>
-	internal static unsafe OldNewChanNames* bcu(OldNewChanNames* destination, OldNewChanNames* source)
+	internal static unsafe OldNewChanNames* AssignChanNames(OldNewChanNames* destination, OldNewChanNames* source)
 	{
 		if (destination != source)
 		{
@@ -484,12 +484,12 @@ internal partial class Module1
 	/// <summary>
 	/// OldNewChanNames copy constructor into raw storage.
 	/// </summary>
-	internal static unsafe OldNewChanNames* bcv(OldNewChanNames* destination, OldNewChanNames* source)
+	internal static unsafe OldNewChanNames* CopyConstructChanNames(OldNewChanNames* destination, OldNewChanNames* source)
 	{
 		for (int offset = 0; offset <= 28; offset += 28)
 		{
 			ByteBuffer* from = (ByteBuffer*)((byte*)source + offset);
-			ConstructBuffer((ByteBuffer*)((byte*)destination + offset), (byte*)aqg(from), *(int*)((byte*)from + 20));
+			ConstructBuffer((ByteBuffer*)((byte*)destination + offset), (byte*)GetBufferChars(from), *(int*)((byte*)from + 20));
 		}
 		return destination;
 	}
@@ -501,32 +501,32 @@ internal partial class Module1
 		throw new InvalidOperationException("vector<" + element + "> too long");
 	}
 
-	internal static void zm()
+	internal static void ThrowIntVectorTooLong()
 	{
 		ThrowVectorTooLong("int");
 	}
 
-	internal static void zo()
+	internal static void ThrowCStringVectorTooLong()
 	{
 		ThrowVectorTooLong("CString");
 	}
 
-	internal static void aaa()
+	internal static void ThrowKidTagVectorTooLong()
 	{
 		ThrowVectorTooLong("KidTag");
 	}
 
-	internal static void ado()
+	internal static void ThrowUniqueTagVectorTooLong()
 	{
 		ThrowVectorTooLong("UniqueTag");
 	}
 
-	internal static void ahl()
+	internal static void ThrowChanNamesVectorTooLong()
 	{
 		ThrowVectorTooLong("OldNewChanNames");
 	}
 
-	internal static void akl()
+	internal static void ThrowTypeVectorTooLong()
 	{
 		ThrowVectorTooLong("str::Type");
 	}
@@ -543,32 +543,32 @@ internal partial class Module1
 		return @new(count * elementSize);
 	}
 
-	internal static unsafe int* zn(ReservedHandleA* allocator, uint count)
+	internal static unsafe int* AllocateInts(ReservedHandleA* allocator, uint count)
 	{
 		return (int*)AllocateElements(count, 4u);
 	}
 
-	internal static unsafe ResourceSlot* zp(ReservedHandleC* allocator, uint count)
+	internal static unsafe ResourceSlot* AllocateCStrings(ReservedHandleC* allocator, uint count)
 	{
 		return (ResourceSlot*)AllocateElements(count, 4u);
 	}
 
-	internal static unsafe KidTag* zz(PlainHandle* allocator, uint count)
+	internal static unsafe KidTag* AllocateKidTags(PlainHandle* allocator, uint count)
 	{
 		return (KidTag*)AllocateElements(count, 4u);
 	}
 
-	internal static unsafe UniqueTag* adm(PlainGuard* allocator, uint count)
+	internal static unsafe UniqueTag* AllocateUniqueTags(PlainGuard* allocator, uint count)
 	{
 		return (UniqueTag*)AllocateElements(count, 16u);
 	}
 
-	internal static unsafe OldNewChanNames* ahm(NativeOperators* allocator, uint count)
+	internal static unsafe OldNewChanNames* AllocateChanNames(NativeOperators* allocator, uint count)
 	{
 		return (OldNewChanNames*)AllocateElements(count, 56u);
 	}
 
-	internal static unsafe str.Type* akm(NativeValue3* allocator, uint count)
+	internal static unsafe str.Type* AllocateTypes(NativeValue3* allocator, uint count)
 	{
 		return (str.Type*)AllocateElements(count, 4u);
 	}
@@ -577,46 +577,46 @@ internal partial class Module1
 	/// Copy-constructs [first, last) into raw storage at destination and returns the new end. If a
 	/// copy throws, the ones already made are destroyed.
 	/// </summary>
-	internal static unsafe ResourceSlot* abk(NativeStringList* list, ResourceSlot* first, ResourceSlot* last, ResourceSlot* destination)
+	internal static unsafe ResourceSlot* UninitCopyCStrings(NativeStringList* list, ResourceSlot* first, ResourceSlot* last, ResourceSlot* destination)
 	{
 		ResourceSlot* next = destination;
 		try
 		{
 			for (; first != last; first = (ResourceSlot*)((byte*)first + 4), next = (ResourceSlot*)((byte*)next + 4))
 			{
-				aqb(next, first);
+				CopyConstructCString(next, first);
 			}
 		}
 		catch
 		{
 			for (ResourceSlot* made = destination; made != next; made = (ResourceSlot*)((byte*)made + 4))
 			{
-				aqc(made);
+				DestroyCString(made);
 			}
 			throw;
 		}
 		return next;
 	}
 
-	internal static unsafe UniqueTag* adq(NativeUniqueTagList* list, UniqueTag* first, UniqueTag* last, UniqueTag* destination)
+	internal static unsafe UniqueTag* UninitCopyUniqueTags(NativeUniqueTagList* list, UniqueTag* first, UniqueTag* last, UniqueTag* destination)
 	{
 		for (; first != last; first = (UniqueTag*)((byte*)first + 16), destination = (UniqueTag*)((byte*)destination + 16))
 		{
-			ash(destination, first);
+			CopyConstructUniqueTag(destination, first);
 		}
 		return destination;
 	}
 
-	internal static unsafe KidTag* ajk(KidTagList* list, KidTag* first, KidTag* last, KidTag* destination)
+	internal static unsafe KidTag* UninitCopyKidTags(KidTagList* list, KidTag* first, KidTag* last, KidTag* destination)
 	{
 		for (; first != last; first = (KidTag*)((byte*)first + 4), destination = (KidTag*)((byte*)destination + 4))
 		{
-			aqa(destination, first);
+			CopyConstructKidTag(destination, first);
 		}
 		return destination;
 	}
 
-	internal static unsafe str.Type* akr(StringList* list, str.Type* first, str.Type* last, str.Type* destination)
+	internal static unsafe str.Type* UninitCopyTypes(StringList* list, str.Type* first, str.Type* last, str.Type* destination)
 	{
 		for (; first != last; first = (str.Type*)((byte*)first + 4), destination = (str.Type*)((byte*)destination + 4))
 		{
@@ -628,29 +628,29 @@ internal partial class Module1
 	/// <summary>
 	/// vector&lt;CString&gt;::clear(): destroys the strings and keeps the storage.
 	/// </summary>
-	internal static unsafe void abh(NativeStringList* list)
+	internal static unsafe void ClearCStrings(NativeStringList* list)
 	{
 		int* fields = (int*)list;
 		for (int slot = fields[1]; slot != fields[2]; slot += 4)
 		{
-			aqc((ResourceSlot*)slot);
+			DestroyCString((ResourceSlot*)slot);
 		}
 		fields[2] = fields[1];
 	}
 
-	internal static unsafe void adk(NativeUniqueTagList* list)
+	internal static unsafe void ClearUniqueTags(NativeUniqueTagList* list)
 	{
 		int* fields = (int*)list;
 		fields[2] = fields[1];
 	}
 
-	internal static unsafe void aiu(IntVectorBase* vector)
+	internal static unsafe void ClearInts(IntVectorBase* vector)
 	{
 		int* fields = (int*)vector;
 		fields[2] = fields[1];
 	}
 
-	internal static unsafe void akf(StringList* list)
+	internal static unsafe void ClearTypes(StringList* list)
 	{
 		int* fields = (int*)list;
 		fields[2] = fields[1];
@@ -659,7 +659,7 @@ internal partial class Module1
 	/// <summary>
 	/// std::copy over constructed 16-byte tags; returns the end of the written range.
 	/// </summary>
-	internal static unsafe UniqueTag* adp(UniqueTag* first, UniqueTag* last, UniqueTag* destination)
+	internal static unsafe UniqueTag* CopyUniqueTags(UniqueTag* first, UniqueTag* last, UniqueTag* destination)
 	{
 		for (; first != last; first = (UniqueTag*)((byte*)first + 16), destination = (UniqueTag*)((byte*)destination + 16))
 		{
@@ -671,7 +671,7 @@ internal partial class Module1
 	/// <summary>
 	/// KidTag copy constructor (a 4-byte value).
 	/// </summary>
-	internal static unsafe KidTag* aqa(KidTag* destination, KidTag* source)
+	internal static unsafe KidTag* CopyConstructKidTag(KidTag* destination, KidTag* source)
 	{
 		*(int*)destination = *(int*)source;
 		return destination;
@@ -680,7 +680,7 @@ internal partial class Module1
 	/// <summary>
 	/// KidTag assignment.
 	/// </summary>
-	internal static unsafe KidTag* asb(KidTag* destination, KidTag* source)
+	internal static unsafe KidTag* AssignKidTag(KidTag* destination, KidTag* source)
 	{
 		*(int*)destination = *(int*)source;
 		return destination;
@@ -689,7 +689,7 @@ internal partial class Module1
 	/// <summary>
 	/// UniqueTag copy constructor (16 bytes).
 	/// </summary>
-	internal static unsafe UniqueTag* ash(UniqueTag* destination, UniqueTag* source)
+	internal static unsafe UniqueTag* CopyConstructUniqueTag(UniqueTag* destination, UniqueTag* source)
 	{
 		*destination = *source;
 		return destination;
@@ -705,7 +705,7 @@ internal partial class Module1
 	/// <summary>
 	/// Median of three for the sort: orders the three CStrings so that a &lt;= b &lt;= c.
 	/// </summary>
-	internal static unsafe void aig(ResourceSlot* a, ResourceSlot* b, ResourceSlot* c)
+	internal static unsafe void MedianOfThree(ResourceSlot* a, ResourceSlot* b, ResourceSlot* c)
 	{
 		if (IsLessChars(*(int*)b, *(int*)a))
 		{
@@ -725,7 +725,7 @@ internal partial class Module1
 	/// One pop_heap step of the heap sort on the max-heap [first, last): the largest CString goes
 	/// to last-1 and [first, last-1) is made a heap again. Slots move as whole handles.
 	/// </summary>
-	internal static unsafe void aik(ResourceSlot* first, ResourceSlot* last, int unused)
+	internal static unsafe void PopHeap(ResourceSlot* first, ResourceSlot* last, int unused)
 	{
 		int count = (int)(((byte*)last - (byte*)first) >> 2);
 		if (count < 2)
@@ -771,14 +771,14 @@ internal partial class Module1
 	/// <summary>
 	/// Subjects-iterator destructor: the iterator owns nothing.
 	/// </summary>
-	internal static unsafe void axl(BaseSubjectsItr* iterator)
+	internal static unsafe void DestroyBaseSubjectsItr(BaseSubjectsItr* iterator)
 	{
 	}
 
 	/// <summary>
 	/// All-subjects-iterator destructor: the iterator owns nothing.
 	/// </summary>
-	internal static unsafe void bcp(BaseAllSubjectsItr* iterator)
+	internal static unsafe void DestroyBaseAllSubjectsItr(BaseAllSubjectsItr* iterator)
 	{
 	}
 }

@@ -146,8 +146,8 @@ namespace UiFormatDialogs.Tests
 				dialog.ed_no_header_lines_.Text = "3";
 			}));
 			WellComplLogFormatStyle* style = (WellComplLogFormatStyle*)Module1.GetImportStyleObject(StyleKind.WellComplLogImport);
-			Assert.Equal(3, Module1.ayc(style));
-			Assert.Equal(unitsKit.DepthUnit.FEET, Module1.asn((WellPathBaseStyle*)style));
+			Assert.Equal(3, Module1.GetHeaderLines(style));
+			Assert.Equal(unitsKit.DepthUnit.FEET, Module1.GetUnitZ((WellPathBaseStyle*)style));
 			click(CommandID.FileImport, chooseFiles("Completion", path_, "d.compl"), press("Cancel", form =>
 				Assert.Equal("3", ((WellComplLogFormatDialog)form).ed_no_header_lines_.Text)));
 			Assert.Equal("c.compl", names(root()).Last());
