@@ -26,9 +26,9 @@ namespace UiFormatDialogs_NS
           }
       
 
-      public void addCreateNewWell (bool @in)
+      public void addCreateNewWell (bool add)
         {
-        add_create_new_well_ = @in;
+        add_create_new_well_ = add;
         }
         
         

@@ -42,14 +42,14 @@ internal class WellDevTabInputPart: WellDevTabInputPart_Design {
 				"Columns of data types should be set as if all numbers were on one line."
 				);
 			tip.addHead(hint_autodetect_,"Auto detection");
-			string tx;
+			string autodetect_text;
 			// The first load shows the auto-detection text, and later loads say the settings were
 			// remembered.
 			if (is_first_)
-				tx="Petrel has tried to match data types and column data based on the imported file.";
+				autodetect_text="Petrel has tried to match data types and column data based on the imported file.";
 			else
-				tx="The settings are remembered from last import.";
-			tip.addItem(hint_autodetect_,tx);
+				autodetect_text="The settings are remembered from last import.";
+			tip.addItem(hint_autodetect_,autodetect_text);
 			tip.addHead(hint_md_incl_azim_,"Import by MD, INCL, AZIM");
 			tip.addItem(hint_md_incl_azim_,
 				"This is the preferred way of importing a well path/deviation, because original measurements "+

@@ -85,7 +85,7 @@ namespace UiFormatDialogs_NS
                 // components throws.
                 try
                 {
-                    Dispose_me();
+                    disposeComponents();
                 }
                 finally
                 {
@@ -101,7 +101,7 @@ namespace UiFormatDialogs_NS
         /// <summary>
         /// restricted
         /// </summary>
-        private void Dispose_me()
+        private void disposeComponents()
         {
 	        // The components field stays null when InitializeComponent never ran, for example
 	        // outside the designer or after an early failure, hence the null check.

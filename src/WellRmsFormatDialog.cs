@@ -412,14 +412,14 @@ namespace UiFormatDialogs_NS
             Style* style = getStyle();
             // The style pointer is moved by 4 bytes to reach its Identifyable base before the
             // cast. A null style stays null instead of becoming the address 4.
-            WellRmsFormatStyle* style_ = 
+            WellRmsFormatStyle* rms_style = 
                 Module1.AsWellRmsFormatStyle(style != null 
                     ? (Identifyable*)((byte*)style + 4) : null);
             // With no well path format style, the controls keep their designer defaults.
-            if (style_ != null)
+            if (rms_style != null)
             {
                 chk_units_convert_.Checked = 
-                    Module1.GetUnitConvert((WellPathBaseStyle*)style_);
+                    Module1.GetUnitConvert((WellPathBaseStyle*)rms_style);
                 
                 // Both unit combos must be filled before setSelectedItem is called, or the stored
                 // unit would have no item to select.
@@ -428,44 +428,44 @@ namespace UiFormatDialogs_NS
                 cb_units_xy_.initDepthUnit(false, false, false);
                 
                 cb_units_xy_.setSelectedItem( 
-                    (int)Module1.GetUnitXY((WellPathBaseStyle*)style_));
+                    (int)Module1.GetUnitXY((WellPathBaseStyle*)rms_style));
                 
                 cb_units_z_.setSelectedItem( 
-                    (int)Module1.GetUnitZ((WellPathBaseStyle*)style_));
+                    (int)Module1.GetUnitZ((WellPathBaseStyle*)rms_style));
                 
                 chk_first_md_curved_.Checked = 
-                    Module1.GetHasCurvedFirstMd(style_);
+                    Module1.GetHasCurvedFirstMd(rms_style);
                     
-                ed_first_md_edit_.setValue( Module1.GetCurvedFirstMd(style_) );
+                ed_first_md_edit_.setValue( Module1.GetCurvedFirstMd(rms_style) );
                 
-                chk_has_kb_.Checked = Module1.GetHasKB(style_);
+                chk_has_kb_.Checked = Module1.GetHasKB(rms_style);
                 
-                ed_kb_.setValue( Module1.GetKB(style_) );
+                ed_kb_.setValue( Module1.GetKB(rms_style) );
                 
                 // Onshore is always the opposite of offshore, so exactly one of the two radios
                 // ends up checked.
                 radio_radio_offshore_.Checked = 
-                    Module1.GetIsOffshore((WellPathBaseStyle*)style_);
+                    Module1.GetIsOffshore((WellPathBaseStyle*)rms_style);
                 
                 radio_radio_onshore_.Checked = 
-                    (!Module1.GetIsOffshore((WellPathBaseStyle*)style_));
+                    (!Module1.GetIsOffshore((WellPathBaseStyle*)rms_style));
                 
                 // At most one algorithm radio is checked. If the stored algorithm matches none of
                 // the three, all three stay unchecked.
                 radio_use_automatic_.Checked = 
-                    (Module1.GetAlgorithm((WellPathBaseStyle*)style_) == 
+                    (Module1.GetAlgorithm((WellPathBaseStyle*)rms_style) == 
                      WellTrace3.Algorithm.ALGORITHM_AUTOMATIC);
             
                 radio_use_min_curvature_.Checked = 
-                    (Module1.GetAlgorithm((WellPathBaseStyle*)style_) == 
+                    (Module1.GetAlgorithm((WellPathBaseStyle*)rms_style) == 
                      WellTrace3.Algorithm.ALGORITHM_MINIMUM_CURVATURE);
 
                 radio_use_linearization_.Checked = 
-                    (Module1.GetAlgorithm((WellPathBaseStyle*)style_) == 
+                    (Module1.GetAlgorithm((WellPathBaseStyle*)rms_style) == 
                      WellTrace3.Algorithm.ALGORITHM_LINEARIZATION);
 
                 chk_tvd_increases_.Checked = 
-                    Module1.GetTvdIncreases((WellPathBaseStyle*)style_);
+                    Module1.GetTvdIncreases((WellPathBaseStyle*)rms_style);
             }
         }
         

@@ -203,14 +203,14 @@ namespace UiFormatDialogs_NS
       /// </summary>
       public bool getIsOffshore ()
         {
-        WellSimpleMultiDevFormatDialog p = getTypedParent (typeof(UiSimpleDialog)) as WellSimpleMultiDevFormatDialog;
-        if (p == null)
+        WellSimpleMultiDevFormatDialog dialog = getTypedParent (typeof(UiSimpleDialog)) as WellSimpleMultiDevFormatDialog;
+        if (dialog == null)
           {
           return false;
           }
         else
           {
-          return p.getIsOffshore ();
+          return dialog.getIsOffshore ();
           }
         }
 
@@ -220,10 +220,10 @@ namespace UiFormatDialogs_NS
       /// </summary>
       public void setIsOffshore (bool is_offshore)
         {
-        WellSimpleMultiDevFormatDialog p = getTypedParent (typeof(UiSimpleDialog)) as WellSimpleMultiDevFormatDialog;
-        if (p != null)
+        WellSimpleMultiDevFormatDialog dialog = getTypedParent (typeof(UiSimpleDialog)) as WellSimpleMultiDevFormatDialog;
+        if (dialog != null)
           {
-          p.setIsOffshore (is_offshore);
+          dialog.setIsOffshore (is_offshore);
           }
         }
 

@@ -500,21 +500,21 @@ namespace UiFormatDialogs_NS
       try
       {
         filename_ = filename;
-        Identifyable* x;
+        Identifyable* identifyable;
         if (stylePtr == null)
         {
-          x = null;
+          identifyable = null;
         }
         else
         {
           // A non-null style pointer is offset by 8 bytes to reach its Identifyable part before
           // cloning; a null style clones from null.
-          x = (Identifyable*)((byte*)stylePtr + 8);
+          identifyable = (Identifyable*)((byte*)stylePtr + 8);
         }
 
         // The page keeps its own clone, so edits here never touch the caller's style until it is
         // read back through getLogStyle.
-        style_ = Module1.cloneStyle(x);
+        style_ = Module1.cloneStyle(identifyable);
       }
       catch (System.Exception)
       {
