@@ -25,19 +25,19 @@ namespace UiFormatDialogs_NS
 			return mainFrame;
 		}
 
-		[UiCommandHandler(33629)]
+		[UiCommandHandler((int)CommandID.ProjectClean)]
 		public void onProjectClean(object sender, EventArgs e)
 		{
 			onProjectClean();
 		}
 
-		[UiCommandHandler(33131)]
+		[UiCommandHandler((int)CommandID.FileExport)]
 		public void onFileExport(object sender, EventArgs e)
 		{
 			onFileExport();
 		}
 
-		[UiCommandHandler(33133)]
+		[UiCommandHandler((int)CommandID.FileExportRescue)]
 		public void onFileExportRescue(object sender, EventArgs e)
 		{
 			onFileExportRescue();
@@ -50,7 +50,7 @@ namespace UiFormatDialogs_NS
         {
             return 200;
         }
-        [UiCommandHandler(33420)]
+        [UiCommandHandler((int)CommandID.ProjectNew)]
         public void onProjectNew(object sender, EventArgs e)
         {
             // Docking is reset only when a new project was actually created.
@@ -63,14 +63,14 @@ namespace UiFormatDialogs_NS
                 }
             }
         }
-        [UiCommandHandler(33425)]
+        [UiCommandHandler((int)CommandID.ProjectSave)]
         public unsafe void onProjectSave(object sender, EventArgs e)
         {
             // The pointer is dereferenced with no check, so a project root must be selected before
             // saving.
-            RootSubject* ptr = UiActions.getCurrentlySelectedProjectRoot();
+            RootSubject* root = UiActions.getCurrentlySelectedProjectRoot();
             // Docking is saved only when the project save succeeds.
-            if (onProjectSave(*ptr, false))
+            if (onProjectSave(*root, false))
             {
                 IMainFrame mainFrame = getMainFrame();
                 if (mainFrame != null)
@@ -88,19 +88,19 @@ namespace UiFormatDialogs_NS
             onImportInParent(ref filenames, getHelpScopedActiveObject(), null, null, false, null);
         }
 
-		[UiCommandHandler(33873)]
+		[UiCommandHandler((int)CommandID.ProjectSaveAuto)]
 		public void onProjectSaveAuto(object sender, EventArgs e)
 		{
 			onProjectSaveAuto();
 		}
 
-		[UiCommandHandler(33673)]
+		[UiCommandHandler((int)CommandID.TemplatesLoad)]
 		public void onTemplatesLoad(object sender, EventArgs e)
 		{
 			onTemplatesLoad();
 		}
 
-		[UiCommandHandler(33672)]
+		[UiCommandHandler((int)CommandID.TemplatesSave)]
 		public void onTemplatesSave(object sender, EventArgs e)
 		{
 			onTemplatesSave();
