@@ -12,8 +12,7 @@ namespace UiFormatDialogs_NS
 		[UiCommandHandler(33416)]
 		public void onProjectGslibExportSettings(object sender, EventArgs e)
 		{
-			GslibExportSettingsDialog gslibExportSettingsDialog = new GslibExportSettingsDialog();
-			gslibExportSettingsDialog.execute();
+			new GslibExportSettingsDialog().execute();
 		}
 
 		public FormatSettingsActions()
@@ -31,8 +30,7 @@ namespace UiFormatDialogs_NS
 		[UiCommandHandler(33417)]
 		public void onProjectGslibImportSettings(object sender, EventArgs e)
 		{
-			GslibImportSettingsDialog gslibImportSettingsDialog = new GslibImportSettingsDialog();
-			gslibImportSettingsDialog.execute();
+			new GslibImportSettingsDialog().execute();
 		}
 	}
 }

@@ -9,13 +9,10 @@ namespace UiFormatDialogs_NS
 		/// <summary>
 		/// Registers the general lines format page as a settings page of sections type.
 		/// </summary>
-		public unsafe static void integrate()
+		public static void integrate()
 		{
-			fixed (char* pointer = "FormatDialogs/pageGeneralLinesFormat.ui")
-			{
-                SettingsPageFactory.add(false, new string(pointer),
+                SettingsPageFactory.add(false, "FormatDialogs/pageGeneralLinesFormat.ui",
                     SettingsPageType.SECTIONS, false, typeof(InpProcessPage));
-			}
 		}
 	}
 }
