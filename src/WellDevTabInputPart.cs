@@ -323,7 +323,7 @@ internal class WellDevTabInputPart: WellDevTabInputPart_Design {
 	/// is set.
 	/// </summary>
 	public static void create(object sender,PartCreatorEventArgs e) {
-		object[] parameters=(object[])e.getParams();
+		object[] parameters=e.getParams();
 		if (parameters==null || parameters.Length==0) return;
 		bool is_first=Convert.ToBoolean(parameters[0]);
 		e.setPart(new WellDevTabInputPart(is_first));

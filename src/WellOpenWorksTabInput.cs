@@ -61,9 +61,9 @@ namespace UiFormatDialogs_NS
         public static new void create(object sender,
                                 PartCreatorEventArgs e)
         {
-            if ((object[])e.getParams() != null && ((object[])e.getParams()).Length == 1)
+            if (e.getParams() != null && e.getParams().Length == 1)
             {
-                string filename = ((object[])e.getParams())[0] as string;
+                string filename = e.getParams()[0] as string;
                 e.setPart(new WellOpenWorksTabInput(filename));
             }
         }

@@ -494,7 +494,7 @@ namespace UiFormatDialogs_NS
         
         public unsafe Style* getStyle()
         {
-            return (Style*)Module1.GetCommandStyle();
+            return Module1.GetCommandStyle();
         }
     }
 }

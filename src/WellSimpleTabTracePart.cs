@@ -325,14 +325,14 @@ namespace UiFormatDialogs_NS
     {
       // Parameters must be an object array of exactly two items: the filename and the units part;
       // anything else creates no part.
-      if (e.getParams() != null && ((object[])e.getParams()).Length == 2)
+      if (e.getParams() != null && e.getParams().Length == 2)
       {
-        string filename = ((object[])e.getParams())[0] as string;
+        string filename = e.getParams()[0] as string;
         // A missing or non-string filename leaves the event without a part; a units part that is
         // not a UiPart is passed on as null.
         if (filename != null)
         {
-          UiBaseDialogs_NS.UiPart units_part = ((object[])e.getParams())[1] as UiBaseDialogs_NS.UiPart;
+          UiBaseDialogs_NS.UiPart units_part = e.getParams()[1] as UiBaseDialogs_NS.UiPart;
           e.setPart(new WellSimpleTabTracePart(filename, units_part));
         }
       }

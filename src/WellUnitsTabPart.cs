@@ -171,12 +171,12 @@ namespace UiFormatDialogs_NS
 		public static void create(object sender, UiBaseControls_NS.PartCreatorEventArgs e)
 		{
 			// Check whether create is intended for this part.
-			if ((object[])e.getParams() == null || ((object[])e.getParams()).Length != 1)
+			if (e.getParams() == null || e.getParams().Length != 1)
 				// No!
 				return;
 
 			// Construct part and reset.
-			bool useAngles = Convert.ToBoolean(((object[])e.getParams())[0]);	// Avoid that the dynamically inserted includes causes troubles on strong typing.
+			bool useAngles = Convert.ToBoolean(e.getParams()[0]);	// Avoid that the dynamically inserted includes causes troubles on strong typing.
 			e.setPart(new WellUnitsTabPart(useAngles));
 		}
 
