@@ -38,45 +38,45 @@ namespace UiFormatDialogs_NS
 
 		public override unsafe void onInitialize()
 		{
-			int num;
-			int num2;
+			int read_as_lines;
+			int read_as_points;
 			base.onInitialize();
 			// Every control below is filled from this style, so it must stay valid while the
 			// dialog is initializing.
-			GeneralLinesFormatStyle* ptr = getGeneralLinesFormatStyle();
+			GeneralLinesFormatStyle* style = getGeneralLinesFormatStyle();
 			// Shows the first lines of the file, with 30 passed as the limit, so the user can
 			// count header lines to skip.
 			ClrDialogHelper.setFileHeader(filename_, 30, ed_format_header_, lbl_format_header_info_);
-			ed_format_no_header_lines_.setValue((*ptr).getNumberOfLinesToSkip());
-			ed_format_flag_value_.setValue((*ptr).getFlagValue());
-			ed_format_undef_value_.setValue((*ptr).getUndefValue());
-			ed_format_column_.setValue((*ptr).getLocationColumn());
-			ed_format_column_1_.setValue((*ptr).getValueColumn());
-			ed_format_column_2_.setValue((*ptr).getSecondValueColumn());
+			ed_format_no_header_lines_.setValue((*style).getNumberOfLinesToSkip());
+			ed_format_flag_value_.setValue((*style).getFlagValue());
+			ed_format_undef_value_.setValue((*style).getUndefValue());
+			ed_format_column_.setValue((*style).getLocationColumn());
+			ed_format_column_1_.setValue((*style).getValueColumn());
+			ed_format_column_2_.setValue((*style).getSecondValueColumn());
 			// At most one of the three Z radio buttons ends up checked; if the style holds another
 			// Z value, none is checked.
-			radio_format_none_.Checked = (byte)(((*ptr).getZValueColumns() == GeneralLinesFormatStyle.ZValues.NO_Z_VALUES) ? 1 : 0) != 0;
-			radio_format_always_.Checked = (byte)(((*ptr).getZValueColumns() == GeneralLinesFormatStyle.ZValues.ALWAYS_COLUMN) ? 1 : 0) != 0;
-			radio_format_sometimes_.Checked = (byte)(((*ptr).getZValueColumns() == GeneralLinesFormatStyle.ZValues.SOMETIMES_COLUMN) ? 1 : 0) != 0;
+			radio_format_none_.Checked = (((*style).getZValueColumns() == GeneralLinesFormatStyle.ZValues.NO_Z_VALUES) ? 1 : 0) != 0;
+			radio_format_always_.Checked = (((*style).getZValueColumns() == GeneralLinesFormatStyle.ZValues.ALWAYS_COLUMN) ? 1 : 0) != 0;
+			radio_format_sometimes_.Checked = (((*style).getZValueColumns() == GeneralLinesFormatStyle.ZValues.SOMETIMES_COLUMN) ? 1 : 0) != 0;
 			// Points and lines are mutually exclusive: exactly one of the two buttons is checked.
-			if (((*ptr).getReadAsPoints()))
+			if (((*style).getReadAsPoints()))
 			{
-				num2 = 1;
+				read_as_points = 1;
 			}
 			else
 			{
-				num2 = 0;
+				read_as_points = 0;
 			}
-			radio_format_read_as_points_.Checked = (byte)num2 != 0;
-			if ((*ptr).getReadAsPoints())
+			radio_format_read_as_points_.Checked = read_as_points != 0;
+			if ((*style).getReadAsPoints())
 			{
-				num = 0;
+				read_as_lines = 0;
 			}
 			else
 			{
-				num = 1;
+				read_as_lines = 1;
 			}
-			radio_format_read_as_lines_.Checked = (byte)num != 0;
+			radio_format_read_as_lines_.Checked = read_as_lines != 0;
 			// Handlers are attached after the initial state is set, so loading values does not
 			// fire them.
 			radio_format_none_.Click += onUpdateDependencies;
@@ -93,39 +93,39 @@ namespace UiFormatDialogs_NS
 		public override void updateDependencies()
 		{
 			base.updateDependencies();
-			int num;
+			int has_z_column;
 			if (radio_format_sometimes_.Checked)
 			{
-				num = 1;
+				has_z_column = 1;
 			}
 			else
 			{
 				if (radio_format_always_.Checked)
 				{
-					num = 1;
+					has_z_column = 1;
 				}
 				else
 				{
-					num = 0;
+					has_z_column = 0;
 				}
 			}
-			ed_format_column_2_.Enabled = (byte)num != 0;
+			ed_format_column_2_.Enabled = has_z_column != 0;
 			if (radio_format_sometimes_.Checked)
 			{
-				num = 1;
+				has_z_column = 1;
 			}
 			else
 			{
 				if (radio_format_always_.Checked)
 				{
-					num = 1;
+					has_z_column = 1;
 				}
 				else
 				{
-					num = 0;
+					has_z_column = 0;
 				}
 			}
-			ed_format_undef_value_.Enabled = (byte)num != 0;
+			ed_format_undef_value_.Enabled = has_z_column != 0;
 			ed_format_flag_value_.Enabled = radio_format_read_as_lines_.Checked;
 		}
 
