@@ -80,22 +80,20 @@ namespace UiFormatDialogs_NS
         /// </summary>
         private void releaseComponents()
         {
-            var ptr = components;
-            if (ptr != null)
-                ptr.Dispose();
+            var container = components;
+            if (container != null)
+                container.Dispose();
         }
 
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormatCommonDialog_Design));
-            UiBaseDialogs_NS.TooltipInfo[] ary;
-            UiBaseDialogs_NS.TooltipInfo[] ary2;
-            UiBaseDialogs_NS.TooltipInfo uitooltipinfo3;
-            UiBaseDialogs_NS.TooltipInfo uitooltipinfo2;
-            UiBaseDialogs_NS.TooltipInfo uitooltipinfo4 = new UiBaseDialogs_NS.TooltipInfo();
-            uitooltipinfo3 = new UiBaseDialogs_NS.TooltipInfo();
-            uitooltipinfo2 = new UiBaseDialogs_NS.TooltipInfo();
+            UiBaseDialogs_NS.TooltipInfo tooltipInfo2;
+            UiBaseDialogs_NS.TooltipInfo tooltipInfo3;
+            UiBaseDialogs_NS.TooltipInfo tooltipInfo1 = new UiBaseDialogs_NS.TooltipInfo();
+            tooltipInfo2 = new UiBaseDialogs_NS.TooltipInfo();
+            tooltipInfo3 = new UiBaseDialogs_NS.TooltipInfo();
             this.pic_bg_bitmap5_ = new UiBaseControls_NS.UiPictureBox();
             this.pic_type_bitmap_ = new UiBaseControls_NS.UiPictureBox();
             this.pic_bg_bitmap2_ = new UiBaseControls_NS.UiPictureBox();
@@ -335,31 +333,27 @@ namespace UiFormatDialogs_NS
             // lbl_convert_hint_
             //
             resources.ApplyResources(this.lbl_convert_hint_, "lbl_convert_hint_");
-            System.Drawing.Color color = System.Drawing.Color.Transparent;
-            this.lbl_convert_hint_.BackColor = color;
+            this.lbl_convert_hint_.BackColor = System.Drawing.Color.Transparent;
             this.lbl_convert_hint_.Name = "lbl_convert_hint_";
             this.lbl_convert_hint_.TabStop = false;
-            uitooltipinfo4.ItemType = UiBaseDialogs_NS.TooltipType.PlainText;
-            resources.ApplyResources(uitooltipinfo4, "tooltipInfo1");
-            uitooltipinfo3.ItemType = UiBaseDialogs_NS.TooltipType.HtmlText;
-            resources.ApplyResources(uitooltipinfo3, "tooltipInfo2");
-            ary = new UiBaseDialogs_NS.TooltipInfo[] { 
-        uitooltipinfo4, 
-        uitooltipinfo3};
-            this.tooltips_.GetTooltip(this.lbl_convert_hint_).AddRange(ary);
+            tooltipInfo1.ItemType = UiBaseDialogs_NS.TooltipType.PlainText;
+            resources.ApplyResources(tooltipInfo1, "tooltipInfo1");
+            tooltipInfo2.ItemType = UiBaseDialogs_NS.TooltipType.HtmlText;
+            resources.ApplyResources(tooltipInfo2, "tooltipInfo2");
+            this.tooltips_.GetTooltip(this.lbl_convert_hint_).AddRange(new UiBaseDialogs_NS.TooltipInfo[] { 
+        tooltipInfo1, 
+        tooltipInfo2});
             //
             // uiHelper1
             //
             resources.ApplyResources(this.uiHelper1, "uiHelper1");
-            System.Drawing.Color color2 = System.Drawing.Color.Transparent;
-            this.uiHelper1.BackColor = color2;
+            this.uiHelper1.BackColor = System.Drawing.Color.Transparent;
             this.uiHelper1.Name = "uiHelper1";
             this.uiHelper1.TabStop = false;
-            uitooltipinfo2.ItemType = UiBaseDialogs_NS.TooltipType.HtmlText;
-            resources.ApplyResources(uitooltipinfo2, "tooltipInfo3");
-            ary2 = new UiBaseDialogs_NS.TooltipInfo[] { 
-        uitooltipinfo2};
-            this.tooltips_.GetTooltip(this.uiHelper1).AddRange(ary2);
+            tooltipInfo3.ItemType = UiBaseDialogs_NS.TooltipType.HtmlText;
+            resources.ApplyResources(tooltipInfo3, "tooltipInfo3");
+            this.tooltips_.GetTooltip(this.uiHelper1).AddRange(new UiBaseDialogs_NS.TooltipInfo[] { 
+        tooltipInfo3});
             //
             // label1
             //
