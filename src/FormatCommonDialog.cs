@@ -43,7 +43,7 @@ internal partial class FormatCommonDialog : FormatCommonDialog_Design
     protected static bool true_force_negative_ = true;
 
     /// <exclude />
-    protected unsafe void getCurrentConversionFactor(Vertex3* @in)
+    protected unsafe void getCurrentConversionFactor(Vertex3* factors)
     {
         
         // An inactive combo leaves its axis at 1.0, so that axis is not scaled.
@@ -62,19 +62,19 @@ internal partial class FormatCommonDialog : FormatCommonDialog_Design
         }
         
         // X and Y always get the same factor; only Z can differ.
-        @in->x = factor;
-        @in->y = factor;
-        @in->z = factorZ;
+        factors->x = factor;
+        factors->y = factor;
+        factors->z = factorZ;
     }
 
     /// <exclude />
-    public static unsafe void getConversionFactor(Vertex3* @in)
+    public static unsafe void getConversionFactor(Vertex3* factors)
     {
         // Reads the static true_ values rather than the combos, so it works with no dialog open.
         double factor = getConversionFactorXY();
-        @in->y = factor;
-        @in->x = factor;
-        @in->z = getConversionFactorZ();
+        factors->y = factor;
+        factors->x = factor;
+        factors->z = getConversionFactorZ();
     }
 
     /// <exclude />
@@ -99,7 +99,7 @@ internal partial class FormatCommonDialog : FormatCommonDialog_Design
     protected override UiButton getBtnOkAll()
     {
         return btn_ok_all_;
-    }//getBtnOk()
+    }//getBtnOkAll()
     
     /// <exclude />
     protected override UiButton getBtnCancel()
