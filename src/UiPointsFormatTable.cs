@@ -10,12 +10,12 @@ namespace UiFormatDialogs_NS
 		//
 		#region Family Code -> Data (OnValueChanged)
 		public event UiFormatDialogs_NS.ModifyCell TableModifyCell;
-		protected void raise_TableModifyCell(int value0, int value1)
+		protected void raise_TableModifyCell(int row, int col)
 		{
 			// The local copy keeps a handler that unsubscribes between the null check and the call
 			// from causing a null dereference.
 			UiFormatDialogs_NS.ModifyCell handler = TableModifyCell;
-			if (handler != null) handler.Invoke(value0, value1);
+			if (handler != null) handler.Invoke(row, col);
 		}
 
 		public event UiFormatDialogs_NS.DeleteCell TableDeleteCell;
