@@ -341,7 +341,7 @@ namespace UiFormatDialogs_NS
                         (UniqueTagVector*)(fields + 404);
                     StringVector* undefinedLogUnits_ = 
                         (StringVector*)(fields + 420);
-                    StringVector* undefinedLogDesriptions_ = 
+                    StringVector* undefinedLogDescriptions_ = 
                         (StringVector*)(fields + 452);
 
                     // Read once before the loop. Undefined logs start selected for loading only
@@ -394,7 +394,7 @@ namespace UiFormatDialogs_NS
                             stringAt(undefinedLogUnits_, nRow - 1));
                             
                         base.setString(nRow, (int)CColumns.Description, 
-                            stringAt(undefinedLogDesriptions_, nRow - 1));
+                            stringAt(undefinedLogDescriptions_, nRow - 1));
                             
                         bool have_param = 
                             Module1.HasParameterOrConstant(globalLogTag);

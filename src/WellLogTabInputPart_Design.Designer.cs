@@ -46,18 +46,18 @@ namespace UiFormatDialogs_NS
 
         public WellLogTabInputPart_Design()
 		{
-            bool _InitOk_ = false;
+            bool ok = false;
             try
             {
                 if (base.IsInDesigner)
                 {
                     InitializeComponent();
                 }
-                _InitOk_ = true;
+                ok = true;
             }
             finally
             {
-                if (_InitOk_ == false)
+                if (ok == false)
                     base.Dispose(true);
             }
 		}
@@ -76,7 +76,7 @@ namespace UiFormatDialogs_NS
 		/// <summary>
 		/// Clean up any resources being used.
 		/// </summary>
-		private void Dispose()
+		private void disposeComponents()
 		{
 			if( components != null )
 				components.Dispose();
@@ -345,7 +345,7 @@ namespace UiFormatDialogs_NS
         protected override void Dispose(bool bDisposing) {
             if(bDisposing) {
                 try {
-                    this.Dispose();
+                    this.disposeComponents();
                 }
                 finally {
                    base.Dispose(true);

@@ -19,13 +19,13 @@ internal class WellLogTabTracePart : WellLogTabTracePart_Design {
 
 
   public WellLogTabTracePart(string filename) {
-    bool dispose=false;
+    bool ok=false;
     try {
       filename_=filename;
-      dispose=true;
+      ok=true;
     }
     finally {
-      if (!dispose)
+      if (!ok)
         Dispose();
     }
   }
@@ -49,11 +49,11 @@ internal class WellLogTabTracePart : WellLogTabTracePart_Design {
       if (wLogDialog == null)
         return;
 
-      bool hasValues=wLogDialog.useXYZ(); // {Kelly Bushing, Mean Sea Level}
+      bool useXyz=wLogDialog.useXYZ(); // {Kelly Bushing, Mean Sea Level}
 
       // With XYZ data the Mean Sea Level reference is forced on each update, whatever the user
       // picked.
-      if (hasValues) {
+      if (useXyz) {
         radio_elevation_kb_.Checked=false;
         radio_elevation_msl_.Checked=true;
         radio_elevation_other_.Checked=false;
@@ -62,9 +62,9 @@ internal class WellLogTabTracePart : WellLogTabTracePart_Design {
       bool bMergeTraces=radio_add_to_existing_.Checked;
       // Mean Sea Level stays enabled under XYZ because it is the forced choice. All three
       // references are disabled while merging.
-      radio_elevation_kb_.Enabled=! bMergeTraces && !hasValues;
+      radio_elevation_kb_.Enabled=! bMergeTraces && !useXyz;
       radio_elevation_msl_.Enabled=! bMergeTraces;
-      radio_elevation_other_.Enabled=! bMergeTraces && !hasValues;
+      radio_elevation_other_.Enabled=! bMergeTraces && !useXyz;
 
       // The typed reference is only editable for the "other" choice and when not merging.
       ed_elevation_reference_.Enabled=! bMergeTraces
@@ -124,9 +124,9 @@ internal class WellLogTabTracePart : WellLogTabTracePart_Design {
   /// </summary>
   public static new void create(object sender, PartCreatorEventArgs e) {
     if (e.getParams() != null && e.getParams().Length > 0) {
-      string autoFile=e.getParams()[0] as string;
-      if (autoFile != null)
-        e.setPart(new WellLogTabTracePart(autoFile));
+      string filename=e.getParams()[0] as string;
+      if (filename != null)
+        e.setPart(new WellLogTabTracePart(filename));
     }
   }
 

@@ -21,22 +21,22 @@ internal class WellLogTabTracePart_Design : UiBaseDialogs_NS.UiPart {
 
   /// <summary>
   /// Outside the designer this constructor builds no controls; createControls builds them at
-  /// runtime. Both paths set dispose, so Dispose runs only when an exception escapes.
+  /// runtime. Both paths set ok, so Dispose runs only when an exception escapes.
   /// </summary>
   public WellLogTabTracePart_Design() {
-    bool dispose=false;
+    bool ok=false;
     try {
       if (!IsInDesigner) {
-        dispose=true;  return;
+        ok=true;  return;
       }
 
       InitializeComponent();
-      dispose=true;
+      ok=true;
     }
     finally {
-      // Reached with dispose still false only if InitializeComponent threw, so a half-built part
+      // Reached with ok still false only if InitializeComponent threw, so a half-built part
       // is released.
-      if (!dispose)
+      if (!ok)
         Dispose();
     }
   }

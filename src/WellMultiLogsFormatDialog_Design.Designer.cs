@@ -20,13 +20,13 @@ internal class WellMultiLogsFormatDialog_Design : UiSimpleDialog {
   private System.ComponentModel.IContainer components=null;
 
   public WellMultiLogsFormatDialog_Design() {
-    bool dispose=false;
+    bool ok=false;
     try {
       InitializeComponent();
-      dispose=true;
+      ok=true;
     }
     finally {
-      if (!dispose)
+      if (!ok)
         Dispose();
     }
   }

@@ -43,10 +43,10 @@ namespace UiFormatDialogs_NS
         }
         private void disposeComponents()
         {
-            IContainer local1 = this.components;
-            if (local1 != null)
+            IContainer container = this.components;
+            if (container != null)
             {
-                local1.Dispose();
+                container.Dispose();
             }
         }
         private void InitializeComponent()
