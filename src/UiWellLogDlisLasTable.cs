@@ -190,14 +190,14 @@ namespace UiFormatDialogs_NS
         private static unsafe string stringAt(StringVector* strings, int index)
         {
             return new string(Module1.GetChars((ATL.CharData*)
-                Module1.GetStringElementPtr((NativeStringList*)strings, 
+                Module1.GetStringElementPtr(strings, 
                 (uint)index)));
         }
 
         private static unsafe UniqueTag* uniqueTagAt(UniqueTagVector* tags, 
             int index)
         {
-            return Module1.GetUniqueTagAt((NativeUniqueTagList*)tags, 
+            return Module1.GetUniqueTagAt(tags, 
                 (uint)index);
         }
 
@@ -207,7 +207,7 @@ namespace UiFormatDialogs_NS
         private static unsafe string curveLabelAt(NamesHolder* logs, int index)
         {
             return new string(Module1.GetBufferChars((ByteBuffer*)
-                ((byte*)Module1.GetNamesEntryAt((NamesVector*)logs, 
+                ((byte*)Module1.GetNamesEntryAt(logs, 
                 (uint)index) + 28)));
         }
         

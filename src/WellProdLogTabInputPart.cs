@@ -48,9 +48,8 @@ namespace UiFormatDialogs_NS
         /// </summary>
         new public static void create(object sender, PartCreatorEventArgs e)
         {
-            // The cast throws InvalidCastException if the parameters are not an object array.
-            if (e.getParams() == null || ((object[])e.getParams()).Length == 0) return;
-            string filename = ((object[])e.getParams())[0] as string;
+            if (e.getParams() == null || e.getParams().Length == 0) return;
+            string filename = e.getParams()[0] as string;
             if (filename == null) return;
 
             e.setPart(new WellProdLogTabInputPart(filename));

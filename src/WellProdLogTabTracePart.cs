@@ -37,13 +37,12 @@ namespace UiFormatDialogs_NS
             base.updateDependencies();
         }
         /// <summary>
-        /// Sets no part unless the first parameter is a string file name; a non-array parameter
-        /// makes the cast throw.
+        /// Sets no part unless the first parameter is a string file name.
         /// </summary>
         new public static void create(object sender, PartCreatorEventArgs e)
         {
-            if (e.getParams() == null || ((object[])e.getParams()).Length == 0) return;
-            string filename = ((object[])e.getParams())[0] as string;
+            if (e.getParams() == null || e.getParams().Length == 0) return;
+            string filename = e.getParams()[0] as string;
             if (filename == null) return;
 
             e.setPart(new WellProdLogTabTracePart(filename));
