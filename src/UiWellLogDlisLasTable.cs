@@ -427,9 +427,7 @@ namespace UiFormatDialogs_NS
                 for (p = 0; p < Module1.GetDefinedLogCount(
                          (WellLogBaseStyle*)style_); p++)
                 {
-                    int n_row = p + 1;
-                    
-                    base.setBool(n_row, (int)(UiWellLogDlisLasTable.CColumns.LogLoad), 
+                    base.setBool(p + 1, (int)(UiWellLogDlisLasTable.CColumns.LogLoad), 
                         true);
                 }
             }
@@ -442,8 +440,7 @@ namespace UiFormatDialogs_NS
                 int p;
                 for (p = 0; p < Module1.GetUndefinedLogCount(style_); p++)
                 {
-                    int n_row = p + 1;
-                    base.setBool(n_row, (int)(UiWellLogDlisLasTable.CColumns.LogLoad), 
+                    base.setBool(p + 1, (int)(UiWellLogDlisLasTable.CColumns.LogLoad), 
                         true);
                 }
             }
@@ -457,8 +454,7 @@ namespace UiFormatDialogs_NS
                 for (p = 0; p < Module1.GetDefinedLogCount(
                          (WellLogBaseStyle*)style_); p++)
                 {
-                    int n_row = p + 1;
-                    base.setBool(n_row, (int)(UiWellLogDlisLasTable.CColumns.LogLoad), 
+                    base.setBool(p + 1, (int)(UiWellLogDlisLasTable.CColumns.LogLoad), 
                         false);
                 }
             }
@@ -471,8 +467,7 @@ namespace UiFormatDialogs_NS
                 int p;
                 for (p = 0; p < Module1.GetUndefinedLogCount(style_); p++)
                 {
-                    int n_row = p + 1;
-                    base.setBool(n_row, (int)(UiWellLogDlisLasTable.CColumns.LogLoad),
+                    base.setBool(p + 1, (int)(UiWellLogDlisLasTable.CColumns.LogLoad),
                          false);
                 }
             }

@@ -42,8 +42,7 @@ namespace UiFormatDialogs_NS
                     // combo keeps the style's previous unit.
                     if (cb_units_.Enabled && cb_units_.Visible)
                     {
-                        global::unitsKit.DepthUnit depthUnit = (global::unitsKit.DepthUnit) cb_units_.getInt();
-                        Module1.SetUnitZ((global::WellPathBaseStyle*)style, depthUnit);
+                        Module1.SetUnitZ((global::WellPathBaseStyle*)style, (global::unitsKit.DepthUnit) cb_units_.getInt());
                     }
 
                     Module1.SetHeaderLines(style, ed_no_header_lines_.getInt());

@@ -25,9 +25,8 @@ namespace UiFormatDialogs_NS
       // Preselects this sample. The id passed must be one of the ids added just above.
       cb_filenames_.setSelected( (int)TegasDLISampleFileType.OILFIELD_34_7B_1H );
 
-      Color color = Color.FromArgb( 192, 255, 192 );
       // Pale green background that sets the process step label apart from the other framed labels.
-      lbl_static_process_step_.BackColor = color;
+      lbl_static_process_step_.BackColor = Color.FromArgb( 192, 255, 192 );
     }
   }
   // WellLogTabHintsPart

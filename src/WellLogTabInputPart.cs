@@ -225,8 +225,7 @@ namespace UiFormatDialogs_NS
         return;
       }
       
-      WellLogTabInputPart newPart = new WellLogTabInputPart( param_as_string );
-      e.setPart( newPart );
+      e.setPart( new WellLogTabInputPart( param_as_string ) );
     }
   }
   // class WellLogTabInputPart

@@ -22,8 +22,7 @@ namespace UiFormatDialogs_NS
             base.onInitialize();
             // Set after base.onInitialize so this light green colour is applied last and overrides
             // any colour set there.
-            System.Drawing.Color backColor = System.Drawing.Color.FromArgb(192, 255, 192);
-            label_.BackColor = backColor;
+            label_.BackColor = System.Drawing.Color.FromArgb(192, 255, 192);
         }
     }
 }
