@@ -17,15 +17,15 @@ namespace UiFormatDialogs_NS
 		public override void onModifyCell(int nRow, int nCol)
 		{
 			// Only the global log column reacts, and row 0 is skipped because it is the header.
-			if (nCol == 4 && nRow != 0)
+			if (nCol == global_log_col_ && nRow != 0)
 			{ 
 				// Merge contents of the global log on a global object basis.
 				// Easiest way here is to update the entire table.
 				// Important though since e.g. the property template must now be taken
 				// from the global log rather than from the local object.
-				onChangedGlobalTemplate(nRow, 4);
+				onChangedGlobalTemplate(nRow, global_log_col_);
 				// The change is reported as column 4 once the global template has been merged in.
-				base.onModifyCell(nRow, 4);
+				base.onModifyCell(nRow, global_log_col_);
 			}
 		}
 
@@ -70,11 +70,11 @@ namespace UiFormatDialogs_NS
 
 			// Header fonts for the table.
 			base.makeHeader(0, 0, "Log", "", 30); 
-			base.makeHeader(0, 1, "Log name", "", 90);
-			base.makeHeader(0, 2, "Column", "", 50); 
-			base.makeHeader(0, 3, "Property template", "", 110);
+			base.makeHeader(0, name_col_, "Log name", "", 90);
+			base.makeHeader(0, column_col_, "Column", "", 50); 
+			base.makeHeader(0, template_col_, "Property template", "", 110);
 			// Headers go up to index 4 although the column count is set to 4.
-			base.makeHeader(0, 4, "Global well log", "", 110);
+			base.makeHeader(0, global_log_col_, "Global well log", "", 110);
 
 			// Resize the columns to contents.
 			base.resizeRowHeightsToFit(0, 0);
