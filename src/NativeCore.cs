@@ -305,7 +305,7 @@ internal partial class Module1
 		}
 		NamedSubject* subject = (NamedSubject*)top;
 		SetSubjectStyle(subject, null);
-		ClearSubjects((SubjectVectorBase*)&subject->children_);
+		ClearSubjects(&subject->children_);
 		DestroyCString((ResourceSlot*)&subject->name_);
 		if (subject->kind_ == (int)SubjectKind.Root)
 		{
@@ -323,7 +323,7 @@ internal partial class Module1
 		subject->kind_ = (int)kind;
 		subject->subject_.top_ = 4;
 		SetString((ResourceSlot*)&subject->name_, name);
-		InitSubjects((SubjectPtrVector*)&subject->children_);
+		InitSubjects(&subject->children_);
 		subject->temporary_ = temporary ? 1 : 0;
 		subject->tag_.data1_ = ++last_tag_;
 		return subject;
@@ -387,11 +387,11 @@ internal partial class Module1
 	{
 		NamedSubject* root = (NamedSubject*)UiBase_NS.UiActions.getCurrentlySelectedProjectRoot();
 		NamedSubject* folder = root != null ? FindChildByKind(root, folder_kind) : null;
-		if (folder == null || index < 0 || index >= GetSubjectVectorCount((SubjectVectorBase*)&folder->children_))
+		if (folder == null || index < 0 || index >= GetSubjectVectorCount(&folder->children_))
 		{
 			return null;
 		}
-		return (FormatSubject*)GetSubject(SubjectAt((SubjectVectorBase*)&folder->children_, (uint)index));
+		return (FormatSubject*)GetSubject(SubjectAt(&folder->children_, (uint)index));
 	}
 
 	/// <summary>
@@ -469,7 +469,7 @@ internal partial class Module1
 			SetSubjectStyle(subject, (Style*)style);
 			if (subjects != null)
 			{
-				AppendSubject((SubjectVectorBase*)subjects, subject);
+				AppendSubject(subjects, subject);
 			}
 		}
 		ReleaseRef(subject != null ? &subject->subject_.shared_ : null);
@@ -482,7 +482,7 @@ internal partial class Module1
 	internal static unsafe void AddSub(NamedSubject* parent, NamedSubject* child)
 	{
 		child->parent_ = (int)parent;
-		AppendSubject((SubjectVectorBase*)&parent->children_, child);
+		AppendSubject(&parent->children_, child);
 	}
 
 	/// <summary>
@@ -525,7 +525,7 @@ internal partial class Module1
 		int[] kept = GetChildren(parent).Where(other => other != (int)child).ToArray();
 		fixed (int* subjects = kept)
 		{
-			SetSubjects((SubjectVectorBase*)&parent->children_, subjects, (uint)kept.Length);
+			SetSubjects(&parent->children_, subjects, (uint)kept.Length);
 		}
 	}
 
@@ -534,7 +534,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void RemoveTemporarySubjects(NamedSubject* parent)
 	{
-		SubjectVectorBase* children = (SubjectVectorBase*)&parent->children_;
+		SubjectVectorBase* children = &parent->children_;
 		uint count = GetSubjectVectorCount(children);
 		int* kept = stackalloc int[(int)count + 1];
 		uint kept_count = 0;
@@ -566,7 +566,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe List<int> GetChildren(NamedSubject* parent)
 	{
-		SubjectVectorBase* children = (SubjectVectorBase*)&parent->children_;
+		SubjectVectorBase* children = &parent->children_;
 		uint count = parent != null ? GetSubjectVectorCount(children) : 0;
 		List<int> found = new List<int>((int)count);
 		for (uint i = 0; i < count; i++)
@@ -769,7 +769,7 @@ internal partial class Module1
 		Dictionary<string, string> values = GetStyleValues(&style->style_);
 		for (int i = 0; i < files.Length; i++)
 		{
-			int trace = (int)GetSubject(SubjectAt((SubjectVectorBase*)well_traces, (uint)i));
+			int trace = (int)GetSubject(SubjectAt(well_traces, (uint)i));
 			values.Remove(match_prefix_ + System.IO.Path.GetFileName(files[i]));
 			if (trace != 0)
 			{

@@ -72,7 +72,7 @@ namespace UiFormatDialogs_NS
 			wells_list_ = (SubjectPtrVector*)Module1.@new(16u);
 			foreach (int trace in Module1.FindAllByKind(SubjectKind.WellTrace))
 			{
-				Module1.AppendSubject((SubjectVectorBase*)wells_list_, (NamedSubject*)trace);
+				Module1.AppendSubject(wells_list_, (NamedSubject*)trace);
 			}
 			makeHeader();
 			resetTable();
@@ -86,7 +86,7 @@ namespace UiFormatDialogs_NS
 				tbl_table_.insertRow(row);
 				tbl_table_.setString(row, 1, Path.GetFileName(files[row - 1]));
 				tbl_table_.makeWellTraceCB(row, 2);
-				NamedSubject* trace = Module1.GetSubject(Module1.SubjectAt((SubjectVectorBase*)well_traces_, (uint)(row - 1)));
+				NamedSubject* trace = Module1.GetSubject(Module1.SubjectAt(well_traces_, (uint)(row - 1)));
 				trace = trace != null ? trace : Module1.FindMatchedTrace(style_, files[row - 1], match_exact_);
 				if (trace != null)
 				{
