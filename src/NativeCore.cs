@@ -793,8 +793,7 @@ internal partial class Module1
 			string file = pair.Key.StartsWith(match_prefix_) ? pair.Key.Substring(match_prefix_.Length) : null;
 			if (file != null && (exact ? file == name : string.Equals(System.IO.Path.GetFileNameWithoutExtension(file), System.IO.Path.GetFileNameWithoutExtension(name), System.StringComparison.OrdinalIgnoreCase)))
 			{
-				int trace = FindAllByKind(SubjectKind.WellTrace).Find(t => UiSubjectWells_NS.UiWellComboBox.getTraceName(t) == pair.Value);
-				return (NamedSubject*)trace;
+				return (NamedSubject*)FindAllByKind(SubjectKind.WellTrace).Find(t => UiSubjectWells_NS.UiWellComboBox.getTraceName(t) == pair.Value);
 			}
 		}
 		return null;
