@@ -121,9 +121,9 @@ namespace UiFormatDialogs_NS
 		/// <summary>
 		/// Chooses the well trace with the tag in the cell; an unknown tag chooses nothing.
 		/// </summary>
-		public void setWellTraceTag(int nRow, int nCol, UniqueTag* templateTag, bool create, bool notify)
+		public void setWellTraceTag(int nRow, int nCol, UniqueTag* tag, bool create, bool notify)
 		{
-			int trace = Module1.FindAllByKind(SubjectKind.WellTrace).FirstOrDefault(t => ((NamedSubject*)t)->tag_.data1_ == templateTag->data1_);
+			int trace = Module1.FindAllByKind(SubjectKind.WellTrace).FirstOrDefault(t => ((NamedSubject*)t)->tag_.data1_ == tag->data1_);
 			setString(nRow, nCol, trace != 0 ? UiWellComboBox.getTraceName(trace) : null);
 		}
 	}
