@@ -25,12 +25,11 @@ namespace UiFormatDialogs_NS
         {
             if (this.link_xy_and_z_)
             {
-                UiBaseControls_NS.UiComboBox uicombobox = this.cb_units_xy_;
                 // Setting the other combo raises its SelectedIndexChanged again; the copy writes
                 // back the value already selected, so the exchange settles there.
-                if (sender == uicombobox)
+                if (sender == this.cb_units_xy_)
                 {
-                    this.cb_units_z_.setSelectedItem(uicombobox.getInt());
+                    this.cb_units_z_.setSelectedItem(this.cb_units_xy_.getInt());
                 }
                 else
                 {
@@ -82,16 +81,16 @@ namespace UiFormatDialogs_NS
         /// </summary>
         public override bool apply()
         {
-            UnitBaseStyle* unitbasestyle = this.style_;
-            if (unitbasestyle == null)
+            UnitBaseStyle* style = this.style_;
+            if (style == null)
             {
                 return false;
             }
-            Module1.UnitBaseStyle_setFlags(unitbasestyle, this.chk_units_convert_.Checked);
+            Module1.UnitBaseStyle_setFlags(style, this.chk_units_convert_.Checked);
             // The combo's integer value is cast directly to DepthUnit, so the items filled by
             // initDepthUnit must carry DepthUnit values.
-            Module1.UnitBaseStyle_setXYU(unitbasestyle, (unitsKit.DepthUnit)this.cb_units_xy_.getInt());
-            Module1.UnitBaseStyle_setZU(unitbasestyle, (unitsKit.DepthUnit)this.cb_units_z_.getInt());
+            Module1.UnitBaseStyle_setXYU(style, (unitsKit.DepthUnit)this.cb_units_xy_.getInt());
+            Module1.UnitBaseStyle_setZU(style, (unitsKit.DepthUnit)this.cb_units_z_.getInt());
             return base.apply();
         }
 
@@ -115,10 +114,10 @@ namespace UiFormatDialogs_NS
         public override void reset()
         {
             base.reset();
-            UnitBaseStyle* unitbasestyle = this.style_;
-            if (unitbasestyle != null)
+            UnitBaseStyle* style = this.style_;
+            if (style != null)
             {
-                this.chk_units_convert_.Checked = Module1.UnitBaseStyle_flags(unitbasestyle);
+                this.chk_units_convert_.Checked = Module1.UnitBaseStyle_flags(style);
                 this.cb_units_xy_.setSelectedItem((int)Module1.UnitBaseStyle_xyu(this.style_));
                 this.cb_units_z_.setSelectedItem((int)Module1.UnitBaseStyle_zu(this.style_));
             }

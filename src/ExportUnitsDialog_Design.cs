@@ -43,20 +43,18 @@ namespace UiFormatDialogs_NS
         /// </summary>
         private void releaseComponents()
         {
-            var ptr = components;
-            if (ptr != null)
-                ptr.Dispose();
+            if (components != null)
+                components.Dispose();
         }
 
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ExportUnitsDialog_Design));
-            UiBaseDialogs_NS.TooltipInfo[] ary;
-            UiBaseDialogs_NS.TooltipInfo uitooltipinfo;
-            UiBaseDialogs_NS.TooltipInfo uitooltipinfo2 = new UiBaseDialogs_NS.TooltipInfo();
-            UiBaseDialogs_NS.TooltipInfo uitooltipinfo3 = new UiBaseDialogs_NS.TooltipInfo();
-            uitooltipinfo = new UiBaseDialogs_NS.TooltipInfo();
+            UiBaseDialogs_NS.TooltipInfo tooltipInfo3;
+            UiBaseDialogs_NS.TooltipInfo tooltipInfo1 = new UiBaseDialogs_NS.TooltipInfo();
+            UiBaseDialogs_NS.TooltipInfo tooltipInfo2 = new UiBaseDialogs_NS.TooltipInfo();
+            tooltipInfo3 = new UiBaseDialogs_NS.TooltipInfo();
             this.lbl_static_convert_ = new System.Windows.Forms.Label();
             this.lbl_static_convert_xy_ = new System.Windows.Forms.Label();
             this.cb_units_z_ = new UiBaseControls_NS.UiComboBox();
@@ -112,19 +110,17 @@ namespace UiFormatDialogs_NS
             // hint_recomendation_
             //
             resources.ApplyResources(this.hint_recomendation_, "hint_recomendation_");
-            System.Drawing.Color color = System.Drawing.Color.Transparent;
-            this.hint_recomendation_.BackColor = color;
+            this.hint_recomendation_.BackColor = System.Drawing.Color.Transparent;
             this.hint_recomendation_.Name = "hint_recomendation_";
             this.hint_recomendation_.TabStop = false;
-            uitooltipinfo2.ItemType = UiBaseDialogs_NS.TooltipType.PlainText;
-            resources.ApplyResources(uitooltipinfo2, "tooltipInfo1");
-            resources.ApplyResources(uitooltipinfo3, "tooltipInfo2");
-            resources.ApplyResources(uitooltipinfo, "tooltipInfo3");
-            ary = new UiBaseDialogs_NS.TooltipInfo[] { 
-        uitooltipinfo2, 
-        uitooltipinfo3, 
-        uitooltipinfo};
-            this.tooltips_.GetTooltip(this.hint_recomendation_).AddRange(ary);
+            tooltipInfo1.ItemType = UiBaseDialogs_NS.TooltipType.PlainText;
+            resources.ApplyResources(tooltipInfo1, "tooltipInfo1");
+            resources.ApplyResources(tooltipInfo2, "tooltipInfo2");
+            resources.ApplyResources(tooltipInfo3, "tooltipInfo3");
+            this.tooltips_.GetTooltip(this.hint_recomendation_).AddRange(new UiBaseDialogs_NS.TooltipInfo[] { 
+        tooltipInfo1, 
+        tooltipInfo2, 
+        tooltipInfo3});
             //
             // ExportUnitsDialog_Design
             //
