@@ -63,7 +63,7 @@ internal partial class MatchBuddyFilenamesDialog : MatchBuddyFilenamesDialog_Des
         // call does nothing.
         if (shortnames_ != null) {
           Module1.ReleaseAll((std.NativeStringList*)shortnames_);
-          Module1.delete((void*)shortnames_);
+          Module1.delete(shortnames_);
           shortnames_ = null;
         }
     }//freeShortnames()

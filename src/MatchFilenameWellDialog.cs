@@ -206,21 +206,21 @@ namespace UiFormatDialogs_NS
           if (cur_index >= 0 && cur_index < list_size)
             {
             // is a real Object
-           	int t = *(int*)Module1.SubjectAt ((SubjectVectorBase*)wells_list_, (uint)cur_index);
-		        int o;
+           	int subject = *(int*)Module1.SubjectAt ((SubjectVectorBase*)wells_list_, (uint)cur_index);
+		        int ident;
 		        // A null entry gives 0 instead of a 4-byte offset from null.
-		        if (t != 0)
+		        if (subject != 0)
 		          {
-		  				o = t + 4;
+		  				ident = subject + 4;
 		          }
 		        else
 		          {
-		  				o = 0;
+		  				ident = 0;
 		          }            
-            WellTraceSubject *wt = Module1.getTypedObject (o);
-            if (wt != null)
+            WellTraceSubject *well_trace = Module1.getTypedObject (ident);
+            if (well_trace != null)
               {            
-              Module1.ReplaceSubject (Module1.SubjectAt ((SubjectVectorBase*)well_traces_, (uint)(i - 1)), (NamedSubject*)wt);
+              Module1.ReplaceSubject (Module1.SubjectAt ((SubjectVectorBase*)well_traces_, (uint)(i - 1)), (NamedSubject*)well_trace);
               }
             }
           }

@@ -67,7 +67,7 @@ namespace UiFormatDialogs_NS
 		public override bool apply ()
 			{
 			// Copies the combo selection on OK, since the combo may be rebuilt by reset.
-			selected_well_trace_ = (WellTraceSubject*)cb_combo_well_.getWellTrace ();
+			selected_well_trace_ = cb_combo_well_.getWellTrace ();
 
 			return base.apply ();
 			}

@@ -30,9 +30,9 @@ internal partial class UiGeneralConnectionDataSheet : UiTable
         canDeleteRows(true);
     }
 
-    public unsafe void setPropertyFolder(PropertyFolder* @in)
+    public unsafe void setPropertyFolder(PropertyFolder* folder)
     {
-        property_folder_ = @in;
+        property_folder_ = folder;
     }
 
     public void deleteRows()
@@ -44,20 +44,20 @@ internal partial class UiGeneralConnectionDataSheet : UiTable
     {
         // Undo is off while the row is built, so the insertion and cell setup are not recorded.
         // The previous undo state is restored at the end.
-        bool t = disableUndo();
+        bool undo_enabled = disableUndo();
         insertRow(nRow);
         makeRowVisible(nRow);
-        StringCollection v = new StringCollection();
+        StringCollection type_names = new StringCollection();
         {
           // Lists every output type from NONE up to but not including _FIRST_UNKNOWN. This relies
           // on the enum values in that range being contiguous.
-          for (WellSimulationConnectionStyle.OutputType i = WellSimulationConnectionStyle.OutputType.NONE; i < WellSimulationConnectionStyle.OutputType._FIRST_UNKNOWN; i = i + 1)
-              v.Add(new string(WellSimulationConnectionStyle_NS.WellSimulationConnectionStyleUtils.getOutputTypeAsStringConstChar(i)));
+          for (WellSimulationConnectionStyle.OutputType type = WellSimulationConnectionStyle.OutputType.NONE; type < WellSimulationConnectionStyle.OutputType._FIRST_UNKNOWN; type = type + 1)
+              type_names.Add(new string(WellSimulationConnectionStyle_NS.WellSimulationConnectionStyleUtils.getOutputTypeAsStringConstChar(type)));
         }
-        string[] w = new string[v.Count];
-        for (int i = 0; i < v.Count; i++)
-            w[i] = v[i];
-        makeGeneralCB(nRow, 1, w, "Select output type");
+        string[] items = new string[type_names.Count];
+        for (int i = 0; i < type_names.Count; i++)
+            items[i] = type_names[i];
+        makeGeneralCB(nRow, 1, items, "Select output type");
         makeBool(nRow, 2, "Property", "Output property in column");
         makeButtonGet(nRow, 3, "Drop in property from the selected item.");
         makeUniqueTag(nRow, 4, "Selected property");
@@ -69,7 +69,7 @@ internal partial class UiGeneralConnectionDataSheet : UiTable
         setEnable(nRow, 1, true, true);
         setEnable(nRow, 3, false, true);
         setEnable(nRow, 4, false, true);
-        enableUndo(t);
+        enableUndo(undo_enabled);
     }//InsertNewRow()
     
 }// UiGeneralConnectionDataSheet 
