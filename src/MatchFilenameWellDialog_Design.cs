@@ -103,8 +103,7 @@ namespace UiFormatDialogs_NS
     	// hint_
     	// 
     	resources.ApplyResources (this.hint_, "hint_");
-    	Color transparent = Color.Transparent;
-    	this.hint_.BackColor = transparent;
+    	this.hint_.BackColor = Color.Transparent;
     	this.hint_.Name = "hint_";
     	this.hint_.TabStop = false;
     	// 

@@ -80,11 +80,6 @@ namespace UiFormatDialogs_NS
             this.btn_ok_ = new UiBaseControls_NS.UiButton();
             this.btn_cancel_ = new UiBaseControls_NS.UiButton();
             this.lbl_warning_ = new System.Windows.Forms.Label();
-            System.Drawing.Color color;
-            System.Drawing.Color color2;
-            System.Drawing.Color color3;
-            System.Drawing.Color color4;
-            System.Drawing.Color color5;
             ((System.ComponentModel.ISupportInitialize)(this.hint_warnings_)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.list_list_)).BeginInit();
             this.SuspendLayout();
@@ -97,22 +92,17 @@ namespace UiFormatDialogs_NS
             // hint_warnings_
             // 
             resources.ApplyResources(this.hint_warnings_, "hint_warnings_");
-            color = System.Drawing.Color.Transparent;
-            this.hint_warnings_.BackColor = color;
+            this.hint_warnings_.BackColor = System.Drawing.Color.Transparent;
             this.hint_warnings_.Name = "hint_warnings_";
             this.hint_warnings_.TabStop = false;
             // 
             // list_list_
             // 
             resources.ApplyResources(this.list_list_, "list_list_");
-            color2 = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
-            appearance2.BackColor = color2;
-            color3 = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
-            appearance2.BackColorDisabled = color3;
-            color4 = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            appearance2.ForeColor = color4;
-            color5 = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(128)))));
-            appearance2.ForeColorDisabled = color5;
+            appearance2.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+            appearance2.BackColorDisabled = System.Drawing.Color.FromArgb(255, 255, 255);
+            appearance2.ForeColor = System.Drawing.Color.FromArgb(0, 0, 0);
+            appearance2.ForeColorDisabled = System.Drawing.Color.FromArgb(128, 128, 128);
             this.list_list_.Appearance = appearance2;
             this.list_list_.ColumnSettings.ColumnAutoSizeMode = Infragistics.Win.UltraWinTree.ColumnAutoSizeMode.VisibleNodes;
             ultraTreeNodeColumn3.AutoSizeMode = Infragistics.Win.UltraWinTree.ColumnAutoSizeMode.VisibleNodes;
@@ -133,8 +123,7 @@ namespace UiFormatDialogs_NS
             override1.SelectionType = Infragistics.Win.UltraWinTree.SelectType.Single;
             override1.ShowExpansionIndicator = Infragistics.Win.UltraWinTree.ShowExpansionIndicator.CheckOnExpand;
             this.list_list_.Override = override1;
-            color = System.Drawing.SystemColors.Control;
-            appearance1.BackColor = color;
+            appearance1.BackColor = System.Drawing.SystemColors.Control;
             scrollBarLook1.ThumbAppearance = appearance1;
             this.list_list_.ScrollBarLook = scrollBarLook1;
             this.list_list_.ScrollBounds = Infragistics.Win.UltraWinTree.ScrollBounds.ScrollToFill;
@@ -770,10 +759,10 @@ namespace UiFormatDialogs_NS
 			// list_list_
 			// 
 			resources.ApplyResources(this.list_list_, "list_list_");
-			appearance2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
-			appearance2.BackColorDisabled = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
-			appearance2.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-			appearance2.ForeColorDisabled = System.Drawing.Color.FromArgb(((int)(((byte)(172)))), ((int)(((byte)(168)))), ((int)(((byte)(153)))));
+			appearance2.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+			appearance2.BackColorDisabled = System.Drawing.Color.FromArgb(255, 255, 255);
+			appearance2.ForeColor = System.Drawing.Color.FromArgb(0, 0, 0);
+			appearance2.ForeColorDisabled = System.Drawing.Color.FromArgb(172, 168, 153);
 			this.list_list_.Appearance = appearance2;
 			this.list_list_.ColumnSettings.ColumnAutoSizeMode = Infragistics.Win.UltraWinTree.ColumnAutoSizeMode.VisibleNodes;
 			ultraTreeNodeColumn5.AutoSizeMode = Infragistics.Win.UltraWinTree.ColumnAutoSizeMode.VisibleNodes;
