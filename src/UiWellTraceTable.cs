@@ -51,9 +51,9 @@ namespace UiFormatDialogs_NS
       /// <summary>
       /// Both extra flags of the full overload are passed as false.
       /// </summary>
-      public void setWellTraceTag (int nRow, int nCol, UniqueTag* templateTag)
+      public void setWellTraceTag (int nRow, int nCol, UniqueTag* tag)
       	{      	
-      	setWellTraceTag (nRow, nCol, templateTag, false, false);
+      	setWellTraceTag (nRow, nCol, tag, false, false);
         }
       }
   }
