@@ -16,8 +16,8 @@ internal partial class Module1
                 // A null subject passes a null pointer, and a zero slot passes 0, so empty slots
                 // are never offset by 4.
                 AddRef((Shared*)((subject != null) ? ((byte*)subject + 4) : null));
-                uint subject2 = *(uint*)_First;
-                ReleaseRef((subject2 != 0) ? (subject2 + 4) : 0u);
+                uint previous = *(uint*)_First;
+                ReleaseRef((previous != 0) ? (previous + 4) : 0u);
                 *(NamedSubject**)_First = subject;
                 // Each slot is one 4-byte pointer; the loop stops exactly at _Last, so the range
                 // must be a whole number of slots.
@@ -32,28 +32,26 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void ConstructElement(NativeValue* _Al, VectorHeader* _Ptr, VectorHeader* _Val)
     {
-        void* ptr2 = _Ptr;
-        VectorHeader* subjectPtr2 = _Ptr;
         // The flag is set on every normal exit. The finally block frees the slot only if AddRef
         // throws part way through.
-        bool flag = false;
+        bool constructed = false;
         try
         {
             if (_Ptr == null)
             {
-                flag = true;
+                constructed = true;
                 return;
             }
             NamedSubject* subject = (NamedSubject*)*(int*)_Val;
             *(int*)_Ptr = (int)subject;
             AddRef((Shared*)((subject != null) ? ((byte*)subject + 4) : null));
-            flag = true;
+            constructed = true;
         }
         finally
         {
-            if (!flag)
+            if (!constructed)
             {
-                delete((void*)subjectPtr2, ptr2);
+                delete((void*)_Ptr, (void*)_Ptr);
             }
         }
     }
@@ -72,8 +70,8 @@ internal partial class Module1
     {
         NamedSubject* subject = *(NamedSubject**)_Src;
         AddRef((Shared*)((subject != null) ? ((byte*)subject + 4) : null));
-        uint subject2 = *(uint*)_Dest;
-        ReleaseRef((subject2 != 0) ? (subject2 + 4) : 0u);
+        uint previous = *(uint*)_Dest;
+        ReleaseRef((previous != 0) ? (previous + 4) : 0u);
         *(NamedSubject**)_Dest = subject;
         return _Dest;
     }
@@ -94,8 +92,8 @@ internal partial class Module1
                 _Dest = (VectorHeader*)((byte*)_Dest - 4);
                 NamedSubject* subject = *(NamedSubject**)_Last;
                 AddRef((Shared*)((subject != null) ? ((byte*)subject + 4) : null));
-                uint subject2 = *(uint*)_Dest;
-                ReleaseRef((subject2 != 0) ? (subject2 + 4) : 0u);
+                uint previous = *(uint*)_Dest;
+                ReleaseRef((previous != 0) ? (previous + 4) : 0u);
                 *(NamedSubject**)_Dest = subject;
             }
             while (_Last != _First);
@@ -115,8 +113,8 @@ internal partial class Module1
             {
                 NamedSubject* subject = *(NamedSubject**)_First;
                 AddRef((Shared*)((subject != null) ? ((byte*)subject + 4) : null));
-                uint subject2 = *(uint*)_Dest;
-                ReleaseRef((subject2 != 0) ? (subject2 + 4) : 0u);
+                uint previous = *(uint*)_Dest;
+                ReleaseRef((previous != 0) ? (previous + 4) : 0u);
                 *(NamedSubject**)_Dest = subject;
                 _Dest = (VectorHeader*)((byte*)_Dest + 4);
                 _First = (VectorHeader*)((byte*)_First + 4);
@@ -147,9 +145,8 @@ internal partial class Module1
     {
         // A zero begin pointer means no storage, which counts as 0. Otherwise, begin 0x1000 and
         // end 0x1010 give (0x10 >> 2) = 4 ints.
-        uint num = *(uint*)((byte*)vector + 4);
-        int num4 = (num == 0) ? 0 : ((*(int*)((byte*)vector + 8) - (int)num) >> 2);
-        return (uint)num4;
+        uint first = *(uint*)((byte*)vector + 4);
+        return (uint)((first == 0) ? 0 : ((*(int*)((byte*)vector + 8) - (int)first) >> 2));
     }
 
     internal static unsafe void DeallocateText(NativeBlock* _P, FileWordFinder.TextType* _Ptr, uint _Count)
@@ -184,16 +181,14 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void ReleaseSharedHandle(SharedHandle* handle)
     {
-        uint num = *(uint*)handle;
-        uint num3 = (num != 0) ? (num + 8) : 0u;
-        ReleaseRef(num3);
+        uint target = *(uint*)handle;
+        ReleaseRef((target != 0) ? (target + 8) : 0u);
     }
 
-    internal static unsafe void ReleaseSharedPairHandle(SharedPairHandle* _P)
+    internal static unsafe void ReleaseSharedPairHandle(SharedPairHandle* handle)
     {
-        uint num = *(uint*)_P;
-        uint num3 = (num != 0) ? (num + 8) : 0u;
-        ReleaseRef(num3);
+        uint target = *(uint*)handle;
+        ReleaseRef((target != 0) ? (target + 8) : 0u);
     }
 
     internal static unsafe void RegisterExitHandler()
@@ -202,9 +197,9 @@ internal partial class Module1
         _atexit_m(&DestroyModuleStatics);
     }
 
-    internal static unsafe void DestroyAllSubjectsIterator(AllSubjectsIterator* _Val)
+    internal static unsafe void DestroyAllSubjectsIterator(AllSubjectsIterator* iterator)
     {
-        DestroyBaseAllSubjectsItr((BaseAllSubjectsItr*)_Val);
+        DestroyBaseAllSubjectsItr((BaseAllSubjectsItr*)iterator);
     }
 
     internal static unsafe void DestroySubjectsIterator(SubjectsIterator2* iterator)
@@ -223,8 +218,8 @@ internal partial class Module1
     /// </summary>
     internal static unsafe UniqueTag* GetUniqueTagAt(NativeUniqueTagList* list, uint _Pos)
     {
-        uint num = *(uint*)((byte*)list + 4);
-        if (num == 0 || _Pos >= (uint)((*(int*)((byte*)list + 8) - (int)num) >> 4))
+        uint first = *(uint*)((byte*)list + 4);
+        if (first == 0 || _Pos >= (uint)((*(int*)((byte*)list + 8) - (int)first) >> 4))
         {
             _invalid_parameter_noinfo();
         }
@@ -233,8 +228,8 @@ internal partial class Module1
 
     internal static unsafe UniqueTag* GetUniqueTagByIndex(NativeUniqueTagList* list, uint _Pos)
     {
-        uint num = *(uint*)((byte*)list + 4);
-        if (num == 0 || _Pos >= (uint)((*(int*)((byte*)list + 8) - (int)num) >> 4))
+        uint first = *(uint*)((byte*)list + 4);
+        if (first == 0 || _Pos >= (uint)((*(int*)((byte*)list + 8) - (int)first) >> 4))
         {
             _invalid_parameter_noinfo();
         }
@@ -243,11 +238,10 @@ internal partial class Module1
 
     internal static unsafe int CountNamesEntries(NamesHolder* holder)
     {
-        uint num = *(uint*)((byte*)holder + 4);
+        uint first = *(uint*)((byte*)holder + 4);
         // Rename entries are 56 bytes, so a 112-byte span counts as 2 entries; an unallocated
         // vector counts as 0.
-        int num3 = (num == 0) ? 0 : ((*(int*)((byte*)holder + 8) - (int)num) / 56);
-        return num3;
+        return (first == 0) ? 0 : ((*(int*)((byte*)holder + 8) - (int)first) / 56);
     }
 
     /// <summary>
@@ -255,8 +249,8 @@ internal partial class Module1
     /// </summary>
     internal static unsafe OldNewChanNames* GetNamesEntryAt(NamesVector* names, uint _Pos)
     {
-        uint num = *(uint*)((byte*)names + 4);
-        if (num == 0 || _Pos >= (uint)((*(int*)((byte*)names + 8) - (int)num) / 56))
+        uint first = *(uint*)((byte*)names + 4);
+        if (first == 0 || _Pos >= (uint)((*(int*)((byte*)names + 8) - (int)first) / 56))
         {
             _invalid_parameter_noinfo();
         }
@@ -265,33 +259,30 @@ internal partial class Module1
 
     internal static unsafe OldNewChanNames* GetNamesEntryByIndex(NamesVector* names, uint _Pos)
     {
-        uint num = *(uint*)((byte*)names + 4);
-        if (num == 0 || _Pos >= (uint)((*(int*)((byte*)names + 8) - (int)num) / 56))
+        uint first = *(uint*)((byte*)names + 4);
+        if (first == 0 || _Pos >= (uint)((*(int*)((byte*)names + 8) - (int)first) / 56))
         {
             _invalid_parameter_noinfo();
         }
         return (OldNewChanNames*)(_Pos * 56 + *(uint*)((byte*)names + 4));
     }
 
-    internal static unsafe void ReleaseSharedSlotHandle(SharedSlotHandle* _Vector)
+    internal static unsafe void ReleaseSharedSlotHandle(SharedSlotHandle* handle)
     {
-        uint num = *(uint*)_Vector;
-        uint num3 = (num != 0) ? (num + 4) : 0u;
-        ReleaseRef(num3);
+        uint target = *(uint*)handle;
+        ReleaseRef((target != 0) ? (target + 4) : 0u);
     }
 
-    internal static unsafe void ReleaseSharedCounter(SharedCounter* _Vector)
+    internal static unsafe void ReleaseSharedCounter(SharedCounter* handle)
     {
-        uint num = *(uint*)_Vector;
-        uint num3 = (num != 0) ? (num + 4) : 0u;
-        ReleaseRef(num3);
+        uint target = *(uint*)handle;
+        ReleaseRef((target != 0) ? (target + 4) : 0u);
     }
 
     internal static unsafe uint GetNamesCount(NamesVector* names)
     {
-        uint num = *(uint*)((byte*)names + 4);
-        int num3 = (num == 0) ? 0 : ((*(int*)((byte*)names + 8) - (int)num) / 56);
-        return (uint)num3;
+        uint first = *(uint*)((byte*)names + 4);
+        return (uint)((first == 0) ? 0 : ((*(int*)((byte*)names + 8) - (int)first) / 56));
     }
 
     internal static unsafe void DestroyNamesRange(NamesVector* names)
@@ -425,24 +416,22 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void ConstructNameAt(NativeOperators* _P, OldNewChanNames* _Ptr, OldNewChanNames* _Val)
     {
-        void* ptr2 = _Ptr;
-        OldNewChanNames* _First = _Ptr;
-        bool flag = false;
+        bool constructed = false;
         try
         {
             if (_Ptr == null)
             {
-                flag = true;
+                constructed = true;
                 return;
             }
             CopyConstructChanNames(_Ptr, _Val);
-            flag = true;
+            constructed = true;
         }
         finally
         {
-            if (!flag)
+            if (!constructed)
             {
-                delete((void*)_First, ptr2);
+                delete((void*)_Ptr, (void*)_Ptr);
             }
         }
     }
@@ -555,9 +544,8 @@ internal partial class Module1
 
     internal static unsafe void ReleaseWeakHandle(WeakHandle* handle)
     {
-        uint num = *(uint*)handle;
-        uint num3 = (num != 0) ? (num + 8) : 0u;
-        ReleaseRef(num3);
+        uint target = *(uint*)handle;
+        ReleaseRef((target != 0) ? (target + 8) : 0u);
     }
 
     /// <summary>
@@ -690,9 +678,8 @@ internal partial class Module1
 
     internal static unsafe uint CountPointerElements(PointerBuffer* buffer)
     {
-        uint num = *(uint*)((byte*)buffer + 4);
-        int num3 = (num == 0) ? 0 : ((*(int*)((byte*)buffer + 8) - (int)num) >> 2);
-        return (uint)num3;
+        uint first = *(uint*)((byte*)buffer + 4);
+        return (uint)((first == 0) ? 0 : ((*(int*)((byte*)buffer + 8) - (int)first) >> 2));
     }
 
     internal static unsafe void DeallocateShapes(NativeValue2* allocator, Shape** _Ptr, uint _Count)
@@ -967,16 +954,16 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsStringListEmpty(StringList* list)
     {
-        uint num = *(uint*)((byte*)list + 4);
+        uint first = *(uint*)((byte*)list + 4);
         // No storage and zero elements both count as empty.
-        int _Pred = (num == 0 || ((*(int*)((byte*)list + 8) - (int)num) >> 2) == 0) ? 1 : 0;
-        return _Pred != 0;
+        int empty = (first == 0 || ((*(int*)((byte*)list + 8) - (int)first) >> 2) == 0) ? 1 : 0;
+        return empty != 0;
     }
 
     internal static unsafe str.Type* GetStringAt(StringList* list, uint _Pos)
     {
-        uint num = *(uint*)((byte*)list + 4);
-        if (num == 0 || _Pos >= (uint)((*(int*)((byte*)list + 8) - (int)num) >> 2))
+        uint first = *(uint*)((byte*)list + 4);
+        if (first == 0 || _Pos >= (uint)((*(int*)((byte*)list + 8) - (int)first) >> 2))
         {
             _invalid_parameter_noinfo();
         }
@@ -999,9 +986,8 @@ internal partial class Module1
 
     internal static unsafe uint CountStrings(StringList* list)
     {
-        uint num = *(uint*)((byte*)list + 4);
-        int num3 = (num == 0) ? 0 : ((*(int*)((byte*)list + 8) - (int)num) >> 2);
-        return (uint)num3;
+        uint first = *(uint*)((byte*)list + 4);
+        return (uint)((first == 0) ? 0 : ((*(int*)((byte*)list + 8) - (int)first) >> 2));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
