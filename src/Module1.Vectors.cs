@@ -156,24 +156,23 @@ internal partial class Module1
 
     internal static unsafe FileWordFinder.TextType* MoveBackward(FileWordFinder.TextType* _First, FileWordFinder.TextType* _Last, FileWordFinder.TextType* _Dest)
     {
-        FileWordFinder.TextType* textTypePtr;
         // The result is _Dest minus the range rounded down to whole 4-byte elements, i.e. the
         // first destination element after the backward copy.
-        FileWordFinder.TextType* textTypePtr2 = (FileWordFinder.TextType*)((byte*)_Dest - ((((byte*)_Last - (byte*)_First) >> 2) << 2));
-        textTypePtr = _Last;
+        FileWordFinder.TextType* start = (FileWordFinder.TextType*)((byte*)_Dest - ((((byte*)_Last - (byte*)_First) >> 2) << 2));
+        FileWordFinder.TextType* source = _Last;
         if (_First != _Last)
         {
             // A fixed offset from source to destination lets one pointer walk both ranges; walking
             // backward keeps a right-shifted overlap intact.
-            long num = (byte*)_Dest - (byte*)_Last;
+            long offset = (byte*)_Dest - (byte*)_Last;
             do
             {
-                textTypePtr = (FileWordFinder.TextType*)((byte*)textTypePtr - 4);
-                *(int*)((byte*)textTypePtr + num) = *(int*)textTypePtr;
+                source = (FileWordFinder.TextType*)((byte*)source - 4);
+                *(int*)((byte*)source + offset) = *(int*)source;
             }
-            while (textTypePtr != _First);
+            while (source != _First);
         }
-        return textTypePtr2;
+        return start;
     }
 
     /// <summary>
@@ -287,22 +286,21 @@ internal partial class Module1
 
     internal static unsafe void DestroyNamesRange(NamesVector* names)
     {
-        OldNewChanNames* namesPtr3;
         // Every entry in [begin, end) goes through DestroyChanNames before the block is freed. Afterwards all
         // three pointers are zero, so a second call finds nothing to free.
         uint first = *(uint*)((byte*)names + 4);
         if (first != 0)
         {
-            namesPtr3 = (OldNewChanNames*)*(int*)((byte*)names + 8);
-            OldNewChanNames* _First = (OldNewChanNames*)first;
-            if (_First != namesPtr3)
+            OldNewChanNames* last = (OldNewChanNames*)*(int*)((byte*)names + 8);
+            OldNewChanNames* entry = (OldNewChanNames*)first;
+            if (entry != last)
             {
                 do
                 {
-                    DestroyChanNames(_First);
-                    _First = (OldNewChanNames*)((byte*)_First + 56);
+                    DestroyChanNames(entry);
+                    entry = (OldNewChanNames*)((byte*)entry + 56);
                 }
-                while (_First != namesPtr3);
+                while (entry != last);
             }
             delete((void*)*(int*)((byte*)names + 4));
         }
@@ -315,29 +313,29 @@ internal partial class Module1
     {
         // The first word of the iterator is cleared before the begin <= end check, then set to the
         // owning vector.
-        OldNewChanNames* namesPtr2 = *(OldNewChanNames**)((byte*)names + 4);
+        OldNewChanNames* first = *(OldNewChanNames**)((byte*)names + 4);
         *(int*)_Result = 0;
         // A begin pointer past end calls _invalid_parameter_noinfo; the iterator is still filled
         // in afterwards.
-        if (!(namesPtr2 <= *(OldNewChanNames**)((byte*)names + 8)))
+        if (!(first <= *(OldNewChanNames**)((byte*)names + 8)))
         {
             _invalid_parameter_noinfo();
         }
         *(NamesVector**)_Result = names;
-        *(OldNewChanNames**)((byte*)_Result + 4) = namesPtr2;
+        *(OldNewChanNames**)((byte*)_Result + 4) = first;
         return _Result;
     }
 
     internal static unsafe NamesIterator* MakeEndIterator(NamesVector* names, NamesIterator* _Result)
     {
-        OldNewChanNames* namesPtr2 = *(OldNewChanNames**)((byte*)names + 8);
+        OldNewChanNames* last = *(OldNewChanNames**)((byte*)names + 8);
         *(int*)_Result = 0;
-        if (!(*(OldNewChanNames**)((byte*)names + 4) <= namesPtr2))
+        if (!(*(OldNewChanNames**)((byte*)names + 4) <= last))
         {
             _invalid_parameter_noinfo();
         }
         *(NamesVector**)_Result = names;
-        *(OldNewChanNames**)((byte*)_Result + 4) = namesPtr2;
+        *(OldNewChanNames**)((byte*)_Result + 4) = last;
         return _Result;
     }
 
@@ -359,10 +357,10 @@ internal partial class Module1
         {
             ThrowChanNamesVectorTooLong();
         }
-        OldNewChanNames* _First = AllocateChanNames((NativeOperators*)names, _Capacity);
-        *(OldNewChanNames**)((byte*)names + 4) = _First;
-        *(OldNewChanNames**)((byte*)names + 8) = _First;
-        *(OldNewChanNames**)((byte*)names + 12) = (OldNewChanNames*)((byte*)_First + _Capacity * 56);
+        OldNewChanNames* buffer = AllocateChanNames((NativeOperators*)names, _Capacity);
+        *(OldNewChanNames**)((byte*)names + 4) = buffer;
+        *(OldNewChanNames**)((byte*)names + 8) = buffer;
+        *(OldNewChanNames**)((byte*)names + 12) = (OldNewChanNames*)((byte*)buffer + _Capacity * 56);
         return true;
     }
 
@@ -371,15 +369,15 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void DestroyNamesElements(NamesVector* names, OldNewChanNames* _First, OldNewChanNames* _Last)
     {
-        OldNewChanNames* _First2 = _First;
+        OldNewChanNames* entry = _First;
         if (_First != _Last)
         {
             do
             {
-                DestroyChanNames(_First2);
-                _First2 = (OldNewChanNames*)((byte*)_First2 + 56);
+                DestroyChanNames(entry);
+                entry = (OldNewChanNames*)((byte*)entry + 56);
             }
-            while (_First2 != _Last);
+            while (entry != _Last);
         }
     }
 
@@ -390,24 +388,23 @@ internal partial class Module1
 
     internal static unsafe OldNewChanNames* MoveBackwardNames(OldNewChanNames* _First, OldNewChanNames* _Last, OldNewChanNames* _Dest)
     {
-        OldNewChanNames* _First2;
         // The range length is rounded down to whole 56-byte entries; the result is the first
         // destination entry.
-        OldNewChanNames* namesPtr2 = (OldNewChanNames*)((byte*)_Dest - ((byte*)_Last - (byte*)_First) / 56 * 56);
-        _First2 = _Last;
+        OldNewChanNames* start = (OldNewChanNames*)((byte*)_Dest - ((byte*)_Last - (byte*)_First) / 56 * 56);
+        OldNewChanNames* source = _Last;
         if (_First != _Last)
         {
-            long _Trg = (byte*)_Dest - (byte*)_Last;
+            long offset = (byte*)_Dest - (byte*)_Last;
             do
             {
-                _First2 = (OldNewChanNames*)((byte*)_First2 - 56);
+                source = (OldNewChanNames*)((byte*)source - 56);
                 // Entries are copied one at a time through AssignChanNames from the back, so overlapping moves
                 // to the right keep their source data.
-                AssignChanNames((OldNewChanNames*)((byte*)_First2 + _Trg), _First2);
+                AssignChanNames((OldNewChanNames*)((byte*)source + offset), source);
             }
-            while (_First2 != _First);
+            while (source != _First);
         }
-        return namesPtr2;
+        return start;
     }
 
     /// <summary>
@@ -639,26 +636,26 @@ internal partial class Module1
 
     internal static unsafe int* CopyRangeBytes(int* _First, int* _Last, int* _Dest)
     {
-        int num3 = (int)(((byte*)_Last - (byte*)_First) >> 2);
-        int num2 = num3 * 4;
-        int* result = (int*)((byte*)_Dest + num2);
+        int count = (int)(((byte*)_Last - (byte*)_First) >> 2);
+        int bytes = count * 4;
+        int* result = (int*)((byte*)_Dest + bytes);
         // memmove_s tolerates overlap; an empty or reversed range copies nothing but still returns
         // _Dest plus the computed byte offset.
-        if (num3 > 0)
+        if (count > 0)
         {
-            memmove_s((void*)_Dest, (uint)num2, (void*)_First, (uint)num2);
+            memmove_s((void*)_Dest, (uint)bytes, (void*)_First, (uint)bytes);
         }
         return result;
     }
 
     internal static unsafe int* CopyRangeBytesTo(IntVectorBase* vector, int* _First, int* _Last, int* _Ptr)
     {
-        uint num3 = (uint)(int)(((byte*)_Last - (byte*)_First) >> 2);
-        int num2 = (int)num3 * 4;
-        int* result = (int*)((byte*)_Ptr + num2);
-        if (num3 > 0)
+        uint count = (uint)(((byte*)_Last - (byte*)_First) >> 2);
+        int bytes = (int)count * 4;
+        int* result = (int*)((byte*)_Ptr + bytes);
+        if (count > 0)
         {
-            memmove_s((void*)_Ptr, (uint)num2, (void*)_First, (uint)num2);
+            memmove_s((void*)_Ptr, (uint)bytes, (void*)_First, (uint)bytes);
         }
         return result;
     }
@@ -747,21 +744,20 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void ClearKidTags(KidTagList* list)
     {
-        KidTag* numPtr2;
-        KidTag* numPtr4 = *(KidTag**)((byte*)list + 8);
+        KidTag* last = *(KidTag**)((byte*)list + 8);
         // Both checks call _invalid_parameter_noinfo when begin lies past end.
-        if (!(*(KidTag**)((byte*)list + 4) <= numPtr4))
+        if (!(*(KidTag**)((byte*)list + 4) <= last))
         {
             _invalid_parameter_noinfo();
         }
-        numPtr2 = *(KidTag**)((byte*)list + 4);
-        if (!(numPtr2 <= *(KidTag**)((byte*)list + 8)))
+        KidTag* first = *(KidTag**)((byte*)list + 4);
+        if (!(first <= *(KidTag**)((byte*)list + 8)))
         {
             _invalid_parameter_noinfo();
         }
-        if (numPtr2 != numPtr4)
+        if (first != last)
         {
-            *(KidTag**)((byte*)list + 8) = UninitCopyTags(numPtr4, *(KidTag**)((byte*)list + 8), numPtr2);
+            *(KidTag**)((byte*)list + 8) = UninitCopyTags(last, *(KidTag**)((byte*)list + 8), first);
         }
     }
 
@@ -1005,10 +1001,10 @@ internal partial class Module1
         {
             ThrowTypeVectorTooLong();
         }
-        str.Type* _First = AllocateTypes((NativeValue3*)list, _Capacity);
-        *(str.Type**)((byte*)list + 4) = _First;
-        *(str.Type**)((byte*)list + 8) = _First;
-        *(str.Type**)((byte*)list + 12) = (str.Type*)((byte*)_First + _Capacity * 4);
+        str.Type* buffer = AllocateTypes((NativeValue3*)list, _Capacity);
+        *(str.Type**)((byte*)list + 4) = buffer;
+        *(str.Type**)((byte*)list + 8) = buffer;
+        *(str.Type**)((byte*)list + 12) = (str.Type*)((byte*)buffer + _Capacity * 4);
         return true;
     }
 
@@ -1019,41 +1015,39 @@ internal partial class Module1
 
     internal static unsafe str.Type* CopyForwardPointers(str.Type* _First, str.Type* _Last, str.Type* _Dest)
     {
-        str.Type* typePtr;
         // The result is _Dest plus the range rounded to 4-byte elements, one past the last slot
         // written.
-        str.Type* typePtr2 = (str.Type*)((byte*)_Dest + (((byte*)_Last - (byte*)_First) >> 2) * 4);
-        typePtr = _First;
+        str.Type* end = (str.Type*)((byte*)_Dest + (((byte*)_Last - (byte*)_First) >> 2) * 4);
+        str.Type* source = _First;
         if (_First != _Last)
         {
-            long num = (byte*)_Dest - (byte*)_First;
+            long offset = (byte*)_Dest - (byte*)_First;
             do
             {
-                *(int*)((byte*)typePtr + num) = *(int*)typePtr;
-                typePtr = (str.Type*)((byte*)typePtr + 4);
+                *(int*)((byte*)source + offset) = *(int*)source;
+                source = (str.Type*)((byte*)source + 4);
             }
-            while (typePtr != _Last);
+            while (source != _Last);
         }
-        return typePtr2;
+        return end;
     }
 
     internal static unsafe str.Type* MoveBackwardPointers(str.Type* _First, str.Type* _Last, str.Type* _Dest)
     {
-        str.Type* typePtr;
         // The result is _Dest minus the range, the first slot written by the backward walk.
-        str.Type* typePtr2 = (str.Type*)((byte*)_Dest - ((((byte*)_Last - (byte*)_First) >> 2) << 2));
-        typePtr = _Last;
+        str.Type* start = (str.Type*)((byte*)_Dest - ((((byte*)_Last - (byte*)_First) >> 2) << 2));
+        str.Type* source = _Last;
         if (_First != _Last)
         {
-            long num = (byte*)_Dest - (byte*)_Last;
+            long offset = (byte*)_Dest - (byte*)_Last;
             do
             {
-                typePtr = (str.Type*)((byte*)typePtr - 4);
-                *(int*)((byte*)typePtr + num) = *(int*)typePtr;
+                source = (str.Type*)((byte*)source - 4);
+                *(int*)((byte*)source + offset) = *(int*)source;
             }
-            while (typePtr != _First);
+            while (source != _First);
         }
-        return typePtr2;
+        return start;
     }
 
     /// <summary>
