@@ -32,7 +32,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void ConstructElement(NativeValue* _Al, VectorHeader* _Ptr, VectorHeader* _Val)
     {
-        // The flag is set on every normal exit. The finally block frees the slot only if AddRef
+        // constructed is set on every normal exit. The finally block frees the slot only if AddRef
         // throws part way through.
         bool constructed = false;
         try
@@ -130,13 +130,13 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void ReleaseBufferAndReset(IntBuffer* _Vector_val)
     {
-        void** pdefer = (void**)((byte*)_Vector_val + 4);
-        void* _Ptr = *pdefer;
+        void** firstField = (void**)((byte*)_Vector_val + 4);
+        void* _Ptr = *firstField;
         if (_Ptr != null)
         {
             delete(_Ptr);
         }
-        *(int*)pdefer = 0;
+        *(int*)firstField = 0;
         *(int*)((byte*)_Vector_val + 8) = 0;
         *(int*)((byte*)_Vector_val + 12) = 0;
     }
@@ -439,70 +439,66 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int FindLastIndexOf(IntMap* map, ResourceSlot* _Val)
     {
-        ResourceSlot* bfPtr;
-        ResourceSlot* _Ptr = GetFirstPointer(map);
-        uint num = *(uint*)((byte*)map + 4);
-        int count = (num == 0) ? 0 : ((*(int*)((byte*)map + 8) - (int)num) >> 2);
-        int num4 = count - 1;
-        if (num4 >= 0)
+        ResourceSlot* data = GetFirstPointer(map);
+        uint first = *(uint*)((byte*)map + 4);
+        int count = (first == 0) ? 0 : ((*(int*)((byte*)map + 8) - (int)first) >> 2);
+        int index = count - 1;
+        if (index >= 0)
         {
-            bfPtr = (ResourceSlot*)((byte*)_Ptr + num4 * 4);
+            ResourceSlot* slot = (ResourceSlot*)((byte*)data + index * 4);
             do
             {
-                if (CompareCString(bfPtr, GetChars((CharData*)_Val)) == 0)
+                if (CompareCString(slot, GetChars((CharData*)_Val)) == 0)
                 {
-                    return num4;
+                    return index;
                 }
-                num4 = num4 - 1;
-                bfPtr = (ResourceSlot*)((byte*)bfPtr - 4);
+                index = index - 1;
+                slot = (ResourceSlot*)((byte*)slot - 4);
             }
-            while (num4 >= 0);
+            while (index >= 0);
         }
         return -1;
     }
 
     internal static unsafe ResourceSlot* GetFirstPointer(IntMap* map)
     {
-        ResourceSlot* bfPtr;
-        uint num = *(uint*)((byte*)map + 4);
+        uint first = *(uint*)((byte*)map + 4);
         // Empty means either no storage or begin equal to end; both return null without a bounds
         // check.
-        int _Pred = (num == 0 || ((*(int*)((byte*)map + 8) - (int)num) >> 2) == 0) ? 1 : 0;
-        if (_Pred == 0)
+        int empty = (first == 0 || ((*(int*)((byte*)map + 8) - (int)first) >> 2) == 0) ? 1 : 0;
+        if (empty == 0)
         {
-            bfPtr = (ResourceSlot*)num;
-            if (!(bfPtr <= *(ResourceSlot**)((byte*)map + 8)))
+            ResourceSlot* begin = (ResourceSlot*)first;
+            if (!(begin <= *(ResourceSlot**)((byte*)map + 8)))
             {
                 _invalid_parameter_noinfo();
             }
             // Both checks require begin to be strictly below end, so a returned pointer always
             // addresses an element.
-            if (!(bfPtr < *(ResourceSlot**)((byte*)map + 8)))
+            if (!(begin < *(ResourceSlot**)((byte*)map + 8)))
             {
                 _invalid_parameter_noinfo();
             }
-            return bfPtr;
+            return begin;
         }
         return null;
     }
 
     internal static unsafe void SortPivotRange(ResourceSlot* _First, ResourceSlot* _Mid, ResourceSlot* _Last)
     {
-        ResourceSlot* bfPtr2;
-        ResourceSlot* bfPtr;
         // A range of more than 40 elements takes the median of three medians, each over three
         // points spaced (count + 1) / 8 apart. With 80 elements the spacing is 10, so the points
         // sit at First+0/10/20, Mid-10/Mid/Mid+10 and Last-20/Last-10/Last.
-        int num = (int)(((byte*)_Last - (byte*)_First) >> 2);
-        if (40 < num)
+        int count = (int)(((byte*)_Last - (byte*)_First) >> 2);
+        if (40 < count)
         {
-            uint _Size = (uint)((num + 1) / 8);
-            bfPtr = (ResourceSlot*)((byte*)_First + (int)(_Size * 4));
-            MedianOfThree(_First, bfPtr, (ResourceSlot*)((byte*)_First + (int)(_Size * 8)));
-            MedianOfThree((ResourceSlot*)((byte*)_Mid - (int)(_Size * 4)), _Mid, (ResourceSlot*)((byte*)_Mid + (int)(_Size * 4)));
-            bfPtr2 = (ResourceSlot*)((byte*)_Last - (int)(_Size * 4));
-            MedianOfThree((ResourceSlot*)((byte*)_Last - (int)(_Size * 8)), bfPtr2, _Last);
-            MedianOfThree(bfPtr, _Mid, bfPtr2);
+            uint step = (uint)((count + 1) / 8);
+            ResourceSlot* firstMedian = (ResourceSlot*)((byte*)_First + (int)(step * 4));
+            MedianOfThree(_First, firstMedian, (ResourceSlot*)((byte*)_First + (int)(step * 8)));
+            MedianOfThree((ResourceSlot*)((byte*)_Mid - (int)(step * 4)), _Mid, (ResourceSlot*)((byte*)_Mid + (int)(step * 4)));
+            ResourceSlot* lastMedian = (ResourceSlot*)((byte*)_Last - (int)(step * 4));
+            MedianOfThree((ResourceSlot*)((byte*)_Last - (int)(step * 8)), lastMedian, _Last);
+            MedianOfThree(firstMedian, _Mid, lastMedian);
         }
         else
         {
@@ -513,29 +509,25 @@ internal partial class Module1
 
     internal static unsafe void HeapSortRange(ResourceSlot* _First, ResourceSlot* _Last)
     {
-        int num3;
-        int num2;
         // The byte span is kept beside the element count so both can shrink by one element (4
         // bytes) each pass.
-        int _Pred = (int)((byte*)_Last - (byte*)_First);
-        int _Trg = _Pred >> 2;
-        if (1 < _Trg)
+        int bytes = (int)((byte*)_Last - (byte*)_First);
+        int count = bytes >> 2;
+        if (1 < count)
         {
-            num3 = _Pred;
             do
             {
                 // PopHeap runs over [First, Last) while more than one element remains; each pass then
                 // drops the last slot from the range. Empty or single-element ranges do nothing.
-                if (1 < _Trg)
+                if (1 < count)
                 {
                     PopHeap(_First, _Last, 0);
                 }
                 _Last = (ResourceSlot*)((byte*)_Last - 4);
-                num3 = num3 - 4;
-                num2 = num3 >> 2;
-                _Trg = num2;
+                bytes = bytes - 4;
+                count = bytes >> 2;
             }
-            while (1 < num2);
+            while (1 < count);
         }
     }
 
@@ -553,22 +545,21 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool IsApproximatelyEqual(double x, double y, double tolerance)
     {
-        double num3;
-        double _Pred = (x > 0.0) ? x : -x;
-        if (_Pred > tolerance)
+        double absX = (x > 0.0) ? x : -x;
+        if (absX > tolerance)
         {
             if (x != 0.0)
             {
-                double num2 = (x - y) / x;
-                double num4 = (num2 > 0.0) ? num2 : -num2;
+                double relative = (x - y) / x;
+                double absRelative = (relative > 0.0) ? relative : -relative;
                 // Strictly less than: a difference exactly equal to tolerance is not equal.
-                return (num4 < tolerance);
+                return (absRelative < tolerance);
             }
             return false;
         }
-        num3 = x - y;
-        double num5 = (num3 > 0.0) ? num3 : -num3;
-        return (num5 < tolerance);
+        double difference = x - y;
+        double absDifference = (difference > 0.0) ? difference : -difference;
+        return (absDifference < tolerance);
     }
 
     /// <summary>
@@ -579,48 +570,48 @@ internal partial class Module1
     {
         if (vector != _Right)
         {
-            uint num3 = *(uint*)((byte*)_Right + 4);
-            int num6 = 0;
-            int _Ptr = 0;
-            if (num3 != 0)
+            uint rightFirst = *(uint*)((byte*)_Right + 4);
+            int rightLast = 0;
+            int rightCount = 0;
+            if (rightFirst != 0)
             {
-                num6 = *(int*)((byte*)_Right + 8);
-                _Ptr = (num6 - (int)num3) >> 2;
+                rightLast = *(int*)((byte*)_Right + 8);
+                rightCount = (rightLast - (int)rightFirst) >> 2;
             }
-            if (_Ptr == 0)
+            if (rightCount == 0)
             {
                 ClearInts(vector);
                 return vector;
             }
-            uint num2 = *(uint*)((byte*)vector + 4);
-            int _Pred2 = (num2 == 0) ? 0 : ((*(int*)((byte*)vector + 8) - (int)num2) >> 2);
+            uint first = *(uint*)((byte*)vector + 4);
+            int count = (first == 0) ? 0 : ((*(int*)((byte*)vector + 8) - (int)first) >> 2);
             // The source fits in the current size: overwrite in place, then set end = begin +
             // source count * 4.
-            if ((uint)_Ptr <= (uint)_Pred2)
+            if ((uint)rightCount <= (uint)count)
             {
-                CopyRangeBytes((int*)num3, (int*)num6, (int*)num2);
-                uint dct = *(uint*)((byte*)_Right + 4);
-                int num8 = (dct == 0) ? 0 : ((*(int*)((byte*)_Right + 8) - (int)dct) >> 2);
-                *(int*)((byte*)vector + 8) = num8 * 4 + *(int*)((byte*)vector + 4);
+                CopyRangeBytes((int*)rightFirst, (int*)rightLast, (int*)first);
+                uint copiedFirst = *(uint*)((byte*)_Right + 4);
+                int copied = (copiedFirst == 0) ? 0 : ((*(int*)((byte*)_Right + 8) - (int)copiedFirst) >> 2);
+                *(int*)((byte*)vector + 8) = copied * 4 + *(int*)((byte*)vector + 4);
             }
             else
             {
                 // The source fits in the capacity but not the size. The first 'current size'
                 // elements are overwritten and the remainder is appended after the current end.
-                int num4 = (num2 == 0) ? 0 : ((*(int*)((byte*)vector + 12) - (int)num2) >> 2);
-                if ((uint)_Ptr <= (uint)num4)
+                int capacity = (first == 0) ? 0 : ((*(int*)((byte*)vector + 12) - (int)first) >> 2);
+                if ((uint)rightCount <= (uint)capacity)
                 {
-                    int* num = (int*)(GetIntCount(vector) * 4 + num3);
-                    CopyRangeBytes((int*)num3, num, (int*)num2);
-                    *(int**)((byte*)vector + 8) = CopyRangeBytesTo(vector, num, (int*)num6, *(int**)((byte*)vector + 8));
+                    int* middle = (int*)(GetIntCount(vector) * 4 + rightFirst);
+                    CopyRangeBytes((int*)rightFirst, middle, (int*)first);
+                    *(int**)((byte*)vector + 8) = CopyRangeBytesTo(vector, middle, (int*)rightLast, *(int**)((byte*)vector + 8));
                 }
                 else
                 {
-                    if (num2 != 0)
+                    if (first != 0)
                     {
                         // Otherwise the old block is freed before reallocating, so its contents
                         // are gone even if the reservation fails.
-                        delete((void*)num2);
+                        delete((void*)first);
                     }
                     // When TryReserveInts returns false, nothing is copied and the vector is left
                     // as that call set it.
@@ -660,17 +651,17 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe void ReleaseKidTagStorage(KidTagVector* _Myptrval)
+    internal static unsafe void ReleaseKidTagStorage(KidTagVector* vector)
     {
-        void** pdefer = (void**)((byte*)_Myptrval + 4);
-        void* _Ptr = *pdefer;
+        void** firstField = (void**)((byte*)vector + 4);
+        void* _Ptr = *firstField;
         if (_Ptr != null)
         {
             delete(_Ptr);
         }
-        *(int*)pdefer = 0;
-        *(int*)((byte*)_Myptrval + 8) = 0;
-        *(int*)((byte*)_Myptrval + 12) = 0;
+        *(int*)firstField = 0;
+        *(int*)((byte*)vector + 8) = 0;
+        *(int*)((byte*)vector + 12) = 0;
     }
 
     internal static unsafe uint CountPointerElements(PointerBuffer* buffer)
@@ -691,42 +682,42 @@ internal partial class Module1
     {
         if (list != _Right)
         {
-            uint num3 = *(uint*)((byte*)_Right + 4);
-            int num6 = 0;
-            int _Ptr = 0;
-            if (num3 != 0)
+            uint rightFirst = *(uint*)((byte*)_Right + 4);
+            int rightLast = 0;
+            int rightCount = 0;
+            if (rightFirst != 0)
             {
-                num6 = *(int*)((byte*)_Right + 8);
-                _Ptr = (num6 - (int)num3) >> 2;
+                rightLast = *(int*)((byte*)_Right + 8);
+                rightCount = (rightLast - (int)rightFirst) >> 2;
             }
-            if (_Ptr == 0)
+            if (rightCount == 0)
             {
                 ClearKidTags(list);
                 return list;
             }
-            uint num2 = *(uint*)((byte*)list + 4);
-            int _Pred2 = (num2 == 0) ? 0 : ((*(int*)((byte*)list + 8) - (int)num2) >> 2);
-            if ((uint)_Ptr <= (uint)_Pred2)
+            uint first = *(uint*)((byte*)list + 4);
+            int count = (first == 0) ? 0 : ((*(int*)((byte*)list + 8) - (int)first) >> 2);
+            if ((uint)rightCount <= (uint)count)
             {
-                UninitCopyTags((KidTag*)num3, (KidTag*)num6, (KidTag*)num2);
-                uint dct = *(uint*)((byte*)_Right + 4);
-                int num8 = (dct == 0) ? 0 : ((*(int*)((byte*)_Right + 8) - (int)dct) >> 2);
-                *(int*)((byte*)list + 8) = num8 * 4 + *(int*)((byte*)list + 4);
+                UninitCopyTags((KidTag*)rightFirst, (KidTag*)rightLast, (KidTag*)first);
+                uint copiedFirst = *(uint*)((byte*)_Right + 4);
+                int copied = (copiedFirst == 0) ? 0 : ((*(int*)((byte*)_Right + 8) - (int)copiedFirst) >> 2);
+                *(int*)((byte*)list + 8) = copied * 4 + *(int*)((byte*)list + 4);
             }
             else
             {
-                int num4 = (num2 == 0) ? 0 : ((*(int*)((byte*)list + 12) - (int)num2) >> 2);
-                if ((uint)_Ptr <= (uint)num4)
+                int capacity = (first == 0) ? 0 : ((*(int*)((byte*)list + 12) - (int)first) >> 2);
+                if ((uint)rightCount <= (uint)capacity)
                 {
-                    KidTag* num = (KidTag*)(GetTagCount(list) * 4 + num3);
-                    UninitCopyTags((KidTag*)num3, num, (KidTag*)num2);
-                    *(KidTag**)((byte*)list + 8) = UninitCopyKidTags(list, num, (KidTag*)num6, *(KidTag**)((byte*)list + 8));
+                    KidTag* middle = (KidTag*)(GetTagCount(list) * 4 + rightFirst);
+                    UninitCopyTags((KidTag*)rightFirst, middle, (KidTag*)first);
+                    *(KidTag**)((byte*)list + 8) = UninitCopyKidTags(list, middle, (KidTag*)rightLast, *(KidTag**)((byte*)list + 8));
                 }
                 else
                 {
-                    if (num2 != 0)
+                    if (first != 0)
                     {
-                        delete((void*)num2);
+                        delete((void*)first);
                     }
                     if (TryReserveTags(list, GetTagCount(_Right)))
                     {
@@ -766,14 +757,14 @@ internal partial class Module1
     /// writes.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool AssignIntIfChanged(IntHolder* holder, int* _Myval)
+    internal static unsafe bool AssignIntIfChanged(IntHolder* holder, int* _Right)
     {
-        int num = *_Myval;
-        if (*(int*)holder == num)
+        int value = *_Right;
+        if (*(int*)holder == value)
         {
             return false;
         }
-        *(int*)holder = num;
+        *(int*)holder = value;
         return true;
     }
 
@@ -796,12 +787,12 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AssignBoolIfChanged(BoolHolder* holder, bool* _Right)
     {
-        byte flag = *(byte*)_Right;
-        if (*(byte*)holder == flag)
+        byte value = *(byte*)_Right;
+        if (*(byte*)holder == value)
         {
             return false;
         }
-        *(byte*)holder = flag;
+        *(byte*)holder = value;
         return true;
     }
 
@@ -815,32 +806,32 @@ internal partial class Module1
         {
             return true;
         }
-        sbyte* chPtr = (sbyte*)_First1;
-        int num = 0;
+        sbyte* left = (sbyte*)_First1;
+        int index = 0;
         // Stores the distance between the two blocks so one pointer walks both.
-        long _Pred = (byte*)_First2 - (byte*)_First1;
+        long offset = (byte*)_First2 - (byte*)_First1;
         do
         {
-            if (*chPtr != *(chPtr + _Pred))
+            if (*left != *(left + offset))
             {
                 return false;
             }
-            num++;
-            chPtr++;
+            index++;
+            left++;
         }
-        while (num < 7);
+        while (index < 7);
         return true;
     }
 
     internal static unsafe void ReleaseTextBuffer(TextBuffer* buffer)
     {
-        void** pdefer = (void**)((byte*)buffer + 4);
-        void* _Ptr = *pdefer;
+        void** firstField = (void**)((byte*)buffer + 4);
+        void* _Ptr = *firstField;
         if (_Ptr != null)
         {
             delete(_Ptr);
         }
-        *(int*)pdefer = 0;
+        *(int*)firstField = 0;
         *(int*)((byte*)buffer + 8) = 0;
         *(int*)((byte*)buffer + 12) = 0;
     }
@@ -851,29 +842,28 @@ internal partial class Module1
     /// </summary>
     internal static unsafe string[] ToStringArray(StringVector* vector)
     {
-        int num;
-        uint num3 = *(uint*)((byte*)vector + 4);
-        int num4 = (num3 == 0) ? 0 : ((*(int*)((byte*)vector + 8) - (int)num3) >> 2);
-        string[] strArray = new string[num4];
-        num = 0;
+        uint first = *(uint*)((byte*)vector + 4);
+        int count = (first == 0) ? 0 : ((*(int*)((byte*)vector + 8) - (int)first) >> 2);
+        string[] strings = new string[count];
+        int index = 0;
         if (0 < GetIntMapSize((IntMap*)vector))
         {
             do
             {
-                num3 = *(uint*)((byte*)vector + 4);
-                if (num3 == 0 || (uint)num >= (uint)((*(int*)((byte*)vector + 8) - (int)num3) >> 2))
+                first = *(uint*)((byte*)vector + 4);
+                if (first == 0 || (uint)index >= (uint)((*(int*)((byte*)vector + 8) - (int)first) >> 2))
                 {
                     _invalid_parameter_noinfo();
                 }
-                ResourceSlot* _CVectorInt = (ResourceSlot*)(num * 4 + *(int*)((byte*)vector + 4));
+                ResourceSlot* slot = (ResourceSlot*)(index * 4 + *(int*)((byte*)vector + 4));
                 // Each slot is turned into a managed string from the character pointer returned by
                 // GetChars.
-                strArray[num] = new string(GetChars((CharData*)_CVectorInt));
-                num++;
+                strings[index] = new string(GetChars((CharData*)slot));
+                index++;
             }
-            while (num < GetIntMapSize((IntMap*)vector));
+            while (index < GetIntMapSize((IntMap*)vector));
         }
-        return strArray;
+        return strings;
     }
 
     internal static unsafe void DestroyAllSubjectsCursor(AllSubjectsCursor* cursor)
@@ -898,44 +888,44 @@ internal partial class Module1
     {
         if (list != _Right)
         {
-            uint num3 = *(uint*)((byte*)_Right + 4);
-            int num6 = 0;
-            int _Ptr = 0;
-            if (num3 != 0)
+            uint rightFirst = *(uint*)((byte*)_Right + 4);
+            int rightLast = 0;
+            int rightCount = 0;
+            if (rightFirst != 0)
             {
-                num6 = *(int*)((byte*)_Right + 8);
-                _Ptr = (num6 - (int)num3) >> 2;
+                rightLast = *(int*)((byte*)_Right + 8);
+                rightCount = (rightLast - (int)rightFirst) >> 2;
             }
-            if (_Ptr == 0)
+            if (rightCount == 0)
             {
                 ClearTypes(list);
                 return list;
             }
-            uint num2 = *(uint*)((byte*)list + 4);
-            int _Pred2 = (num2 == 0) ? 0 : ((*(int*)((byte*)list + 8) - (int)num2) >> 2);
-            if ((uint)_Ptr <= (uint)_Pred2)
+            uint first = *(uint*)((byte*)list + 4);
+            int count = (first == 0) ? 0 : ((*(int*)((byte*)list + 8) - (int)first) >> 2);
+            if ((uint)rightCount <= (uint)count)
             {
-                CopyForwardPointers((str.Type*)num3, (str.Type*)num6, (str.Type*)num2);
-                uint dct = *(uint*)((byte*)_Right + 4);
-                int num8 = (dct == 0) ? 0 : ((*(int*)((byte*)_Right + 8) - (int)dct) >> 2);
-                *(int*)((byte*)list + 8) = num8 * 4 + *(int*)((byte*)list + 4);
+                CopyForwardPointers((str.Type*)rightFirst, (str.Type*)rightLast, (str.Type*)first);
+                uint copiedFirst = *(uint*)((byte*)_Right + 4);
+                int copied = (copiedFirst == 0) ? 0 : ((*(int*)((byte*)_Right + 8) - (int)copiedFirst) >> 2);
+                *(int*)((byte*)list + 8) = copied * 4 + *(int*)((byte*)list + 4);
             }
             else
             {
-                int num4 = (num2 == 0) ? 0 : ((*(int*)((byte*)list + 12) - (int)num2) >> 2);
-                if ((uint)_Ptr <= (uint)num4)
+                int capacity = (first == 0) ? 0 : ((*(int*)((byte*)list + 12) - (int)first) >> 2);
+                if ((uint)rightCount <= (uint)capacity)
                 {
-                    str.Type* num = (str.Type*)(CountStrings(list) * 4 + num3);
-                    CopyForwardPointers((str.Type*)num3, num, (str.Type*)num2);
-                    *(str.Type**)((byte*)list + 8) = UninitCopyTypes(list, num, (str.Type*)num6, *(str.Type**)((byte*)list + 8));
+                    str.Type* middle = (str.Type*)(CountStrings(list) * 4 + rightFirst);
+                    CopyForwardPointers((str.Type*)rightFirst, middle, (str.Type*)first);
+                    *(str.Type**)((byte*)list + 8) = UninitCopyTypes(list, middle, (str.Type*)rightLast, *(str.Type**)((byte*)list + 8));
                 }
                 else
                 {
                     // The old block is freed before AllocateStrings, which resets the pointers to
                     // zero first.
-                    if (num2 != 0)
+                    if (first != 0)
                     {
-                        delete((void*)num2);
+                        delete((void*)first);
                     }
                     if (AllocateStrings(list, CountStrings(_Right)))
                     {
@@ -1056,13 +1046,13 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void ReleaseSubjectStorage(SubjectVector* vector)
     {
-        int* subjectPtr = (int*)((byte*)vector + 4);
-        void* num = (void*)*subjectPtr;
-        if (num != null)
+        int* firstField = (int*)((byte*)vector + 4);
+        void* first = (void*)*firstField;
+        if (first != null)
         {
-            delete(num);
+            delete(first);
         }
-        *(int*)subjectPtr = 0;
+        *firstField = 0;
         *(int*)((byte*)vector + 8) = 0;
         *(int*)((byte*)vector + 12) = 0;
     }
