@@ -125,7 +125,7 @@ internal partial class Module1
 		return iterator;
 	}
 
-	internal static unsafe uint GetStringCapacity(NativeStringList* list)
+	internal static unsafe uint GetStringCount(NativeStringList* list)
 	{
 		int* fields = (int*)list;
 		int first = fields[1];
@@ -467,11 +467,11 @@ internal partial class Module1
 					int capacity = first == 0 ? 0 : (fields[3] - first) >> 2;
 					if ((uint)rightCount <= (uint)capacity)
 					{
-						// Despite its name, this call returns the element count of the target, not
-						// its reserved size. So middle is the source position just past what fits
+						// GetStringCount returns the element count of the target, not its reserved
+						// size. So middle is the source position just past what fits
 						// over the live elements: a 2-element target fed 4 strings copies 2 over
 						// and appends the last 2 at the old end.
-						ResourceSlot* middle = (ResourceSlot*)((int)(GetStringCapacity(list) * 4u) + rightFirst);
+						ResourceSlot* middle = (ResourceSlot*)((int)(GetStringCount(list) * 4u) + rightFirst);
 						UninitCopyElements((ResourceSlot*)rightFirst, middle, (ResourceSlot*)first);
 						fields[2] = (int)UninitCopyCStrings(list, middle, (ResourceSlot*)rightFields[2], (ResourceSlot*)fields[2]);
 					}
@@ -489,7 +489,7 @@ internal partial class Module1
 						// TryReserveStrings clears all three words first, so the old storage has
 						// to be released before this call. It returns false only for zero, which
 						// the empty-source branch has already ruled out.
-						if (TryReserveStrings(list, GetStringCapacity(_Right)))
+						if (TryReserveStrings(list, GetStringCount(_Right)))
 						{
 							fields[2] = (int)UninitCopyCStrings(list, (ResourceSlot*)rightFields[1], (ResourceSlot*)rightFields[2], (ResourceSlot*)fields[1]);
 						}
