@@ -566,7 +566,7 @@ internal partial class Module1
     /// Self-assignment returns at once. An empty source clears through ClearInts; otherwise the data is
     /// copied in one of three ways depending on current size and capacity.
     /// </summary>
-    internal static unsafe IntVectorBase* AssignPointerVector(IntVectorBase* vector, IntVectorBase* _Right)
+    internal static unsafe IntVectorBase* AssignIntVector(IntVectorBase* vector, IntVectorBase* _Right)
     {
         if (vector != _Right)
         {
@@ -676,7 +676,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Follows the same three-way copy as AssignPointerVector, with 4-byte KidTag elements.
+    /// Follows the same three-way copy as AssignIntVector, with 4-byte KidTag elements.
     /// </summary>
     internal static unsafe KidTagList* AssignKidTagList(KidTagList* list, KidTagList* _Right)
     {
@@ -882,7 +882,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same three-way copy as AssignPointerVector, with ClearTypes clearing when the source is empty.
+    /// Same three-way copy as AssignIntVector, with ClearTypes clearing when the source is empty.
     /// </summary>
     internal static unsafe StringList* AssignStringList(StringList* list, StringList* _Right)
     {
