@@ -6,7 +6,7 @@ using UiBaseDialogs_NS;
 
 namespace UiFormatDialogs_NS
 {
-	// The halves of the export dialogs that the first files leave out.
+	// The subject choice of the export dialogs.
 
 	/// <summary>
 	/// An export dialog that chooses which subjects below the exported one are written.

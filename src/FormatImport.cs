@@ -9,8 +9,7 @@ using UiBaseDialogs_NS;
 
 namespace UiFormatDialogs_NS
 {
-	// The halves of the points, general lines, generic shapes and file pair classes that the first
-	// files leave out.
+	// The import parts of the points, general lines, generic shapes and file pair classes.
 
 	internal partial class PointsFormatDialog
 	{

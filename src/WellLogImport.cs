@@ -6,7 +6,7 @@ using MC = UiBaseControls_NS;
 
 namespace UiFormatDialogs_NS
 {
-	// The halves of the well log import classes that the first files leave out.
+	// The import parts of the well log classes.
 
 	/// <summary>
 	/// The kinds of well log files that the LAS/DLIS dialog reads.

@@ -6,7 +6,7 @@ using UiSubjectWells_NS;
 
 namespace UiFormatDialogs_NS
 {
-	// The halves of the well path import classes that the first files leave out.
+	// The import parts of the well path classes.
 
 	internal partial class WellDevFormatDialog
 	{

@@ -6,7 +6,7 @@ using UiBaseDialogs_NS;
 
 namespace UiFormatDialogs_NS
 {
-	// The halves of the well heads import classes that the first files leave out.
+	// The import parts of the well heads classes.
 
 	internal partial class WellSimpleFormatDialog
 	{
