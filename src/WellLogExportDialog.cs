@@ -49,15 +49,15 @@ namespace UiFormatDialogs_NS
         /// </summary>
         public WellLogExportDialog(string filename)
 		{
-            bool _InitOk_ = false;
+            bool ok = false;
             try
             {
 			filename_ = filename;
-                _InitOk_ = true;
+                ok = true;
             }
             finally
             {
-                if (_InitOk_ == false)
+                if (ok == false)
                     base.Dispose(true);
             }
 		}

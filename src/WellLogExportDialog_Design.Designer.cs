@@ -30,16 +30,16 @@ namespace UiFormatDialogs_NS
 
         public WellLogExportDialog_Design()
 		{
-            bool _InitOk_ = false;
+            bool ok = false;
             try
             {
                 InitializeComponent();
 
-                _InitOk_ = true;
+                ok = true;
             }
             finally
             {
-                if (_InitOk_ == false)
+                if (ok == false)
                     base.Dispose(true);
             }
 		}
